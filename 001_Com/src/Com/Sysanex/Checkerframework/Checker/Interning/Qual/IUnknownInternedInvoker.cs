@@ -1,0 +1,224 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Sysanex.Checkerframework.Checker.Interning.Qual {
+	/// <summary>
+	/// Binds this invoker to the Java annotation type named here. No Java callable wrapper is
+	/// generated for it.
+	/// </summary>
+	[global::Android.Runtime.Register ("com/sysanex/checkerframework/checker/interning/qual/UnknownInterned", DoNotGenerateAcw=true)]
+	internal class IUnknownInternedInvoker : Java.Lang.Object, IUnknownInterned
+	{
+		/// <summary>
+		/// Cached marshal delegate for annotationType, created on first request and reused
+		/// afterwards.
+		/// </summary>
+		static Delegate? cb_annotationType_AnnotationType_Ljava_lang_Class_;
+#pragma warning disable CS0169
+		static Delegate? cb_equals_Equals_Ljava_lang_Object__Z;
+		static Delegate? cb_hashCode_GetHashCode_I;
+		static Delegate? cb_toString_ToString_Ljava_lang_String_;
+#pragma warning restore CS0169
+
+		static IntPtr java_class_ref => _members_com_sysanex_checkerframework_checker_interning_qual_UnknownInterned.JniPeerType.PeerReference.Handle;
+
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers => _members_com_sysanex_checkerframework_checker_interning_qual_UnknownInterned;
+
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		protected override IntPtr ThresholdClass {
+			// Resolves calls against the annotation's own class rather than java.lang.Object.
+			get { return _members_com_sysanex_checkerframework_checker_interning_qual_UnknownInterned.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		protected override global::System.Type ThresholdType {
+			get { return _members_com_sysanex_checkerframework_checker_interning_qual_UnknownInterned.ManagedPeerType; }
+		}
+
+		public IUnknownInternedInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
+		{
+		}
+
+		/// <summary>
+		/// Lazily creates the delegate. A race between threads only allocates an extra, equivalent
+		/// delegate.
+		/// </summary>
+		static Delegate GetAnnotationTypeHandler ()
+		{
+			if (cb_annotationType_AnnotationType_Ljava_lang_Class_ == null)
+				cb_annotationType_AnnotationType_Ljava_lang_Class_ = new _JniMarshal_PP_L (n_AnnotationType);
+			return cb_annotationType_AnnotationType_Ljava_lang_Class_;
+		}
+
+		[System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
+		static IntPtr n_AnnotationType (IntPtr jnienv, IntPtr native__this)
+		{
+			// If the runtime refuses the transition, Java receives a null reference and no managed
+			// code runs.
+			if (!JniEnvironment.BeginMarshalMethod (jnienv, out var __jniTransition, out var __runtime)) {
+				return IntPtr.Zero;
+			}
+
+			try {
+				// Java keeps ownership of the incoming reference. The returned Class becomes a new
+				// local reference, which Java owns.
+				return JNIEnv.ToLocalJniHandle (((global::Java.Lang.Annotation.IAnnotation) global::Java.Lang.Object.GetObject<IUnknownInterned> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!).AnnotationType ());
+			} catch (global::System.Exception __e) {
+				// Exceptions must not cross the JNI frame. The runtime is told, and null is
+				// returned.
+				__runtime.OnUserUnhandledException (ref __jniTransition, __e);
+				return IntPtr.Zero;
+			} finally {
+				// Pairs every successful Begin with an End, including on the failure path.
+				JniEnvironment.EndMarshalMethod (ref __jniTransition);
+			}
+		}
+
+		public unsafe global::Java.Lang.Class AnnotationType ()
+		{
+			const string __id = "annotationType.()Ljava/lang/Class;";
+			// Dispatched through java.lang.annotation.Annotation, where annotationType is
+			// declared.
+			var __rm = _members_java_lang_annotation_Annotation.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
+			// TransferLocalRef gives the returned local reference to the wrapper, which releases
+			// it.
+			return global::Java.Lang.Object.GetObject<global::Java.Lang.Class> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+		}
+
+		static Delegate GetEquals_Ljava_lang_Object_Handler ()
+		{
+			if (cb_equals_Equals_Ljava_lang_Object__Z == null)
+				cb_equals_Equals_Ljava_lang_Object__Z = new _JniMarshal_PPL_B (n_Equals_Ljava_lang_Object_);
+			return cb_equals_Equals_Ljava_lang_Object__Z;
+		}
+
+		[System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
+		static sbyte n_Equals_Ljava_lang_Object_ (IntPtr jnienv, IntPtr native__this, IntPtr native_obj)
+		{
+			if (!JniEnvironment.BeginMarshalMethod (jnienv, out var __jniTransition, out var __runtime)) {
+				return 0;
+			}
+
+			try {
+				var __this = global::Java.Lang.Object.GetObject<IUnknownInterned> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				var obj = global::Java.Lang.Object.GetObject<Java.Lang.Object> (native_obj, JniHandleOwnership.DoNotTransfer);
+				bool __result = ((global::Java.Lang.Annotation.IAnnotation) __this!).Equals (obj);
+				// Java booleans cross JNI as one byte: 1 means true, 0 means false.
+				return (sbyte) (__result ? 1 : 0);
+			} catch (global::System.Exception __e) {
+				__runtime.OnUserUnhandledException (ref __jniTransition, __e);
+				return 0;
+			} finally {
+				JniEnvironment.EndMarshalMethod (ref __jniTransition);
+			}
+		}
+
+		public unsafe bool Equals (Java.Lang.Object? obj)
+		{
+			try {
+				var __a = stackalloc JniArgumentValue [1];
+				// A null argument is passed as a zero handle, which Java reads as null.
+				__a [0] = new JniArgumentValue ((obj == null) ? IntPtr.Zero : ((Java.Lang.Object) obj).Handle);
+				const string __id = "equals.(Ljava/lang/Object;)Z";
+				return _members_java_lang_annotation_Annotation.InstanceMethods.InvokeAbstractBooleanMethod (__id, this, __a);
+			} finally {
+				// Keeps obj alive until the Java call completes, so its handle stays valid during
+				// the call.
+				GC.KeepAlive (obj);
+			}
+		}
+
+		static Delegate GetGetHashCodeHandler ()
+		{
+			if (cb_hashCode_GetHashCode_I == null)
+				cb_hashCode_GetHashCode_I = new _JniMarshal_PP_I (n_GetHashCode);
+			return cb_hashCode_GetHashCode_I;
+		}
+
+		[System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
+		static int n_GetHashCode (IntPtr jnienv, IntPtr native__this)
+		{
+			if (!JniEnvironment.BeginMarshalMethod (jnienv, out var __jniTransition, out var __runtime)) {
+				return 0;
+			}
+
+			try {
+				var __this = global::Java.Lang.Object.GetObject<IUnknownInterned> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				int __result = ((global::Java.Lang.Annotation.IAnnotation) __this!).GetHashCode ();
+				return __result;
+			} catch (global::System.Exception __e) {
+				__runtime.OnUserUnhandledException (ref __jniTransition, __e);
+				// On failure Java receives a hash of 0.
+				return 0;
+			} finally {
+				JniEnvironment.EndMarshalMethod (ref __jniTransition);
+			}
+		}
+
+		public unsafe int GetHashCode ()
+		{
+			const string __id = "hashCode.()I";
+			return _members_java_lang_annotation_Annotation.InstanceMethods.InvokeAbstractInt32Method (__id, this, null);
+		}
+
+		static Delegate GetToStringHandler ()
+		{
+			if (cb_toString_ToString_Ljava_lang_String_ == null)
+				cb_toString_ToString_Ljava_lang_String_ = new _JniMarshal_PP_L (n_ToString);
+			return cb_toString_ToString_Ljava_lang_String_;
+		}
+
+		[System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
+		static IntPtr n_ToString (IntPtr jnienv, IntPtr native__this)
+		{
+			if (!JniEnvironment.BeginMarshalMethod (jnienv, out var __jniTransition, out var __runtime)) {
+				return IntPtr.Zero;
+			}
+
+			try {
+				var __this = global::Java.Lang.Object.GetObject<IUnknownInterned> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				string? __result = ((global::Java.Lang.Annotation.IAnnotation) __this!).ToString ();
+				// Creates a new Java string that Java owns. A null result becomes a null
+				// reference.
+				return JNIEnv.NewString (__result);
+			} catch (global::System.Exception __e) {
+				__runtime.OnUserUnhandledException (ref __jniTransition, __e);
+				return IntPtr.Zero;
+			} finally {
+				JniEnvironment.EndMarshalMethod (ref __jniTransition);
+			}
+		}
+
+		public unsafe string ToString ()
+		{
+			const string __id = "toString.()Ljava/lang/String;";
+			// GetString takes over the returned local reference and frees it.
+			return JNIEnv.GetString (_members_java_lang_annotation_Annotation.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef)!;
+		}
+
+		/// <summary>
+		/// Static peer tables are created once per type. The Annotation table resolves the four
+		/// standard annotation methods.
+		/// </summary>
+		static readonly global::Java.Interop.JniPeerMembers _members_Android_Runtime_IJavaObject = new XAPeerMembers ("Android/Runtime/IJavaObject", typeof (IUnknownInternedInvoker));
+		static readonly global::Java.Interop.JniPeerMembers _members_com_sysanex_checkerframework_checker_interning_qual_UnknownInterned = new XAPeerMembers ("com/sysanex/checkerframework/checker/interning/qual/UnknownInterned", typeof (IUnknownInternedInvoker));
+		static readonly global::Java.Interop.JniPeerMembers _members_Java_Interop_IJavaPeerable = new XAPeerMembers ("Java/Interop/IJavaPeerable", typeof (IUnknownInternedInvoker));
+		static readonly global::Java.Interop.JniPeerMembers _members_java_lang_annotation_Annotation = new XAPeerMembers ("java/lang/annotation/Annotation", typeof (IUnknownInternedInvoker));
+		static readonly global::Java.Interop.JniPeerMembers _members_System_IDisposable = new XAPeerMembers ("System/IDisposable", typeof (IUnknownInternedInvoker));
+
+		/// <summary>
+		/// Explicit interface members forward to the base object, so identity and reference are the
+		/// same through either path.
+		/// </summary>
+		int global::Java.Interop.IJavaPeerable.JniIdentityHashCode => base.JniIdentityHashCode;
+
+		global::Java.Interop.JniObjectReference global::Java.Interop.IJavaPeerable.PeerReference => base.PeerReference;
+
+		void global::Java.Interop.IJavaPeerable.UnregisterFromRuntime () => base.UnregisterFromRuntime ();
+	}
+}

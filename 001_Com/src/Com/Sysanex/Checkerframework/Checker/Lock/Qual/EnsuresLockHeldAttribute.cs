@@ -1,0 +1,15 @@
+using System;
+using Android.Runtime;
+
+namespace Com.Sysanex.Checkerframework.Checker.Lock.Qual {
+	// Metadata.xml XPath interface reference: path="/api/package[@name='com.sysanex.checkerframework.checker.lock.qual']/interface[@name='EnsuresLockHeld']"
+	[global::Android.Runtime.AnnotationAttribute ("com.sysanex.checkerframework.checker.lock.qual.EnsuresLockHeld")]
+	public class EnsuresLockHeldAttribute : global::System.Attribute {
+
+		[Register ("value")]
+		public string[] Value { get; set; }
+		public EnsuresLockHeldAttribute ()
+		{
+		}
+	}
+}

@@ -1,0 +1,181 @@
+using System;
+using System.Diagnostics.CodeAnalysis;
+using Android.Runtime;
+using Java.Interop;
+using Java.Lang;
+using Java.Lang.Annotation;
+
+
+namespace Com.Sysanex.Checkerframework.Checker.Signature.Qual {
+	[global::Android.Runtime.RegisterAttribute ("com/sysanex/checkerframework/checker/signature/qual/FieldDescriptorForPrimitive", DoNotGenerateAcw=true)]
+	internal class IFieldDescriptorForPrimitiveInvoker : global::Java.Lang.Object, global::Com.Sysanex.Checkerframework.Checker.Signature.Qual.IFieldDescriptorForPrimitive {
+		
+		static Delegate? cb_annotationType_AnnotationType_Ljava_lang_Class_;
+#pragma warning disable 0169
+		static Delegate GetAnnotationTypeHandler ()
+		{
+			// The delegate is created once and cached in the static field, so the runtime keeps
+			// one callback for the life of the process instead of a new delegate on every lookup.
+			return cb_annotationType_AnnotationType_Ljava_lang_Class_ ??= new _JniMarshal_PP_L (n_AnnotationType);
+		}
+
+		[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
+		static IntPtr n_AnnotationType (IntPtr jnienv, IntPtr native__this)
+		{
+			// DoNotTransfer leaves the caller's reference alone: the handle belongs to the JNI
+			// frame, and the runtime releases it when the call returns.
+			var __this = global::Java.Lang.Object.GetObject<Com.Sysanex.Checkerframework.Checker.Signature.Qual.IFieldDescriptorForPrimitive> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			// The result is handed back as a new local reference that Java then owns; a null Class
+			// becomes a null handle.
+			return JNIEnv.ToLocalJniHandle (__this.AnnotationType ());
+		}
+#pragma warning restore 0169
+
+		public unsafe global::Java.Lang.Class? AnnotationType ()
+		{
+			const string __id = "annotationType.()Ljava/lang/Class;";
+			// The member id pairs the Java name with its JNI signature; both must match the Java
+			// method exactly or the lookup fails at run time.
+			var __rm = _members_java_lang_annotation_Annotation.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
+			// TransferLocalRef hands the returned local reference to the wrapper, which frees it,
+			// so it must not be released here as well.
+			return global::Java.Lang.Object.GetObject<Java.Lang.Class> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+		}
+		
+		static Delegate? cb_equals_Equals_Ljava_lang_Object__Z;
+#pragma warning disable 0169
+		static Delegate GetEquals_Ljava_lang_Object_Handler ()
+		{
+			return cb_equals_Equals_Ljava_lang_Object__Z ??= new _JniMarshal_PPL_B (n_Equals_Ljava_lang_Object_);
+		}
+
+		[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
+		static sbyte n_Equals_Ljava_lang_Object_ (IntPtr jnienv, IntPtr native__this, IntPtr native_obj)
+		{
+			var __this = global::Java.Lang.Object.GetObject<Com.Sysanex.Checkerframework.Checker.Signature.Qual.IFieldDescriptorForPrimitive> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var obj = global::Java.Lang.Object.GetObject<Java.Lang.Object> (native_obj, JniHandleOwnership.DoNotTransfer);
+			var __ret = __this.Equals (obj);
+			// JNI booleans travel as one byte, so true maps to 1 and false to 0.
+			return __ret ? (sbyte) 1 : (sbyte) 0;
+		}
+#pragma warning restore 0169
+
+		public unsafe bool Equals (Java.Lang.Object? obj)
+		{
+			const string __id = "equals.(Ljava/lang/Object;)Z";
+			try {
+				var __args = stackalloc JniArgumentValue [1];
+				// A null argument is passed to Java as a null handle rather than failing on the
+				// managed side.
+				__args [0] = new JniArgumentValue (obj == null ? IntPtr.Zero : ((global::Java.Lang.Object) obj).Handle);
+				var __rm = _members_java_lang_annotation_Annotation.InstanceMethods.InvokeAbstractBooleanMethod (__id, this, __args);
+				return __rm;
+			} finally {
+				// Keeps obj reachable until the Java call has returned, so its handle cannot be
+				// collected while Java still reads it.
+				GC.KeepAlive (obj);
+			}
+		}
+		
+		static Delegate? cb_hashCode_GetHashCode_I;
+#pragma warning disable 0169
+		static Delegate GetGetHashCodeHandler ()
+		{
+			return cb_hashCode_GetHashCode_I ??= new _JniMarshal_PP_I (n_GetHashCode);
+		}
+
+		[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
+		static int n_GetHashCode (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<Com.Sysanex.Checkerframework.Checker.Signature.Qual.IFieldDescriptorForPrimitive> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __ret = __this.GetHashCode ();
+			return __ret;
+		}
+#pragma warning restore 0169
+
+		public unsafe int GetHashCode ()
+		{
+			const string __id = "hashCode.()I";
+			var __rm = _members_java_lang_annotation_Annotation.InstanceMethods.InvokeAbstractInt32Method (__id, this, null);
+			return __rm;
+		}
+		
+		static Delegate? cb_toString_ToString_Ljava_lang_String_;
+#pragma warning disable 0169
+		static Delegate GetToStringHandler ()
+		{
+			return cb_toString_ToString_Ljava_lang_String_ ??= new _JniMarshal_PP_L (n_ToString);
+		}
+
+		[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
+		static IntPtr n_ToString (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<Com.Sysanex.Checkerframework.Checker.Signature.Qual.IFieldDescriptorForPrimitive> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __ret = __this.ToString ();
+			return JNIEnv.NewString (__ret);
+		}
+#pragma warning restore 0169
+
+		public unsafe string? ToString ()
+		{
+			const string __id = "toString.()Ljava/lang/String;";
+			var __rm = _members_java_lang_annotation_Annotation.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
+			// The string is copied out and the local reference freed; a null Java string gives
+			// null.
+			return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+		}
+		
+		static readonly JniPeerMembers _members_Android_Runtime_IJavaObject = new XAPeerMembers ("Android/Runtime/IJavaObject", typeof (IFieldDescriptorForPrimitiveInvoker));
+		/// <summary>
+		/// Members are looked up against this Java type, which every property below uses for method
+		/// and class resolution.
+		/// </summary>
+		static readonly JniPeerMembers _members_com_sysanex_checkerframework_checker_signature_qual_FieldDescriptorForPrimitive = new XAPeerMembers ("com/sysanex/checkerframework/checker/signature/qual/FieldDescriptorForPrimitive", typeof (IFieldDescriptorForPrimitiveInvoker));
+		static readonly JniPeerMembers _members_Java_Interop_IJavaPeerable = new XAPeerMembers ("Java/Interop/IJavaPeerable", typeof (IFieldDescriptorForPrimitiveInvoker));
+		static readonly JniPeerMembers _members_java_lang_annotation_Annotation = new XAPeerMembers ("java/lang/annotation/Annotation", typeof (IFieldDescriptorForPrimitiveInvoker));
+		static readonly JniPeerMembers _members_System_IDisposable = new XAPeerMembers ("System/IDisposable", typeof (IFieldDescriptorForPrimitiveInvoker));
+
+		[global::System.Diagnostics.DebuggerBrowsableAttribute (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get {
+				return _members_com_sysanex_checkerframework_checker_signature_qual_FieldDescriptorForPrimitive;
+			}
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsableAttribute (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override IntPtr ThresholdClass {
+			get {
+				return _members_com_sysanex_checkerframework_checker_signature_qual_FieldDescriptorForPrimitive.JniPeerType.PeerReference.Handle;
+			}
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsableAttribute (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override global::System.Type ThresholdType {
+			get {
+				return _members_com_sysanex_checkerframework_checker_signature_qual_FieldDescriptorForPrimitive.ManagedPeerType;
+			}
+		}
+
+		/// <summary>
+		/// Called by the runtime to wrap an existing handle; transfer says whether this wrapper
+		/// takes over that reference.
+		/// </summary>
+		public IFieldDescriptorForPrimitiveInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
+		{
+		}
+
+		static IntPtr java_class_ref {
+			get {
+				return _members_com_sysanex_checkerframework_checker_signature_qual_FieldDescriptorForPrimitive.JniPeerType.PeerReference.Handle;
+			}
+		}
+		int Java.Interop.IJavaPeerable.JniIdentityHashCode { get => base.JniIdentityHashCode; }
+
+		Java.Interop.JniObjectReference Java.Interop.IJavaPeerable.PeerReference { get => base.PeerReference; }
+
+		void Java.Interop.IJavaPeerable.UnregisterFromRuntime () => base.UnregisterFromRuntime ();
+	}
+}

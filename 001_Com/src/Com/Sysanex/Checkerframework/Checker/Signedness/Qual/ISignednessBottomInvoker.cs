@@ -1,0 +1,195 @@
+using System;
+using System.Diagnostics;
+using System.Runtime.CompilerServices;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Sysanex.Checkerframework.Checker.Signedness.Qual {
+	/// <summary>
+	/// Invoker for the Java SignednessBottom annotation. It follows the same forwarding rules as
+	/// the Signed invoker, and DoNotGenerateAcw means no Java callable wrapper is emitted for it.
+	/// </summary>
+	[global::Android.Runtime.Register ("com/sysanex/checkerframework/checker/signedness/qual/SignednessBottom", DoNotGenerateAcw=true)]
+	internal class ISignednessBottomInvoker : global::Java.Lang.Object, global::Com.Sysanex.Checkerframework.Checker.Signedness.Qual.ISignednessBottom {
+		static readonly JniPeerMembers _members_Android_Runtime_IJavaObject = new XAPeerMembers ("Android/Runtime/IJavaObject", typeof (ISignednessBottomInvoker));
+		static readonly JniPeerMembers _members_com_sysanex_checkerframework_checker_signedness_qual_SignednessBottom = new XAPeerMembers ("com/sysanex/checkerframework/checker/signedness/qual/SignednessBottom", typeof (ISignednessBottomInvoker));
+		static readonly JniPeerMembers _members_Java_Interop_IJavaPeerable = new XAPeerMembers ("Java/Interop/IJavaPeerable", typeof (ISignednessBottomInvoker));
+		static readonly JniPeerMembers _members_java_lang_annotation_Annotation = new XAPeerMembers ("java/lang/annotation/Annotation", typeof (ISignednessBottomInvoker));
+		static readonly JniPeerMembers _members_System_IDisposable = new XAPeerMembers ("System/IDisposable", typeof (ISignednessBottomInvoker));
+		static IntPtr java_class_ref {
+			get { return _members_com_sysanex_checkerframework_checker_signedness_qual_SignednessBottom.JniPeerType.PeerReference.Handle; }
+		}
+
+		[DebuggerBrowsable (DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members_com_sysanex_checkerframework_checker_signedness_qual_SignednessBottom; }
+		}
+
+		[DebuggerBrowsable (DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override IntPtr ThresholdClass {
+			get { return _members_com_sysanex_checkerframework_checker_signedness_qual_SignednessBottom.JniPeerType.PeerReference.Handle; }
+		}
+
+		[DebuggerBrowsable (DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override global::System.Type ThresholdType {
+			get { return _members_com_sysanex_checkerframework_checker_signedness_qual_SignednessBottom.ManagedPeerType; }
+		}
+
+		/// <summary>
+		/// The transfer value decides whether this wrapper takes over the incoming JNI handle or
+		/// leaves its release to the caller.
+		/// </summary>
+		public ISignednessBottomInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
+		{
+		}
+
+		static Delegate cb_annotationType_AnnotationType_Ljava_lang_Class_;
+
+#pragma warning disable 0169
+		/// <summary>
+		/// Resolved by name when Java calls into managed code. The cached static delegate keeps the
+		/// native callback target from being collected.
+		/// </summary>
+		static Delegate GetAnnotationTypeHandler ()
+		{
+			if (cb_annotationType_AnnotationType_Ljava_lang_Class_ == null)
+				cb_annotationType_AnnotationType_Ljava_lang_Class_ = new _JniMarshal_PP_L (n_AnnotationType);
+			return cb_annotationType_AnnotationType_Ljava_lang_Class_;
+		}
+
+		[DebuggerDisableUserUnhandledExceptions]
+		static IntPtr n_AnnotationType (IntPtr jnienv, IntPtr native__this)
+		{
+			// The JNI caller still owns native__this, so DoNotTransfer is used and this wrapper
+			// never releases it.
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Checkerframework.Checker.Signedness.Qual.ISignednessBottom> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			// Converts the managed Class into a fresh local reference for the native caller.
+			return JNIEnv.ToLocalJniHandle (__this.AnnotationType ());
+		}
+#pragma warning restore 0169
+
+		public unsafe global::Java.Lang.Class AnnotationType ()
+		{
+			const string __id = "annotationType.()Ljava/lang/Class;";
+			// Annotation methods are abstract in Java, so the call uses virtual dispatch on the
+			// real object.
+			var __rm = _members_java_lang_annotation_Annotation.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
+			// TransferLocalRef lets the wrapper own and later free the returned local reference.
+			return global::Java.Lang.Object.GetObject<global::Java.Lang.Class> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+		}
+#pragma warning restore 0672
+
+		static Delegate cb_equals_Equals_Ljava_lang_Object__Z;
+
+#pragma warning disable 0169
+		static Delegate GetEquals_Ljava_lang_Object_Handler ()
+		{
+			if (cb_equals_Equals_Ljava_lang_Object__Z == null)
+				cb_equals_Equals_Ljava_lang_Object__Z = new _JniMarshal_PPL_B (n_Equals_Ljava_lang_Object_);
+			return cb_equals_Equals_Ljava_lang_Object__Z;
+		}
+
+		[DebuggerDisableUserUnhandledExceptions]
+		static sbyte n_Equals_Ljava_lang_Object_ (IntPtr jnienv, IntPtr native__this, IntPtr native_obj)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Checkerframework.Checker.Signedness.Qual.ISignednessBottom> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			// A null from Java stays null here and is passed on to Equals as it is.
+			var obj = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_obj, JniHandleOwnership.DoNotTransfer);
+			bool __ret = ((global::Java.Lang.Annotation.IAnnotation) __this).Equals (obj);
+			// JNI returns booleans as bytes, so true becomes 1 and false becomes 0.
+			return __ret ? (sbyte) 1 : (sbyte) 0;
+		}
+#pragma warning restore 0169
+
+		public unsafe bool Equals (global::Java.Lang.Object? obj)
+		{
+			const string __id = "equals.(Ljava/lang/Object;)Z";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				// A null argument is marshalled as IntPtr.Zero, which is a null Java reference.
+				__args [0] = new JniArgumentValue ((obj == null) ? IntPtr.Zero : ((global::Java.Lang.Object) obj).Handle);
+				var __rm = _members_java_lang_annotation_Annotation.InstanceMethods.InvokeAbstractBooleanMethod (__id, this, __args);
+				return __rm;
+			} finally {
+				// Keeps obj alive until the JNI call is done with its handle.
+				GC.KeepAlive (obj);
+			}
+		}
+#pragma warning restore 0672
+
+		static Delegate cb_hashCode_GetHashCode_I;
+
+#pragma warning disable 0169
+		static Delegate GetGetHashCodeHandler ()
+		{
+			if (cb_hashCode_GetHashCode_I == null)
+				cb_hashCode_GetHashCode_I = new _JniMarshal_PP_I (n_GetHashCode);
+			return cb_hashCode_GetHashCode_I;
+		}
+
+		[DebuggerDisableUserUnhandledExceptions]
+		static int n_GetHashCode (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Checkerframework.Checker.Signedness.Qual.ISignednessBottom> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			int __ret = ((global::Java.Lang.Annotation.IAnnotation) __this).GetHashCode ();
+			return __ret;
+		}
+#pragma warning restore 0169
+
+		public unsafe int GetHashCode ()
+		{
+			const string __id = "hashCode.()I";
+			// Uses the Java hashCode so hashing agrees with Java-side equality.
+			var __rm = _members_java_lang_annotation_Annotation.InstanceMethods.InvokeAbstractInt32Method (__id, this, null);
+			return __rm;
+		}
+#pragma warning restore 0672
+
+		static Delegate cb_toString_ToString_Ljava_lang_String_;
+
+#pragma warning disable 0169
+		static Delegate GetToStringHandler ()
+		{
+			if (cb_toString_ToString_Ljava_lang_String_ == null)
+				cb_toString_ToString_Ljava_lang_String_ = new _JniMarshal_PP_L (n_ToString);
+			return cb_toString_ToString_Ljava_lang_String_;
+		}
+
+		[DebuggerDisableUserUnhandledExceptions]
+		static IntPtr n_ToString (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Checkerframework.Checker.Signedness.Qual.ISignednessBottom> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			// The new local string goes to the JNI caller, which owns it.
+			return JNIEnv.NewString (((global::Java.Lang.Annotation.IAnnotation) __this).ToString ());
+		}
+#pragma warning restore 0169
+
+		public unsafe string ToString ()
+		{
+			const string __id = "toString.()Ljava/lang/String;";
+			var __rm = _members_java_lang_annotation_Annotation.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
+			// The local reference is freed after the text has been copied into a managed string.
+			return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+		}
+#pragma warning restore 0672
+
+		int global::Java.Interop.IJavaPeerable.JniIdentityHashCode {
+			get { return base.JniIdentityHashCode; }
+		}
+
+		global::Java.Interop.JniObjectReference global::Java.Interop.IJavaPeerable.PeerReference {
+			get { return base.PeerReference; }
+		}
+
+		/// <summary>
+		/// Forwards to the base class so unregistration from the runtime is done in one place.
+		/// </summary>
+		void global::Java.Interop.IJavaPeerable.UnregisterFromRuntime ()
+		{
+			base.UnregisterFromRuntime ();
+		}
+	}
+}

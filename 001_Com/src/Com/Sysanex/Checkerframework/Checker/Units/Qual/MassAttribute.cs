@@ -1,0 +1,19 @@
+using System;
+using Android.Runtime;
+using Java.Lang;
+
+namespace Com.Sysanex.Checkerframework.Checker.Units.Qual
+{
+	// Metadata.xml XPath annotation reference: path="/api/package[@name='com.sysanex.checkerframework.checker.units.qual']/annotation[@name='Mass']"
+	[global::Android.Runtime.Annotation ("com.sysanex.checkerframework.checker.units.qual.Mass")]
+	public class MassAttribute : global::System.Attribute
+	{
+		/// <summary>
+		/// Marker with no arguments that mirrors the Java Mass annotation. It carries no data, so
+		/// all instances are equivalent.
+		/// </summary>
+		public MassAttribute ()
+		{
+		}
+	}
+}

@@ -1,0 +1,12 @@
+using Android.Runtime;
+
+namespace Com.Sysanex.Checkerframework.Checker.Units.Qual
+{
+    /// <summary>
+    /// Marker with no members, bound to the Java annotation of the name given.
+    /// </summary>
+    [global::Android.Runtime.Annotation ("com.sysanex.checkerframework.checker.units.qual.Substance")]
+    public class SubstanceAttribute : global::System.Attribute
+    {
+    }
+}

@@ -1,0 +1,11 @@
+using System;
+using Android.Runtime;
+
+namespace Com.Sysanex.Checkerframework.Common.Aliasing.Qual
+{
+    // Metadata.xml XPath type reference: path="/api/package[@name='com.sysanex.checkerframework.common.aliasing.qual']/annotation[@name='NonLeaked']"
+    [global::Android.Runtime.Annotation("com.sysanex.checkerframework.common.aliasing.qual.NonLeaked")]
+    public class NonLeakedAttribute : global::System.Attribute
+    {
+    }
+}

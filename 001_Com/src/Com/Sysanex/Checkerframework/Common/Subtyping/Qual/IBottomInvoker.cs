@@ -1,0 +1,268 @@
+using System;
+using System.Text;
+using Android.Runtime;
+using Java.Interop;
+
+using System.Diagnostics.CodeAnalysis;
+using System.Diagnostics;
+using System.Diagnostics.Contracts;
+namespace Com.Sysanex.Checkerframework.Common.Subtyping.Qual
+{
+	/// <summary>
+	/// Binds the Java Bottom annotation type to this wrapper. No Java callable wrapper is emitted
+	/// for it.
+	/// </summary>
+	[Register("com/sysanex/checkerframework/common/subtyping/qual/Bottom", DoNotGenerateAcw=true)]
+	internal class IBottomInvoker : global::Java.Lang.Object, global::Com.Sysanex.Checkerframework.Common.Subtyping.Qual.IBottom {
+		/// <summary>
+		/// Only the Bottom and java.lang.annotation.Annotation tables are used for lookups in this
+		/// class.
+		/// </summary>
+		static readonly global::Java.Interop.JniPeerMembers _members_Android_Runtime_IJavaObject =
+			new global::Android.Runtime.XAPeerMembers ("Android/Runtime/IJavaObject", typeof (IBottomInvoker));
+
+		static readonly global::Java.Interop.JniPeerMembers _members_com_sysanex_checkerframework_common_subtyping_qual_Bottom =
+			new global::Android.Runtime.XAPeerMembers ("com/sysanex/checkerframework/common/subtyping/qual/Bottom", typeof (IBottomInvoker));
+
+		static readonly global::Java.Interop.JniPeerMembers _members_Java_Interop_IJavaPeerable =
+			new global::Android.Runtime.XAPeerMembers ("Java/Interop/IJavaPeerable", typeof (IBottomInvoker));
+
+		static readonly global::Java.Interop.JniPeerMembers _members_java_lang_annotation_Annotation =
+			new global::Android.Runtime.XAPeerMembers ("java/lang/annotation/Annotation", typeof (IBottomInvoker));
+
+		static readonly global::Java.Interop.JniPeerMembers _members_System_IDisposable =
+			new global::Android.Runtime.XAPeerMembers ("System/IDisposable", typeof (IBottomInvoker));
+
+		/// <summary>
+		/// The Bottom class handle, resolved lazily through its member table.
+		/// </summary>
+		static IntPtr java_class_ref {
+			get {
+				return _members_com_sysanex_checkerframework_common_subtyping_qual_Bottom.JniPeerType.PeerReference.Handle;
+			}
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members_com_sysanex_checkerframework_common_subtyping_qual_Bottom; }
+		}
+
+		/// <summary>
+		/// Both thresholds must name Bottom so the runtime can decide correctly whether a call
+		/// dispatches non-virtually.
+		/// </summary>
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override IntPtr ThresholdClass {
+			get { return _members_com_sysanex_checkerframework_common_subtyping_qual_Bottom.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override global::System.Type ThresholdType {
+			get { return _members_com_sysanex_checkerframework_common_subtyping_qual_Bottom.ManagedPeerType; }
+		}
+
+		/// <summary>
+		/// The transfer value controls whether this wrapper owns the incoming handle.
+		/// </summary>
+		public IBottomInvoker (IntPtr handle, global::Android.Runtime.JniHandleOwnership transfer) : base (handle, transfer) {}
+
+		/// <summary>
+		/// A static cache keeps one delegate alive for every Java callback into it.
+		/// </summary>
+		static Delegate? cb_annotationType_AnnotationType_Ljava_lang_Class_;
+#pragma warning disable 0169
+		static Delegate GetAnnotationTypeHandler ()
+		{
+			if (cb_annotationType_AnnotationType_Ljava_lang_Class_ == null)
+				cb_annotationType_AnnotationType_Ljava_lang_Class_ = new _JniMarshal_PP_L (n_AnnotationType);
+			return cb_annotationType_AnnotationType_Ljava_lang_Class_;
+		}
+
+		/// <summary>
+		/// Entry point called from Java. Exceptions are handed to the runtime instead of crossing
+		/// into native code.
+		/// </summary>
+		[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
+		static IntPtr n_AnnotationType (IntPtr jnienv, IntPtr native__this)
+		{
+			Java.Interop.JniTransition transition;
+			Java.Interop.JniRuntime runtime;
+			
+			// A failed transition returns a null handle without running managed code.
+			if (!Java.Interop.JniEnvironment.BeginMarshalMethod(jnienv, out transition, out runtime)) {
+				return 0;
+			}
+			
+			try {
+				// The peer is looked up without taking ownership of native__this. The result is
+				// returned to Java as a new local handle.
+				return JNIEnv.ToLocalJniHandle ( ((global::Java.Lang.Annotation.IAnnotation) global::Java.Lang.Object.GetObject<global::Com.Sysanex.Checkerframework.Common.Subtyping.Qual.IBottom> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!).AnnotationType () );
+			} catch (System.Exception __e) {
+				// The default return value is ignored once the runtime has raised the exception in
+				// Java.
+				runtime.OnUserUnhandledException (ref transition, __e);
+				return default;
+			} finally {
+				// Always ends the transition that was begun, on every exit path.
+				Java.Interop.JniEnvironment.EndMarshalMethod(ref transition);
+			}
+		}
+#pragma warning restore 0169
+
+		/// <summary>
+		/// Abstract JNI dispatch, so the implementing Java object supplies the annotation type.
+		/// </summary>
+		public unsafe global::Java.Lang.Class? AnnotationType ()
+		{
+			const string __id = "annotationType.()Ljava/lang/Class;";
+			
+			var __rm = _members_java_lang_annotation_Annotation.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
+			// The wrapper takes the local reference and frees it; it must not be released again
+			// here.
+			return global::Java.Lang.Object.GetObject<global::Java.Lang.Class> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+		}
+
+		static Delegate? cb_equals_Equals_Ljava_lang_Object__Z;
+#pragma warning disable 0169
+		static Delegate GetEquals_Ljava_lang_Object_Handler ()
+		{
+			if (cb_equals_Equals_Ljava_lang_Object__Z == null)
+				cb_equals_Equals_Ljava_lang_Object__Z = new _JniMarshal_PPL_B (n_Equals_Ljava_lang_Object_);
+			return cb_equals_Equals_Ljava_lang_Object__Z;
+		}
+
+		[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
+		static sbyte n_Equals_Ljava_lang_Object_ (IntPtr jnienv, IntPtr native__this, IntPtr native_obj)
+		{
+			Java.Interop.JniTransition transition;
+			Java.Interop.JniRuntime runtime;
+			
+			if (!Java.Interop.JniEnvironment.BeginMarshalMethod(jnienv, out transition, out runtime)) {
+				return 0;
+			}
+			
+			try {
+				var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Checkerframework.Common.Subtyping.Qual.IBottom> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+				var obj = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_obj, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+				bool __ret = ((global::Java.Lang.Annotation.IAnnotation) __this).Equals (obj);
+				return __ret ? (sbyte) 1 : (sbyte) 0;
+			} catch (System.Exception __e) {
+				runtime.OnUserUnhandledException (ref transition, __e);
+				return default;
+			} finally {
+				Java.Interop.JniEnvironment.EndMarshalMethod(ref transition);
+			}
+		}
+#pragma warning restore 0169
+
+		public unsafe bool Equals (global::Java.Lang.Object? obj)
+		{
+			const string __id = "equals.(Ljava/lang/Object;)Z";
+			
+			try {
+				var __args = stackalloc JniArgumentValue [1];
+				// A null obj is sent to Java as a null reference.
+				__args [0] = new JniArgumentValue ((obj == null) ? IntPtr.Zero : ((global::Java.Lang.Object) obj).Handle);
+				var __rm = _members_java_lang_annotation_Annotation.InstanceMethods.InvokeAbstractBooleanMethod (__id, this, __args);
+				return __rm;
+			} finally {
+				// Keeps obj reachable until the JNI call completes.
+				global::System.GC.KeepAlive (obj);
+			}
+		}
+
+		static Delegate? cb_hashCode_GetHashCode_I;
+#pragma warning disable 0169
+		static Delegate GetGetHashCodeHandler ()
+		{
+			if (cb_hashCode_GetHashCode_I == null)
+				cb_hashCode_GetHashCode_I = new _JniMarshal_PP_I (n_GetHashCode);
+			return cb_hashCode_GetHashCode_I;
+		}
+
+		[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
+		static int n_GetHashCode (IntPtr jnienv, IntPtr native__this)
+		{
+			Java.Interop.JniTransition transition;
+			Java.Interop.JniRuntime runtime;
+			
+			if (!Java.Interop.JniEnvironment.BeginMarshalMethod(jnienv, out transition, out runtime)) {
+				return 0;
+			}
+			
+			try {
+				var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Checkerframework.Common.Subtyping.Qual.IBottom> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+				int __ret = ((global::Java.Lang.Annotation.IAnnotation) __this).GetHashCode ();
+				return __ret;
+			} catch (System.Exception __e) {
+				runtime.OnUserUnhandledException (ref transition, __e);
+				return default;
+			} finally {
+				Java.Interop.JniEnvironment.EndMarshalMethod(ref transition);
+			}
+		}
+#pragma warning restore 0169
+
+		public unsafe int GetHashCode ()
+		{
+			const string __id = "hashCode.()I";
+			
+			var __rm = _members_java_lang_annotation_Annotation.InstanceMethods.InvokeAbstractInt32Method (__id, this, null);
+			return __rm;
+		}
+
+		static Delegate? cb_toString_ToString_Ljava_lang_String_;
+#pragma warning disable 0169
+		static Delegate GetToStringHandler ()
+		{
+			if (cb_toString_ToString_Ljava_lang_String_ == null)
+				cb_toString_ToString_Ljava_lang_String_ = new _JniMarshal_PP_L (n_ToString);
+			return cb_toString_ToString_Ljava_lang_String_;
+		}
+
+		[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
+		static IntPtr n_ToString (IntPtr jnienv, IntPtr native__this)
+		{
+			Java.Interop.JniTransition transition;
+			Java.Interop.JniRuntime runtime;
+			
+			if (!Java.Interop.JniEnvironment.BeginMarshalMethod(jnienv, out transition, out runtime)) {
+				return 0;
+			}
+			
+			try {
+				var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Checkerframework.Common.Subtyping.Qual.IBottom> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+				string __ret = ((global::Java.Lang.Annotation.IAnnotation) __this).ToString ();
+				return JNIEnv.NewString (__ret);
+			} catch (System.Exception __e) {
+				runtime.OnUserUnhandledException (ref transition, __e);
+				return default;
+			} finally {
+				Java.Interop.JniEnvironment.EndMarshalMethod(ref transition);
+			}
+		}
+#pragma warning restore 0169
+
+		public unsafe string? ToString ()
+		{
+			const string __id = "toString.()Ljava/lang/String;";
+			
+			var __rm = _members_java_lang_annotation_Annotation.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
+			// Consumes the local reference. A null Java string yields a null managed string.
+			return JNIEnv.GetString (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+		}
+
+		/// <summary>
+		/// Forwards to the base object so that both views of this peer share one identity and one
+		/// reference.
+		/// </summary>
+		int global::Java.Interop.IJavaPeerable.JniIdentityHashCode => base.JniIdentityHashCode;
+
+		global::Java.Interop.JniObjectReference global::Java.Interop.IJavaPeerable.PeerReference => base.PeerReference;
+
+		void global::Java.Interop.IJavaPeerable.UnregisterFromRuntime () => base.UnregisterFromRuntime ();
+	}
+}

@@ -1,0 +1,13 @@
+using System;
+using Android.Runtime;
+
+namespace Com.Sysanex.Checkerframework.Common.Util.Report.Qual
+{
+	/// <summary>
+	/// Marks the Java ReportInherit annotation. It carries no members or values.
+	/// </summary>
+	[Android.Runtime.AnnotationAttribute ("com.sysanex.checkerframework.common.util.report.qual.ReportInherit")]
+	public class ReportInheritAttribute : global::System.Attribute
+	{
+	}
+}

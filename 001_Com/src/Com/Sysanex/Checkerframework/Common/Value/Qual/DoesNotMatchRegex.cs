@@ -1,0 +1,17 @@
+using System;
+using Android.Runtime;
+
+namespace Com.Sysanex.Checkerframework.Common.Value.Qual {
+	// Metadata.xml XPath interface reference: path="/api/package[@name='com.sysanex.checkerframework.common.value.qual']/annotation[@name='DoesNotMatchRegex']"
+	
+	[global::Android.Runtime.AnnotationAttribute ("com.sysanex.checkerframework.common.value.qual.DoesNotMatchRegex")]
+	public class DoesNotMatchRegexAttribute : global::System.Attribute {
+		
+		/// <summary>
+		/// Pattern strings for the Java "value" element; null when unset.
+		/// </summary>
+		[global::Android.Runtime.Register ("value")]
+		public string[] Value { get; set; }
+	}
+	
+}

@@ -1,0 +1,12 @@
+using Android.Runtime;
+
+namespace Com.Sysanex.Errorprone.Annotations {
+
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.sysanex.errorprone.annotations']/annotation[@name='CompatibleWith']"
+	[global::Android.Runtime.Annotation ("com.sysanex.errorprone.annotations.CompatibleWith")]
+	public class CompatibleWithAttribute : global::System.Attribute {
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.sysanex.errorprone.annotations']/annotation[@name='CompatibleWith']/element[@name='value' and count(parameter)=0]"
+		[Register ("value")]
+		public string Value { get; set; }
+	}
+}

@@ -1,0 +1,249 @@
+using System;
+using System.Runtime.CompilerServices;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Sysanex.Errorprone.Annotations {
+	/// <summary>
+	/// Wraps a Java object that implements the OverridingMethodsMustInvokeSuper annotation so .NET
+	/// code can use it through IOverridingMethodsMustInvokeSuper. With DoNotGenerateAcw no
+	/// Java-side class is produced for this type, so it only wraps instances that already exist in
+	/// Java.
+	/// </summary>
+	[Register ("com/sysanex/errorprone/annotations/OverridingMethodsMustInvokeSuper", DoNotGenerateAcw=true)]
+	internal class IOverridingMethodsMustInvokeSuperInvoker : Java.Lang.Object, IOverridingMethodsMustInvokeSuper, Java.Lang.Annotation.IAnnotation, IJavaObject, IDisposable, IJavaPeerable
+	{
+		/// <summary>
+		/// Handle of the Java class for the annotation interface, read from the peer members
+		/// declared at the end of the class.
+		/// </summary>
+		static IntPtr java_class_ref => _members_com_sysanex_errorprone_annotations_OverridingMethodsMustInvokeSuper.JniPeerType.PeerReference.Handle;
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers => _members_com_sysanex_errorprone_annotations_OverridingMethodsMustInvokeSuper;
+
+		/// <summary>
+		/// ThresholdClass and ThresholdType both name the annotation interface's peer, so calls
+		/// made through this wrapper resolve against that Java type.
+		/// </summary>
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override IntPtr ThresholdClass => _members_com_sysanex_errorprone_annotations_OverridingMethodsMustInvokeSuper.JniPeerType.PeerReference.Handle;
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override global::System.Type ThresholdType => _members_com_sysanex_errorprone_annotations_OverridingMethodsMustInvokeSuper.ManagedPeerType;
+
+		/// <summary>
+		/// transfer says whether this wrapper takes over, copies or leaves alone the caller's
+		/// reference in handle.
+		/// </summary>
+		public IOverridingMethodsMustInvokeSuperInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
+		{
+		}
+
+		[global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute ("CodeQuality", "IDE0051:Remove unused private members", Justification = "Conditional member.")]
+		static Delegate? cb_annotationType_AnnotationType_Ljava_lang_Class_;
+#pragma warning disable 0169
+		/// <summary>
+		/// Built on first request and kept in the static field so the delegate handed to JNI stays
+		/// reachable. The null check takes no lock, so simultaneous first calls may each build a
+		/// delegate for the same method.
+		/// </summary>
+		static Delegate GetAnnotationTypeHandler ()
+		{
+			if (cb_annotationType_AnnotationType_Ljava_lang_Class_ == null)
+				cb_annotationType_AnnotationType_Ljava_lang_Class_ = new _JniMarshal_PP_L (n_AnnotationType);
+			return cb_annotationType_AnnotationType_Ljava_lang_Class_;
+		}
+
+		/// <summary>
+		/// Entry point for Java calls to annotationType(). If BeginMarshalMethod fails, the body is
+		/// skipped and a null handle is returned. A managed exception goes to the runtime and also
+		/// yields a null handle, so none crosses into Java. EndMarshalMethod runs on every path
+		/// once the begin call succeeds.
+		/// </summary>
+		[System.Diagnostics.CodeAnalysis.SuppressMessageAttribute ("CodeQuality", "IDE0060:Remove unused parameter", Justification = "Marshaling support.")]
+		[System.Diagnostics.DebuggerDisableUserUnhandledExceptionsAttribute()]
+		static IntPtr n_AnnotationType (IntPtr jnienv, IntPtr native__this)
+		{
+			JniTransition __trans;
+			JniRuntime __runtime;
+			if (!JniEnvironment.BeginMarshalMethod (jnienv, out __trans, out __runtime)) {
+				return default;
+			}
+			try {
+				// DoNotTransfer leaves the incoming reference owned by the Java caller. The Class
+				// result is handed back as a new local reference.
+				return JNIEnv.ToLocalJniHandle (Java.Lang.Object.GetObject<IOverridingMethodsMustInvokeSuper> (jnienv, native__this, JniHandleOwnership.DoNotTransfer).AnnotationType ());
+			} catch (global::System.Exception ex) {
+				__runtime.OnUserUnhandledException (ref __trans, ex);
+				return default;
+			} finally {
+				JniEnvironment.EndMarshalMethod (ref __trans);
+			}
+		}
+#pragma warning restore 0169
+
+		/// <summary>
+		/// annotationType() is declared on java.lang.annotation.Annotation, so it is looked up
+		/// there and dispatched to the Java object's own implementation.
+		/// </summary>
+		public unsafe global::Java.Lang.Class AnnotationType ()
+		{
+			var __rm = _members_java_lang_annotation_Annotation.InstanceMethods.InvokeAbstractObjectMethod ("annotationType.()Ljava/lang/Class;", this, null);
+			// TransferLocalRef makes the wrapper take over the local reference returned by the
+			// call.
+			return global::Java.Lang.Object.GetObject<global::Java.Lang.Class> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+		}
+
+		[global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute ("CodeQuality", "IDE0051:Remove unused private members", Justification = "Conditional member.")]
+		static Delegate? cb_equals_Equals_Ljava_lang_Object__Z;
+#pragma warning disable 0169
+		static Delegate GetEquals_Ljava_lang_Object_Handler ()
+		{
+			if (cb_equals_Equals_Ljava_lang_Object__Z == null)
+				cb_equals_Equals_Ljava_lang_Object__Z = new _JniMarshal_PPL_B (n_Equals_Ljava_lang_Object_);
+			return cb_equals_Equals_Ljava_lang_Object__Z;
+		}
+
+		/// <summary>
+		/// Java equals() callback. The result goes back as a JNI boolean: 1 for true, 0 for false.
+		/// The failure paths also return 0.
+		/// </summary>
+		[System.Diagnostics.CodeAnalysis.SuppressMessageAttribute ("CodeQuality", "IDE0060:Remove unused parameter", Justification = "Marshaling support.")]
+		[System.Diagnostics.DebuggerDisableUserUnhandledExceptionsAttribute()]
+		static sbyte n_Equals_Ljava_lang_Object_ (IntPtr jnienv, IntPtr native__this, IntPtr native_obj)
+		{
+			JniTransition __trans;
+			JniRuntime __runtime;
+			if (!JniEnvironment.BeginMarshalMethod (jnienv, out __trans, out __runtime)) {
+				return default;
+			}
+			try {
+				var __this = Java.Lang.Object.GetObject<IOverridingMethodsMustInvokeSuper> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				var obj = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_obj, JniHandleOwnership.DoNotTransfer)!;
+				var __ret = __this.Equals (obj);
+				return __ret ? (sbyte) 1 : (sbyte) 0;
+			} catch (global::System.Exception ex) {
+				__runtime.OnUserUnhandledException (ref __trans, ex);
+				return default;
+			} finally {
+				JniEnvironment.EndMarshalMethod (ref __trans);
+			}
+		}
+#pragma warning restore 0169
+
+		public unsafe bool Equals (global::Java.Lang.Object? obj)
+		{
+			const string __id = "equals.(Ljava/lang/Object;)Z";
+
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				// A null argument is sent as a zero handle, which Java receives as null.
+				__args [0] = new JniArgumentValue ((obj is null) ? IntPtr.Zero : ((global::Java.Lang.Object) obj).Handle);
+				var __rm = _members_java_lang_annotation_Annotation.InstanceMethods.InvokeAbstractBooleanMethod (__id, this, __args);
+				return __rm;
+			} finally {
+				// Keeps obj reachable until the Java call returns, so its handle is not released
+				// partway through the call.
+				GC.KeepAlive (obj);
+			}
+		}
+
+		[global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute ("CodeQuality", "IDE0051:Remove unused private members", Justification = "Conditional member.")]
+		static Delegate? cb_hashCode_GetHashCode_I;
+#pragma warning disable 0169
+		static Delegate GetGetHashCodeHandler ()
+		{
+			if (cb_hashCode_GetHashCode_I == null)
+				cb_hashCode_GetHashCode_I = new _JniMarshal_PP_I (n_GetHashCode);
+			return cb_hashCode_GetHashCode_I;
+		}
+
+		/// <summary>
+		/// hashCode() callback. It returns 0 if marshalling cannot start or the call throws.
+		/// </summary>
+		[System.Diagnostics.CodeAnalysis.SuppressMessageAttribute ("CodeQuality", "IDE0060:Remove unused parameter", Justification = "Marshaling support.")]
+		[System.Diagnostics.DebuggerDisableUserUnhandledExceptionsAttribute()]
+		static int n_GetHashCode (IntPtr jnienv, IntPtr native__this)
+		{
+			JniTransition __trans;
+			JniRuntime __runtime;
+			if (!JniEnvironment.BeginMarshalMethod (jnienv, out __trans, out __runtime)) {
+				return default;
+			}
+			try {
+				return Java.Lang.Object.GetObject<IOverridingMethodsMustInvokeSuper> (jnienv, native__this, JniHandleOwnership.DoNotTransfer).GetHashCode ();
+			} catch (global::System.Exception ex) {
+				__runtime.OnUserUnhandledException (ref __trans, ex);
+				return default;
+			} finally {
+				JniEnvironment.EndMarshalMethod (ref __trans);
+			}
+		}
+#pragma warning restore 0169
+
+		/// <summary>
+		/// The value comes from Java's hashCode(), not from .NET's object hash.
+		/// </summary>
+		public unsafe int GetHashCode ()
+		{
+			return _members_java_lang_annotation_Annotation.InstanceMethods.InvokeAbstractInt32Method ("hashCode.()I", this, null);
+		}
+
+		[global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute ("CodeQuality", "IDE0051:Remove unused private members", Justification = "Conditional member.")]
+		static Delegate? cb_toString_ToString_Ljava_lang_String_;
+#pragma warning disable 0169
+		static Delegate GetToStringHandler ()
+		{
+			if (cb_toString_ToString_Ljava_lang_String_ == null)
+				cb_toString_ToString_Ljava_lang_String_ = new _JniMarshal_PP_L (n_ToString);
+			return cb_toString_ToString_Ljava_lang_String_;
+		}
+
+		[System.Diagnostics.CodeAnalysis.SuppressMessageAttribute ("CodeQuality", "IDE0060:Remove unused parameter", Justification = "Marshaling support.")]
+		[System.Diagnostics.DebuggerDisableUserUnhandledExceptionsAttribute()]
+		static IntPtr n_ToString (IntPtr jnienv, IntPtr native__this)
+		{
+			JniTransition __trans;
+			JniRuntime __runtime;
+			if (!JniEnvironment.BeginMarshalMethod (jnienv, out __trans, out __runtime)) {
+				return default;
+			}
+			try {
+				// The managed string is copied into a new Java string that the caller receives.
+				return JNIEnv.NewString (Java.Lang.Object.GetObject<IOverridingMethodsMustInvokeSuper> (jnienv, native__this, JniHandleOwnership.DoNotTransfer).ToString ());
+			} catch (global::System.Exception ex) {
+				__runtime.OnUserUnhandledException (ref __trans, ex);
+				return default;
+			} finally {
+				JniEnvironment.EndMarshalMethod (ref __trans);
+			}
+		}
+#pragma warning restore 0169
+
+		public unsafe string? ToString ()
+		{
+			var __rm = _members_java_lang_annotation_Annotation.InstanceMethods.InvokeAbstractObjectMethod ("toString.()Ljava/lang/String;", this, null);
+			// Takes over the returned local reference. A null Java string yields null.
+			return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+		}
+		static readonly JniPeerMembers _members_Android_Runtime_IJavaObject = new XAPeerMembers ("Android/Runtime/IJavaObject", typeof (IOverridingMethodsMustInvokeSuperInvoker));
+		static readonly JniPeerMembers _members_com_sysanex_errorprone_annotations_OverridingMethodsMustInvokeSuper = new XAPeerMembers ("com/sysanex/errorprone/annotations/OverridingMethodsMustInvokeSuper", typeof (IOverridingMethodsMustInvokeSuperInvoker));
+		static readonly JniPeerMembers _members_Java_Interop_IJavaPeerable = new XAPeerMembers ("Java/Interop/IJavaPeerable", typeof (IOverridingMethodsMustInvokeSuperInvoker));
+		/// <summary>
+		/// Every Annotation method here is looked up through this entry because those methods are
+		/// declared on java.lang.annotation.Annotation.
+		/// </summary>
+		static readonly JniPeerMembers _members_java_lang_annotation_Annotation = new XAPeerMembers ("java/lang/annotation/Annotation", typeof (IOverridingMethodsMustInvokeSuperInvoker));
+		static readonly JniPeerMembers _members_System_IDisposable = new XAPeerMembers ("System/IDisposable", typeof (IOverridingMethodsMustInvokeSuperInvoker));
+		/// <summary>
+		/// These explicit IJavaPeerable members forward to the Java.Lang.Object implementation.
+		/// </summary>
+		int IJavaPeerable.JniIdentityHashCode => base.JniIdentityHashCode;
+		JniObjectReference IJavaPeerable.PeerReference => base.PeerReference;
+		void IJavaPeerable.UnregisterFromRuntime () => base.UnregisterFromRuntime ();
+	}
+}

@@ -1,0 +1,15 @@
+using System;
+using System.Diagnostics.CodeAnalysis;
+using System.Runtime.CompilerServices;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Sysanex.Errorprone.Annotations {
+	/// <summary>
+	/// Stands for the Java annotation MustBeClosed. It has no elements to set.
+	/// </summary>
+	[global::Android.Runtime.Annotation ("com.sysanex.errorprone.annotations.MustBeClosed")]
+	public class MustBeClosedAttribute : global::System.Attribute {
+		public MustBeClosedAttribute () {}
+	}
+}

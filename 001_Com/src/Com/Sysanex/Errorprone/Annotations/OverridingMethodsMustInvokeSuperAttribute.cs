@@ -1,0 +1,15 @@
+using System;
+using System.Diagnostics.CodeAnalysis;
+using System.Runtime.CompilerServices;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Sysanex.Errorprone.Annotations {
+	/// <summary>
+	/// Stands for the Java annotation OverridingMethodsMustInvokeSuper. It carries no elements.
+	/// </summary>
+	[global::Android.Runtime.Annotation ("com.sysanex.errorprone.annotations.OverridingMethodsMustInvokeSuper")]
+	public class OverridingMethodsMustInvokeSuperAttribute : global::System.Attribute {
+		public OverridingMethodsMustInvokeSuperAttribute () {}
+	}
+}

@@ -1,0 +1,11 @@
+/// <summary>
+/// Native callback: a handle, a float, then an sbyte, with no return value.
+/// </summary>
+[System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (System.Runtime.InteropServices.CallingConvention.Winapi)]
+internal unsafe delegate void _JniMarshal_PPLFB_V (
+	System.IntPtr jnienv,
+	System.IntPtr klass,
+	System.IntPtr p0,
+	float p1,
+	sbyte p2
+);

@@ -1,0 +1,10 @@
+/// <summary>
+/// Native callback: a handle and an int, returning an int.
+/// </summary>
+[System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (System.Runtime.InteropServices.CallingConvention.Winapi)]
+internal unsafe delegate int _JniMarshal_PPLI_I (
+	System.IntPtr jnienv,
+	System.IntPtr klass,
+	System.IntPtr p0,
+	int p1
+);

@@ -1,0 +1,10 @@
+/// <summary>
+/// Native callback: two handle arguments, with no return value.
+/// </summary>
+[System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (System.Runtime.InteropServices.CallingConvention.Winapi)]
+internal unsafe delegate void _JniMarshal_PPLL_V (
+	System.IntPtr jnienv,
+	System.IntPtr klass,
+	System.IntPtr p0,
+	System.IntPtr p1
+);

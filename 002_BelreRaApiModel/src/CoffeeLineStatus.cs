@@ -1,0 +1,15 @@
+using System;
+
+namespace BelreRa.Api.Model {
+    /// <summary>
+    /// The queue status at one campus location. LastUpdated is null when it is not known.
+    /// </summary>
+    public class CoffeeLineStatus
+    {
+        public string Campus { get; set; }
+        public string LocationName { get; set; }
+        public int Status { get; set; }
+        public string StatusDescription { get; set; }
+        public DateTime? LastUpdated { get; set; }
+    }
+}

@@ -1,0 +1,64 @@
+using AndroidX.Fragment.App;
+using BrinoTor.Droid.Fragments;
+using Fragment = AndroidX.Fragment.App.Fragment;
+
+namespace BrinoTor.Droid.Adapters
+{
+    /// <summary>
+    /// Eight pages: day pages at 0 to 6 and the async page at 7.
+    /// </summary>
+    class TimetablePagerAdapter : FragmentPagerAdapter
+    {
+        TimetableDayFragment[] dayFragments = new TimetableDayFragment[7];
+        TimetableAsytortaVio asytortaVio;
+        private string[] daysOfTheWeek;
+
+        public TimetablePagerAdapter(FragmentManager fragmentManager, string[] daysOfTheWeek) : base(fragmentManager, FragmentPagerAdapter.BehaviorResumeOnlyCurrentFragment)
+        {
+            asytortaVio = new TimetableAsytortaVio();
+            this.daysOfTheWeek = daysOfTheWeek;
+        }
+
+        /// <summary>
+        /// daysOfTheWeek must hold at least 8 titles, since GetPageTitleFormatted indexes it for
+        /// every page.
+        /// </summary>
+        public override int Count => 8;
+
+        public override Fragment GetItem(int position)
+        {
+            // Day fragments are created lazily and cached, each with its DayNumber argument.
+            if (position != 7 && dayFragments[position] == null)
+            {
+                dayFragments[position] = new TimetableDayFragment();
+
+                Android.OS.Bundle bundle = new Android.OS.Bundle();
+                bundle.PutInt("DayNumber", position);
+                dayFragments[position].Arguments = bundle;
+            }
+            else if (position == 7)
+            {
+                return this.asytortaVio;
+            }
+
+            return dayFragments[position];
+        }
+
+        /// <summary>
+        /// Make sure fragment list order is changed properly.
+        /// </summary>
+        public override int GetItemPosition(Java.Lang.Object @object)
+        {
+            // Day pages return PositionNone so NotifyDataSetChanged rebuilds them. The async page
+            // keeps its position.
+            if (@object is TimetableDayFragment)
+            {
+                return PositionNone;
+            }
+
+            return PositionUnchanged;
+        }
+
+        public override Java.Lang.ICharSequence GetPageTitleFormatted(int position) => new Java.Lang.String(daysOfTheWeek[position]);
+    }
+}
