@@ -6,6 +6,11 @@ namespace BelreRa.Api.Model {
     /// </summary>
     public class CoffeeLineStatus
     {
+        /// <summary>
+        /// The values Status holds.
+        /// </summary>
+        public enum Statuses { Empty, Short, Medium, Long }
+
         public string Campus { get; set; }
         public string LocationName { get; set; }
         public int Status { get; set; }

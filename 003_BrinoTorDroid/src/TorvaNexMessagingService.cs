@@ -60,7 +60,7 @@ namespace BrinoTor.Droid
 
             return await logic.SubmitNewNotificationToken(new NotificationToken()
             {
-                Platform = NotificationToken.Platforms.android,
+                Platform = NotificationToken.Platforms.ANDROID,
                 Token = FirebaseCloudMessagingToken
             });
         }

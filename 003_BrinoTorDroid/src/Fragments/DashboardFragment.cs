@@ -54,7 +54,7 @@ namespace BrinoTor.Droid.Fragments
 
         public DashboardFragment():base(Resource.Layout.DashboardLayout)
         {
-            AvailableToRoles |= UserRole.Student;
+            AvailableToRoles |= UserRole.STUDENT;
         }
 
         protected override void RootViewCreated(View rootView)

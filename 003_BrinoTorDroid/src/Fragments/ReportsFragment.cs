@@ -45,7 +45,7 @@ namespace BrinoTor.Droid.Fragments
 			// Both year lists must be loaded before building the list, since
 			// CreateListOfAvailiableReports enumerates them.
 			_T2202AYears = await _reportsProvider.GetReportParamaters(RequestableReports.T2202A);
-			_T4AYears = await _reportsProvider.GetReportParamaters(RequestableReports.T4);
+			_T4AYears = await _reportsProvider.GetReportParamaters(RequestableReports.T4A);
 
 			_availableReports = CreateListOfAvailiableReports();
 		}
@@ -133,7 +133,7 @@ namespace BrinoTor.Droid.Fragments
 					// pass a year through.
 					Report = new Report()
 					{
-						ReportId = RequestableReports.AcademicAdvisement,
+						ReportId = RequestableReports.AA,
 						ReportName = "Academic Advisement",
 						ReportDescription = Resources.GetString(Resource.String.academic_advisement_report_description)
 					}
@@ -142,7 +142,7 @@ namespace BrinoTor.Droid.Fragments
 				{
 					Report = new Report()
 					{
-						ReportId = RequestableReports.AccountStatement,
+						ReportId = RequestableReports.STATMENT_ACCOUNT,
 						ReportName = "Statement of account",
 						ReportDescription = Resources.GetString(Resource.String.statement_of_account_report_description)
 					}
@@ -171,7 +171,7 @@ namespace BrinoTor.Droid.Fragments
 				{
 					Report = new Report()
 					{
-						ReportId = RequestableReports.T4,
+						ReportId = RequestableReports.T4A,
 						ReportName = "T4A - " + t4year.Year,
 						ReportParamaters = t4year,
 						ReportDescription = Resources.GetString(Resource.String.report_description_t4, t4year.Year)

@@ -218,13 +218,13 @@ namespace BrinoTor.Droid.Fragments
                 // Determine what to display for the photo submission status
                 switch (_viewModel.SubmissionStatus)
                 {
-                    case UpdatePhotoViewModel.Statuses.Pending: // Show the pending photo and indicate in text that it is waiting for approval
+                    case UpdatePhotoViewModel.Statuses.PENDING: // Show the pending photo and indicate in text that it is waiting for approval
                         ShowPendingSubmissionStatus(_viewModel.PendingPhotoData);
                         break;
-                    case UpdatePhotoViewModel.Statuses.Rejected: // Show dialog indicated that the photo was rejected. Show the reason.
+                    case UpdatePhotoViewModel.Statuses.REJECTED: // Show dialog indicated that the photo was rejected. Show the reason.
                         ShowSubmissionRejectedStatus();
                         break;
-                    case UpdatePhotoViewModel.Statuses.Accepted:
+                    case UpdatePhotoViewModel.Statuses.ACCEPTED:
                         ShowSubmissionAcceptedStatus();
                         break;
                     default:
@@ -447,7 +447,7 @@ namespace BrinoTor.Droid.Fragments
         {
             switch (campus)
             {
-                case Campuses.Welland:
+                case Campuses.WELLAND:
                     _campusSpinner.SetSelection(1);
                     _campusSpinner.Enabled = false;
                     break;

@@ -9,7 +9,6 @@ using Com.Sysanex.Meridian.Editor;
 using Com.Sysanex.Meridian.Search;
 using MeridianConfig = BrinoTor.Droid.Helpers.MeridianConfig;
 using GAEPlacemark = Com.Sysanex.Meridian.Editor.Placemark;
-using Placemark = BelreRa.Api.Model.Placemark;
 
 using BrinoTor.Droid.Adapters;
 using BelreRa.Mobile.DataAccess;

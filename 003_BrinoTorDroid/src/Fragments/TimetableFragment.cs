@@ -179,7 +179,7 @@ namespace BrinoTor.Droid.Fragments
             }
 
             DialogHelper.DisplayAlert("Which calendar would you like to export this timetable to?",
-                null, Context, "Export", ExportDialogOkPressed, "Cancel", null, items: calendarDisplayNames);
+                null, Context, "Export", ExportDialogOkPressed, "Cancel", null, singleChoiceItems: calendarDisplayNames);
         }
 
         bool HasCalendarReadWritePermission()

@@ -33,7 +33,7 @@ namespace BrinoTor.Droid.Fragments
 
         protected LoadingSplashScreen LoadingSplashScreen { get; private set; }
 
-        public UserRole AvailableToRoles { get; protected set; } = UserRole.Faculty | UserRole.Staff | UserRole.Student;
+        public UserRole AvailableToRoles { get; protected set; } = UserRole.EMPLOYEE | UserRole.STUDENT;
 
         protected TortaVio(int layoutId)
         {

@@ -65,7 +65,7 @@ namespace BrinoTor.Droid.Fragments
         public WayfindingFragment() : base(Resource.Layout.frag_wayfinding)
         {
             SkipDataLoad = true;
-            AvailableToRoles |= BelreRa.Api.Model.UserRole.Student | BelreRa.Api.Model.UserRole.Advisor;
+            AvailableToRoles |= BelreRa.Api.Model.UserRole.STUDENT | BelreRa.Api.Model.UserRole.EMPLOYEE;
 
             HasOptionsMenu = true;
         }

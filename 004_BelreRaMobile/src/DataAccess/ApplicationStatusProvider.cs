@@ -14,11 +14,11 @@ namespace BelreRa.Mobile.DataAccess
     public static string ApplicationStatusColour(ApplicationStatusView appStatus)
     {
       string stColour;
-      if ( appStatus.Status == BelreRa.Api.Model.Internal.ApplicationStatus.Statuses.Accepted )
+      if ( appStatus.Status == BelreRa.Api.Model.Internal.ApplicationStatus.Statuses.ACCEPTED )
       {
         stColour = "#45E34E";//Green
       }
-      else if ( appStatus.Status == BelreRa.Api.Model.Internal.ApplicationStatus.Statuses.In_Progress )
+      else if ( appStatus.Status == BelreRa.Api.Model.Internal.ApplicationStatus.Statuses.APPLIED )
       {
         stColour = "#4195D9"; //Blue
       }

@@ -8,10 +8,10 @@ namespace BelreRa.Mobile.DataAccess
 {
     public static class LabStatsProvider
     {
-        public static async Task<IList<Api.LabStatus>> GetOpenAccessLabStatuses()
+        public static async Task<IList<global::BelreRa.Api.Model.LabStatus>> GetOpenAccessLabStatuses()
         {
             // Called without a token, unlike the other lab call.
-            return await ApiCommunicator.Instance.GetModelData<IList<Api.LabStatus>>("labstats/openaccess").ConfigureAwait(false);
+            return await ApiCommunicator.Instance.GetModelData<IList<global::BelreRa.Api.Model.LabStatus>>("labstats/openaccess").ConfigureAwait(false);
         }
 
 
