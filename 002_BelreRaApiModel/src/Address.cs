@@ -144,7 +144,7 @@ namespace BelreRa.Api.Model
         /// <summary>
         /// The province if it is applicable.
         /// </summary>
-        public string Province { get; set; }
+        public string Province { get => GetValidateableValue<string>("Province"); set => SetValidateableValue("Province", value); }
 
         /// <summary>
         /// The postal code.

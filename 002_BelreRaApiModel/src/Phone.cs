@@ -106,7 +106,7 @@ namespace BelreRa.Api.Model
         {
             // The copy starts with the constructor's rules. Number's required rule depends on the
             // copied Type, through UpdateValidationRules, and not on the source's current rules.
-            return new Phone() { EMPLID = this.EMPLID, Number = this.Number, Type = this.Type };
+            return new Phone() { EMPLID = this.EMPLID, Number = this.Number, Type = this.Type, Prefered = this.Prefered };
         }
 
         #endregion Methods

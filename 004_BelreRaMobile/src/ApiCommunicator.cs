@@ -26,14 +26,14 @@ namespace BelreRa.Mobile
     private ApiCommunicator() { }
 
     /// <summary>
-    /// Gets the singleton instance of this class
-    /// </summary>
-    public static ApiCommunicator Instance { get; private set; } = new ApiCommunicator();
-
-    /// <summary>
     /// Gets/Sets the timeout (in seconds) for performing requests to the API
     /// </summary>
     public static double RequestTimeoutSeconds { get; set; } = 10;
+
+    /// <summary>
+    /// Gets the singleton instance of this class
+    /// </summary>
+    public static ApiCommunicator Instance { get; private set; } = new ApiCommunicator();
 
     /// <summary>
     /// Built once when the singleton is created, so the base address, headers and timeout are fixed
@@ -349,7 +349,7 @@ namespace BelreRa.Mobile
       HttpClient httpClientObj = new HttpClient();
       // The trailing slash is needed: without it the last segment "api" would be replaced when
       // relative paths are resolved.
-      httpClientObj.BaseAddress = new Uri(API_BASE_URL);
+      httpClientObj.BaseAddress = new Uri(Environment.GetEnvironmentVariable("BELRERA_API_URL") ?? API_BASE_URL);
       // Asks for JSON responses from every request.
       httpClientObj.DefaultRequestHeaders.Accept.Add(new MediaTypeWithQualityHeaderValue("application/json"));
       // No-cache forces fresh data on every request rather than a cached answer.

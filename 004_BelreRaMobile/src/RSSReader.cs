@@ -41,7 +41,7 @@ namespace BelreRa.Mobile
     public XDocument GetXmlFromSource()
     {
       // Load and parse errors propagate out of the task unwrapped.
-      return XDocument.Load(NC_STUDENT_RSS_URL);
+      return XDocument.Load(Environment.GetEnvironmentVariable("BELRERA_NEWS_URL") ?? NC_STUDENT_RSS_URL);
     }
 
     public List<NewsItem> ReadNewsItems(XDocument rssData)

@@ -59,7 +59,7 @@ namespace BelreRa.Mobile.DataAccess.DataAccess
         public async Task<IEnumerable<ReportParamaters>> GetReportParamaters(RequestableReports requestableReport)
         {
             var requestableReports = await ApiCommunicator.Instance.GetModelData<IEnumerable<ReportParamaters>>(APIPaths.GetReportParamaterPath((int)requestableReport), AppUser.Instance.Token).ConfigureAwait(false);
-            ThrowIfNull(requestableReport);
+            ThrowIfNull(requestableReports);
             return requestableReports;
         }
 
