@@ -68,11 +68,12 @@ namespace BrinoTor.Droid
 		public void Show()
 		{
 			this.ContentView.Visibility = ViewStates.Gone;
-			// With attachToRoot true, Inflate returns RootView itself, not the inflated layout, so
-			// the lookups below search the whole root.
-			this.LoadingScreenView = LayoutInflater.FromContext(Context).Inflate(Resource.Layout.loading_layout, RootView, true);
-			// Calling Show twice inflates a second loading layout, and these fields point to
-			// whichever one the search finds first.
+			// Inflated unattached and then added, so LoadingScreenView is the loading layout itself
+			// (with attachToRoot true Inflate returns RootView, which Dismiss could not remove).
+			this.LoadingScreenView = LayoutInflater.FromContext(Context).Inflate(Resource.Layout.loading_layout, RootView, false);
+			this.RootView.AddView(this.LoadingScreenView);
+			// Calling Show twice inflates a second loading layout, and these fields point to the
+			// newest one, the only one Dismiss removes.
 			this.MessageTextView = this.LoadingScreenView.FindViewById<TextView>(Resource.Id.loading_message);
 			this.ErrorMessageTextView = this.LoadingScreenView.FindViewById<TextView>(Resource.Id.error_message);
 			this.ProgressBar = this.LoadingScreenView.FindViewById<ProgressBar>(Resource.Id.progress_bar);

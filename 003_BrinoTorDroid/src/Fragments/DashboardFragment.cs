@@ -8,8 +8,6 @@ using AndroidX.SwipeRefreshLayout.Widget;
 using Google.Android.Material.AppBar;
 using Google.Android.Material.FloatingActionButton;
 using BrinoTor.Droid.Adapters;
-using BrinoTor.Droid.CustomControls;
-using Com.Meridian;
 using Android.Graphics;
 using BelreRa.Api.Model;
 using BelreRa.Mobile;

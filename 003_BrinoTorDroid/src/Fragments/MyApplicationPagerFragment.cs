@@ -22,6 +22,7 @@ namespace BrinoTor.Droid.Fragments
         public MyApplicationPagerFragment() : base(Resource.Layout.fragment_my_applications)
         {
             SkipDataLoad = true;
+            AvailableToRoles = BelreRa.Api.Model.UserRole.APPLICANT;
         }
         protected override void RootViewCreated(View rootView)
         {

@@ -8,7 +8,7 @@ using Com.Sysanex.Meridian.Location;
 using Com.Sysanex.Meridian.Maps;
 using Com.Sysanex.Meridian.Maps.Directions;
 using Com.Sysanex.Meridian.Search;
-using BrinoTorSharedLibrary;
+using BrinoTor.Droid.Helpers;
 using BelreRa.Api.Model;
 using System;
 using System.Linq;

@@ -3,6 +3,7 @@ using Android.Runtime;
 using Java.Interop;
 
 namespace Com.Sysanex.Common.Annotations {
+	using Android = global::Android;
 	/// <summary>
 	/// Binds this invoker to the Java annotation type by its JNI name. DoNotGenerateAcw keeps the
 	/// build from emitting a Java callable wrapper, because the Java type already exists.

@@ -3,6 +3,7 @@ using Android.Runtime;
 using Java.Interop;
 
 namespace Com.Sysanex.Common.Annotations {
+	using Android = global::Android;
 	/// <summary>
 	/// Binds this invoker to the VisibleForTesting Java annotation. DoNotGenerateAcw stops a Java
 	/// wrapper from being generated for a type that already exists in Java.

@@ -14,7 +14,7 @@ namespace Com.Sysanex.Common.Base {
 	/// </summary>
 	[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 	[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
-	public override IJniPeerMembers JniPeerMembers {
+	public override JniPeerMembers JniPeerMembers {
 		get {
 			return _members;
 		}

@@ -5,6 +5,7 @@ using Java.Interop;
 #pragma warning disable 1591
 
 namespace Com.Sysanex.Common.Base {
+	using Android = global::Android;
 	/// <summary>
 	/// Managed binding to the Java class of static predicate factories. Every method forwards to
 	/// the Java method named in its RegisterAttribute, and the JNI signature string must match the

@@ -4,7 +4,7 @@ using Java.Interop;
 
 namespace Com.Sysanex.Common.Base {
 	[global::Android.Runtime.RegisterAttribute ("com/sysanex/common/base/FinalizableReferenceQueue", DoNotGenerateAcw=true)]
-	public class FinalizableReferenceQueue : global::Java.Lang.Object, global::Java.IO.ICloseable {
+	public unsafe class FinalizableReferenceQueue : global::Java.Lang.Object, global::Java.IO.ICloseable {
 
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/sysanex/common/base/FinalizableReferenceQueue", typeof (FinalizableReferenceQueue));
 

@@ -76,7 +76,7 @@ namespace Com.Sysanex.Common.Base
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// A null argument is passed as a zero handle; the Java side then decides whether
 				// that is an error.
-				__args [0] = new JniArgumentValue ((throwable == null) ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) throwable).Handle);
+				__args [0] = new JniArgumentValue ((throwable == null) ? global::System.IntPtr.Zero : ((global::Android.Runtime.IJavaObject) throwable).Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod ("getCausalChain.(Ljava/lang/Throwable;)Ljava/util/List;", __args);
 				// The returned local reference is handed to the list wrapper, which becomes its
 				// owner; the caller must not delete it.
@@ -98,7 +98,7 @@ namespace Com.Sysanex.Common.Base
 			// caller must cast the result itself.
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-				__args [0] = new JniArgumentValue ((throwable == null) ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) throwable).Handle);
+				__args [0] = new JniArgumentValue ((throwable == null) ? global::System.IntPtr.Zero : ((global::Android.Runtime.IJavaObject) throwable).Handle);
 				__args [1] = new JniArgumentValue ((expectedCauseType == null) ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) expectedCauseType).Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod ("getCauseAs.(Ljava/lang/Throwable;Ljava/lang/Class;)Ljava/lang/Throwable;", __args);
 				// Returns null when no matching cause is found, since a zero handle maps to a null
@@ -118,7 +118,7 @@ namespace Com.Sysanex.Common.Base
 		{
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue ((throwable == null) ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) throwable).Handle);
+				__args [0] = new JniArgumentValue ((throwable == null) ? global::System.IntPtr.Zero : ((global::Android.Runtime.IJavaObject) throwable).Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod ("getRootCause.(Ljava/lang/Throwable;)Ljava/lang/Throwable;", __args);
 				// The result is typed nullable because a zero handle from Java maps to null.
 				return global::Java.Lang.Object.GetObject<global::Java.Lang.Throwable> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
@@ -134,7 +134,7 @@ namespace Com.Sysanex.Common.Base
 		{
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue ((throwable == null) ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) throwable).Handle);
+				__args [0] = new JniArgumentValue ((throwable == null) ? global::System.IntPtr.Zero : ((global::Android.Runtime.IJavaObject) throwable).Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod ("getStackTraceAsString.(Ljava/lang/Throwable;)Ljava/lang/String;", __args);
 				// The null-forgiving operator asserts Java never returns null here; the local
 				// reference is freed once the string is copied out.
@@ -153,7 +153,7 @@ namespace Com.Sysanex.Common.Base
 			// Deprecated in the Java library; kept so existing callers still bind.
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue ((throwable == null) ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) throwable).Handle);
+				__args [0] = new JniArgumentValue ((throwable == null) ? global::System.IntPtr.Zero : ((global::Android.Runtime.IJavaObject) throwable).Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod ("lazyStackTrace.(Ljava/lang/Throwable;)Ljava/util/List;", __args);
 				// The list wraps Java objects, so reading it calls back into Java on each access.
 				return global::Android.Runtime.JavaList<global::Java.Lang.StackTraceElement>.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
@@ -182,7 +182,7 @@ namespace Com.Sysanex.Common.Base
 			// call; the return type lets callers write "throw Propagate(e)".
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue ((throwable == null) ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) throwable).Handle);
+				__args [0] = new JniArgumentValue ((throwable == null) ? global::System.IntPtr.Zero : ((global::Android.Runtime.IJavaObject) throwable).Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod ("propagate.(Ljava/lang/Throwable;)Ljava/lang/RuntimeException;", __args);
 				return global::Java.Lang.Object.GetObject<global::Java.Lang.RuntimeException> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
@@ -200,7 +200,7 @@ namespace Com.Sysanex.Common.Base
 			// A void call whose only visible effect is whether the Java side throws.
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-				__args [0] = new JniArgumentValue ((throwable == null) ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) throwable).Handle);
+				__args [0] = new JniArgumentValue ((throwable == null) ? global::System.IntPtr.Zero : ((global::Android.Runtime.IJavaObject) throwable).Handle);
 				__args [1] = new JniArgumentValue ((declaredType == null) ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) declaredType).Handle);
 				// If Java throws, the finally block still runs, so the keep-alives hold on every
 				// path.
@@ -219,7 +219,7 @@ namespace Com.Sysanex.Common.Base
 		{
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue ((throwable == null) ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) throwable).Handle);
+				__args [0] = new JniArgumentValue ((throwable == null) ? global::System.IntPtr.Zero : ((global::Android.Runtime.IJavaObject) throwable).Handle);
 				_members.StaticMethods.InvokeVoidMethod ("propagateIfPossible.(Ljava/lang/Throwable;)V", __args);
 			} finally {
 				global::System.GC.KeepAlive (throwable);
@@ -236,7 +236,7 @@ namespace Com.Sysanex.Common.Base
 			// signature key.
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-				__args [0] = new JniArgumentValue ((throwable == null) ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) throwable).Handle);
+				__args [0] = new JniArgumentValue ((throwable == null) ? global::System.IntPtr.Zero : ((global::Android.Runtime.IJavaObject) throwable).Handle);
 				__args [1] = new JniArgumentValue ((declaredType == null) ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) declaredType).Handle);
 				_members.StaticMethods.InvokeVoidMethod ("propagateIfPossible.(Ljava/lang/Throwable;Ljava/lang/Class;)V", __args);
 			} finally {
@@ -255,7 +255,7 @@ namespace Com.Sysanex.Common.Base
 			// signature.
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [3];
-				__args [0] = new JniArgumentValue ((throwable == null) ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) throwable).Handle);
+				__args [0] = new JniArgumentValue ((throwable == null) ? global::System.IntPtr.Zero : ((global::Android.Runtime.IJavaObject) throwable).Handle);
 				__args [1] = new JniArgumentValue ((declaredType1 == null) ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) declaredType1).Handle);
 				__args [2] = new JniArgumentValue ((declaredType2 == null) ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) declaredType2).Handle);
 				_members.StaticMethods.InvokeVoidMethod ("propagateIfPossible.(Ljava/lang/Throwable;Ljava/lang/Class;Ljava/lang/Class;)V", __args);
@@ -276,7 +276,7 @@ namespace Com.Sysanex.Common.Base
 			// Type.
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-				__args [0] = new JniArgumentValue ((throwable == null) ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) throwable).Handle);
+				__args [0] = new JniArgumentValue ((throwable == null) ? global::System.IntPtr.Zero : ((global::Android.Runtime.IJavaObject) throwable).Handle);
 				__args [1] = new JniArgumentValue ((declaredType == null) ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) declaredType).Handle);
 				_members.StaticMethods.InvokeVoidMethod ("throwIfInstanceOf.(Ljava/lang/Throwable;Ljava/lang/Class;)V", __args);
 			} finally {
@@ -292,7 +292,7 @@ namespace Com.Sysanex.Common.Base
 		{
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue ((throwable == null) ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) throwable).Handle);
+				__args [0] = new JniArgumentValue ((throwable == null) ? global::System.IntPtr.Zero : ((global::Android.Runtime.IJavaObject) throwable).Handle);
 				// Nothing happens here unless Java throws, in which case the exception crosses
 				// into .NET.
 				_members.StaticMethods.InvokeVoidMethod ("throwIfUnchecked.(Ljava/lang/Throwable;)V", __args);

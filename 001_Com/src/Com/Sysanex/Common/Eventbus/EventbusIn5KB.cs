@@ -414,7 +414,7 @@ namespace Com.Sysanex.Common.Eventbus
             {
                 JniArgumentValue* __args = stackalloc JniArgumentValue[2];
                 // Null exception or context is passed to Java as a null reference.
-                __args[0] = new JniArgumentValue((exception == null) ? IntPtr.Zero : ((global::Java.Lang.Object)exception).Handle);
+                __args[0] = new JniArgumentValue((exception == null) ? IntPtr.Zero : ((global::Android.Runtime.IJavaObject) exception).Handle);
                 __args[1] = new JniArgumentValue((context == null) ? IntPtr.Zero : ((global::Java.Lang.Object)context).Handle);
                 // Abstract-style invoke: the interface has no Java body here, so the call always
                 // dispatches on the Java object's own class.

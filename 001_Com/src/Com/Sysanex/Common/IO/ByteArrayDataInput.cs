@@ -13,14 +13,14 @@ namespace Com.Sysanex.Common.IO
     /// DoNotGenerateAcw stops a Java callable wrapper being generated, because the Java type
     /// already exists.
     /// </summary>
-    [Android.Runtime.Register("com/sysanex/common/io/ByteArrayDataInput", DoNotGenerateAcw=true)]
+    [global::Android.Runtime.Register("com/sysanex/common/io/ByteArrayDataInput", DoNotGenerateAcw=true)]
 	internal interface IByteArrayDataInput : global::Java.IO.IDataInput
     {
 
     }
 
     [global::Android.Runtime.Register("com/sysanex/common/io/ByteArrayDataInput", DoNotGenerateAcw = true)]
-    internal class IByteArrayDataInputInvoker : global::Java.Lang.Object, IByteArrayDataInput
+    internal unsafe class IByteArrayDataInputInvoker : global::Java.Lang.Object, IByteArrayDataInput
     {
         private static readonly global::Java.Interop.JniPeerMembers _members_Android_Runtime_IJavaObject = new global::Android.Runtime.XAPeerMembers("Android/Runtime/IJavaObject", typeof(IByteArrayDataInputInvoker));
         /// <summary>

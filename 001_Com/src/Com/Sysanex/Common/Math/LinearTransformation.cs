@@ -1,7 +1,7 @@
 namespace Com.Sysanex.Common.Math;
 
 using System;
-using Android.Runtime;
+using global::Android.Runtime;
 using Java.Interop;
 
 /// <summary>

@@ -1,6 +1,7 @@
 using System;
 using System.Runtime.CompilerServices;
 using Android.Runtime;
+using Java.Interop;
 
 namespace Com.Sysanex.Common.Reflect {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.sysanex.common.reflect']/class[@name='Invokable']"

@@ -94,7 +94,7 @@ namespace Com.Sysanex.Errorprone.Annotations {
 				// caller receives it, and it is freed with the caller's frame.
 				return global::Android.Runtime.JNIEnv.ToLocalJniHandle (__this.AnnotationType ());
 			} catch (System.Exception __e) {
-				global::Android.Runtime.AndroidEnvironment.UnhandledException (__this, __e);
+				global::Android.Runtime.AndroidEnvironment.UnhandledException (__e);
 				return default (IntPtr);
 			}
 		}
@@ -137,7 +137,7 @@ namespace Com.Sysanex.Errorprone.Annotations {
 				// below means false.
 				return __this.Equals (obj) ? (sbyte) 1 : (sbyte) 0;
 			} catch (System.Exception __e) {
-				global::Android.Runtime.AndroidEnvironment.UnhandledException (__this, __e);
+				global::Android.Runtime.AndroidEnvironment.UnhandledException (__e);
 				return default (sbyte);
 			}
 		}
@@ -175,7 +175,7 @@ namespace Com.Sysanex.Errorprone.Annotations {
 			try {
 				return __this.GetHashCode ();
 			} catch (System.Exception __e) {
-				global::Android.Runtime.AndroidEnvironment.UnhandledException (__this, __e);
+				global::Android.Runtime.AndroidEnvironment.UnhandledException (__e);
 				return default (int);
 			}
 		}
@@ -205,7 +205,7 @@ namespace Com.Sysanex.Errorprone.Annotations {
 			try {
 				return global::Android.Runtime.JNIEnv.NewString (__this.ToString ());
 			} catch (System.Exception __e) {
-				global::Android.Runtime.AndroidEnvironment.UnhandledException (__this, __e);
+				global::Android.Runtime.AndroidEnvironment.UnhandledException (__e);
 				return default (IntPtr);
 			}
 		}
@@ -317,7 +317,7 @@ namespace Com.Sysanex.Errorprone.Annotations {
 			try {
 				return global::Android.Runtime.JNIEnv.ToLocalJniHandle (__this.AnnotationType ());
 			} catch (System.Exception __e) {
-				global::Android.Runtime.AndroidEnvironment.UnhandledException (__this, __e);
+				global::Android.Runtime.AndroidEnvironment.UnhandledException (__e);
 				return default (IntPtr);
 			}
 		}
@@ -348,7 +348,7 @@ namespace Com.Sysanex.Errorprone.Annotations {
 			try {
 				return __this.Equals (obj) ? (sbyte) 1 : (sbyte) 0;
 			} catch (System.Exception __e) {
-				global::Android.Runtime.AndroidEnvironment.UnhandledException (__this, __e);
+				global::Android.Runtime.AndroidEnvironment.UnhandledException (__e);
 				return default (sbyte);
 			}
 		}
@@ -383,7 +383,7 @@ namespace Com.Sysanex.Errorprone.Annotations {
 			try {
 				return __this.GetHashCode ();
 			} catch (System.Exception __e) {
-				global::Android.Runtime.AndroidEnvironment.UnhandledException (__this, __e);
+				global::Android.Runtime.AndroidEnvironment.UnhandledException (__e);
 				return default (int);
 			}
 		}
@@ -411,7 +411,7 @@ namespace Com.Sysanex.Errorprone.Annotations {
 			try {
 				return global::Android.Runtime.JNIEnv.NewString (__this.ToString ());
 			} catch (System.Exception __e) {
-				global::Android.Runtime.AndroidEnvironment.UnhandledException (__this, __e);
+				global::Android.Runtime.AndroidEnvironment.UnhandledException (__e);
 				return default (IntPtr);
 			}
 		}
@@ -549,7 +549,7 @@ namespace Com.Sysanex.Errorprone.Annotations {
 			try {
 				return global::Android.Runtime.JNIEnv.ToLocalJniHandle (__this.AnnotationType ());
 			} catch (System.Exception __e) {
-				global::Android.Runtime.AndroidEnvironment.UnhandledException (__this, __e);
+				global::Android.Runtime.AndroidEnvironment.UnhandledException (__e);
 				return default (IntPtr);
 			}
 		}
@@ -580,7 +580,7 @@ namespace Com.Sysanex.Errorprone.Annotations {
 			try {
 				return __this.Equals (obj) ? (sbyte) 1 : (sbyte) 0;
 			} catch (System.Exception __e) {
-				global::Android.Runtime.AndroidEnvironment.UnhandledException (__this, __e);
+				global::Android.Runtime.AndroidEnvironment.UnhandledException (__e);
 				return default (sbyte);
 			}
 		}
@@ -615,7 +615,7 @@ namespace Com.Sysanex.Errorprone.Annotations {
 			try {
 				return __this.GetHashCode ();
 			} catch (System.Exception __e) {
-				global::Android.Runtime.AndroidEnvironment.UnhandledException (__this, __e);
+				global::Android.Runtime.AndroidEnvironment.UnhandledException (__e);
 				return default (int);
 			}
 		}
@@ -643,7 +643,7 @@ namespace Com.Sysanex.Errorprone.Annotations {
 			try {
 				return global::Android.Runtime.JNIEnv.NewString (__this.ToString ());
 			} catch (System.Exception __e) {
-				global::Android.Runtime.AndroidEnvironment.UnhandledException (__this, __e);
+				global::Android.Runtime.AndroidEnvironment.UnhandledException (__e);
 				return default (IntPtr);
 			}
 		}

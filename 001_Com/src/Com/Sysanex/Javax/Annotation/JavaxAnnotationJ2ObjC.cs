@@ -6,7 +6,7 @@ namespace Com.Sysanex.Javax.Annotation {
 
 // Metadata.xml XPath class reference: path="/api/package[@name='com.sysanex.javax.annotation']/interface[@name='WillNotClose']"
 [global::Android.Runtime.Register("com/sysanex/javax/annotation/WillNotClose", DoNotGenerateAcw=true)]
-internal class IWillNotCloseInvoker : global::Java.Lang.Object, global::Com.Sysanex.Javax.Annotation.IWillNotClose {
+internal unsafe class IWillNotCloseInvoker : global::Java.Lang.Object, global::Com.Sysanex.Javax.Annotation.IWillNotClose {
 
 	/// <summary>
 	/// Delegates are created lazily on first lookup and then cached, so each marshal callback is

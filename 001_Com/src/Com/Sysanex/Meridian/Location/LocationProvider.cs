@@ -498,7 +498,7 @@ namespace Com.Sysanex.Meridian.Location {
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 					__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
-					__args [1] = new JniArgumentValue (p1 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+					__args [1] = new JniArgumentValue (p1 == null ? IntPtr.Zero : p1.Handle);
 					// Interface methods have no Java body to call non-virtually, so this always
 					// dispatches on the wrapped Java object's own implementation.
 					_members_com_sysanex_meridian_location_LocationProvider_LocationProviderListener.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);

@@ -470,7 +470,7 @@ namespace Com.Sysanex.Meridian.Location {
 				const string __id = "onLocationError.(Ljava/lang/Throwable;)V";
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-					__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+					__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : p0.Handle);
 					_members_com_sysanex_meridian_location_MeridianLocationManager_LocationUpdateListener.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
 				} finally {
 					global::System.GC.KeepAlive (p0);

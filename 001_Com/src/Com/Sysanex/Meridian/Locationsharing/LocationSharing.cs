@@ -1386,7 +1386,7 @@ namespace Com.Sysanex.Meridian.Locationsharing
                 var self = GetObject<LocationSharing>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
                 var context = GetObject<Context>(native_context, JniHandleOwnership.DoNotTransfer);
                 // The Uri is only borrowed from the caller, so the JVM keeps ownership of it.
-                var photoUri = GetObject<Android.Net.Uri>(native_photoUri, JniHandleOwnership.DoNotTransfer);
+                var photoUri = GetObject<global::Android.Net.Uri>(native_photoUri, JniHandleOwnership.DoNotTransfer);
                 var callback = GetObject<ICallback>(native__callback, JniHandleOwnership.DoNotTransfer);
                 self.UploadUserPhoto(context, photoUri, callback);
             }
@@ -1405,7 +1405,7 @@ namespace Com.Sysanex.Meridian.Locationsharing
         /// callback.
         /// </summary>
         [Register("uploadUserPhoto", "(Landroid/content/Context;Landroid/net/Uri;Lcom/sysanex/meridian/locationsharing/LocationSharing$Callback;)V", "GetUploadUserPhoto_Landroid_content_Context_Landroid_net_Uri_Lcom_sysanex_meridian_locationsharing_LocationSharing_Callback_Handler")]
-        public virtual unsafe void UploadUserPhoto(Context context, Android.Net.Uri photoUri, ICallback callback)
+        public virtual unsafe void UploadUserPhoto(Context context, global::Android.Net.Uri photoUri, ICallback callback)
         {
             try
             {

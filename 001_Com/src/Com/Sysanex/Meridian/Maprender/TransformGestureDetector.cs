@@ -1780,7 +1780,7 @@ namespace Com.Sysanex.Meridian.Maprender {
 			public EventHandler<TwoFingerLongPressEventArgs>? OnTwoFingerLongPressHandler;
 			public EventHandler<TwoFingerTapEventArgs>? OnTwoFingerTapHandler;
 
-			public ITransformGestureListenerImplementor (object sender) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			public unsafe ITransformGestureListenerImplementor (object sender) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
 				if (Handle != IntPtr.Zero)
 					return;

@@ -20,8 +20,7 @@ using Android.Runtime;
 using Android.Widget;
 
 namespace Com.Sysanex.Meridian.Maps {
-	[Register ("com/sysanex/meridian/maps/MapView", DoNotGenerateAcw=true)]
-	public partial class MapView : global::Android.Widget.FrameLayout, global::Com.Sysanex.Meridian.Internal.Util.Sku.ISkuChangedListener, global::Com.Sysanex.Meridian.Location.MeridianLocationManager.ILocationUpdateListener, global::Com.Sysanex.Meridian.Maprender.IGLMapViewListener, global::MapControls.IMapControlsListener, global::Com.Sysanex.Meridian.Maps.Directions.Directions.IDirectionsRequestListener {
+	public partial class MapView : global::Android.Widget.FrameLayout, global::Com.Sysanex.Meridian.Internal.Util.Sku.ISkuChangedListener, global::Com.Sysanex.Meridian.Location.MeridianLocationManager.ILocationUpdateListener, global::Com.Sysanex.Meridian.Maprender.IGLMapViewListener, global::Com.Sysanex.Meridian.Maps.MapControls.IMapControlsListener, global::Com.Sysanex.Meridian.Maps.Directions.Directions.IDirectionsRequestListener {
 		/// <summary>
 		/// The third argument names the static handler the runtime finds by string when a managed
 		/// subclass overrides this method. Renaming GetOnThreeFingerLongPressHandler breaks that
@@ -38,7 +37,6 @@ namespace Com.Sysanex.Meridian.Maps {
 			// class. That way an override that calls base does not loop back into itself.
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
 		}
-		static Delegate? cb_onThreeFingerLongPress_OnThreeFingerLongPress_V;
 #pragma warning disable 0169
 		static Delegate GetOnThreeFingerLongPressHandler ()
 		{
@@ -91,7 +89,6 @@ namespace Com.Sysanex.Meridian.Maps {
 				global::System.GC.KeepAlive (transform);
 			}
 		}
-		static Delegate? cb_onTransformUpdated_OnTransformUpdated_Landroid_graphics_Matrix__V;
 #pragma warning disable 0169
 		static Delegate GetOnTransformUpdated_Landroid_graphics_Matrix_Handler ()
 		{
@@ -124,7 +121,6 @@ namespace Com.Sysanex.Meridian.Maps {
 			const string __id = "onTwoFingerLongPress.()V";
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
 		}
-		static Delegate? cb_onTwoFingerLongPress_OnTwoFingerLongPress_V;
 #pragma warning disable 0169
 		static Delegate GetOnTwoFingerLongPressHandler ()
 		{
@@ -158,7 +154,6 @@ namespace Com.Sysanex.Meridian.Maps {
 			__args [1] = new JniArgumentValue (y);
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 		}
-		static Delegate? cb_onTwoFingerTap_OnTwoFingerTap_FF_V;
 #pragma warning disable 0169
 		static Delegate GetOnTwoFingerTap_FFHandler ()
 		{
@@ -226,7 +221,6 @@ namespace Com.Sysanex.Meridian.Maps {
 				global::System.GC.KeepAlive (zoomLevel);
 			}
 		}
-		static Delegate? cb_rectWithCenter_RectWithCenter_Landroid_graphics_PointF_Lcom_sysanex_meridian_maps_MapInfo_ZoomLevel__Landroid_graphics_RectF_;
 #pragma warning disable 0169
 		static Delegate GetRectWithCenter_Landroid_graphics_PointF_Lcom_sysanex_meridian_maps_MapInfo_ZoomLevel_Handler ()
 		{
@@ -261,7 +255,6 @@ namespace Com.Sysanex.Meridian.Maps {
 			const string __id = "restartLocationManager.()V";
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
 		}
-		static Delegate? cb_restartLocationManager_RestartLocationManager_V;
 #pragma warning disable 0169
 		static Delegate GetRestartLocationManagerHandler ()
 		{
@@ -301,7 +294,6 @@ namespace Com.Sysanex.Meridian.Maps {
 				global::System.GC.KeepAlive (route);
 			}
 		}
-		static Delegate? cb_restoreRoute_RestoreRoute_Lcom_sysanex_meridian_maps_directions_Route_I_V;
 #pragma warning disable 0169
 		static Delegate GetRestoreRoute_Lcom_sysanex_meridian_maps_directions_Route_IHandler ()
 		{
@@ -331,7 +323,6 @@ namespace Com.Sysanex.Meridian.Maps {
 			const string __id = "scrollToOverview.()V";
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
 		}
-		static Delegate? cb_scrollToOverview_ScrollToOverview_V;
 #pragma warning disable 0169
 		static Delegate GetScrollToOverviewHandler ()
 		{
@@ -366,7 +357,6 @@ namespace Com.Sysanex.Meridian.Maps {
 				global::System.GC.KeepAlive (target);
 			}
 		}
-		static Delegate? cb_scrollToRect_ScrollToRect_Landroid_graphics_RectF__V;
 #pragma warning disable 0169
 		static Delegate GetScrollToRect_Landroid_graphics_RectF_Handler ()
 		{
@@ -407,7 +397,6 @@ namespace Com.Sysanex.Meridian.Maps {
 				global::System.GC.KeepAlive (target);
 			}
 		}
-		static Delegate? cb_scrollToRect_ScrollToRect_Landroid_graphics_RectF_Z_V;
 #pragma warning disable 0169
 		static Delegate GetScrollToRect_Landroid_graphics_RectF_ZHandler ()
 		{
@@ -447,7 +436,6 @@ namespace Com.Sysanex.Meridian.Maps {
 				global::System.GC.KeepAlive (target);
 			}
 		}
-		static Delegate? cb_scrollToRect_ScrollToRect_Landroid_graphics_RectF_F_V;
 #pragma warning disable 0169
 		static Delegate GetScrollToRect_Landroid_graphics_RectF_FHandler ()
 		{
@@ -485,7 +473,6 @@ namespace Com.Sysanex.Meridian.Maps {
 				global::System.GC.KeepAlive (target);
 			}
 		}
-		static Delegate? cb_scrollToRect_ScrollToRect_Landroid_graphics_RectF_FZ_V;
 #pragma warning disable 0169
 		static Delegate GetScrollToRect_Landroid_graphics_RectF_FZHandler ()
 		{
@@ -523,7 +510,6 @@ namespace Com.Sysanex.Meridian.Maps {
 			__args [2] = new JniArgumentValue (thicknessRatio);
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 		}
-		static Delegate? cb_setDirectionPathOptions_SetDirectionPathOptions_IIF_V;
 #pragma warning disable 0169
 		static Delegate GetSetDirectionPathOptions_IIFHandler ()
 		{

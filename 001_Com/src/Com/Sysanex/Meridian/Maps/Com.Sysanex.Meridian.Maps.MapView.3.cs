@@ -3,7 +3,7 @@ using Android.Runtime;
 using Java.Interop;
 
 namespace Com.Sysanex.Meridian.Maps {
-	public partial class MapView : global::Android.Widget.FrameLayout, global::Com.Sysanex.Meridian.Internal.Util.Sku.ISkuChangedListener, global::Com.Sysanex.Meridian.Location.MeridianLocationManager.ILocationUpdateListener, global::Com.Sysanex.Meridian.Maprender.IGLMapViewListener, global::MapControls.IMapControlsListener, global::Com.Sysanex.Meridian.Maps.Directions.Directions.IDirectionsRequestListener {
+	public partial class MapView : global::Android.Widget.FrameLayout, global::Com.Sysanex.Meridian.Internal.Util.Sku.ISkuChangedListener, global::Com.Sysanex.Meridian.Location.MeridianLocationManager.ILocationUpdateListener, global::Com.Sysanex.Meridian.Maprender.IGLMapViewListener, global::Com.Sysanex.Meridian.Maps.MapControls.IMapControlsListener, global::Com.Sysanex.Meridian.Maps.Directions.Directions.IDirectionsRequestListener {
 		internal sealed partial class IMapEventListenerImplementor : global::Java.Lang.Object, global::Com.Sysanex.Meridian.Maps.MapView.IMapEventListener {
 
 			public unsafe IMapEventListenerImplementor (object sender)
@@ -661,7 +661,7 @@ namespace Com.Sysanex.Meridian.Maps {
 				// class takes its enclosing MapView as a hidden first argument, whose JNI name is
 				// read from the declaring type.
 				string __id = "(L" + global::Android.Runtime.JNIEnv.GetJniName (((object) this).GetType ().DeclaringType) + ";I)V";
-				if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+				if (this.Handle != IntPtr.Zero)
 					return;
 
 				try {

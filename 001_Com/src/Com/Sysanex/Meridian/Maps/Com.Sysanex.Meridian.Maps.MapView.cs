@@ -493,7 +493,7 @@ namespace Com.Sysanex.Meridian.Maps {
 			const string __id = "onDirectionsRequestError.(Ljava/lang/Throwable;)V";
 			try {
 				var __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue ((tr == null) ? IntPtr.Zero : ((global::Java.Lang.Object) tr).Handle);
+				__args [0] = new JniArgumentValue ((tr == null) ? IntPtr.Zero : tr.Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 				GC.KeepAlive (tr);

@@ -479,7 +479,7 @@ namespace Com.Sysanex.Meridian.Maps
 
 			public global::System.EventHandler? Handler;
 
-			public IMapCalloutListenerImplementor (object sender) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			public unsafe IMapCalloutListenerImplementor (object sender) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
 				if (Handle != IntPtr.Zero)
 					return;

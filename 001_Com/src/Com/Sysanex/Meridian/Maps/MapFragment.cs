@@ -708,7 +708,7 @@ namespace Com.Sysanex.Meridian.Maps
             {
                 JniArgumentValue* __args = stackalloc JniArgumentValue[1];
                 // A null tr is passed as Java null.
-                __args[0] = new JniArgumentValue((tr == null) ? IntPtr.Zero : ((global::Java.Lang.Object)tr).Handle);
+                __args[0] = new JniArgumentValue((tr == null) ? IntPtr.Zero : tr.Handle);
                 return _members.InstanceMethods.InvokeVirtualBooleanMethod(__id, this, __args);
             }
             finally
@@ -1020,7 +1020,7 @@ namespace Com.Sysanex.Meridian.Maps
             {
                 JniArgumentValue* __args = stackalloc JniArgumentValue[1];
                 // A null tr is sent as Java null.
-                __args[0] = new JniArgumentValue((tr == null) ? IntPtr.Zero : ((global::Java.Lang.Object)tr).Handle);
+                __args[0] = new JniArgumentValue((tr == null) ? IntPtr.Zero : tr.Handle);
                 _members.InstanceMethods.InvokeVirtualVoidMethod(__id, this, __args);
             }
             finally

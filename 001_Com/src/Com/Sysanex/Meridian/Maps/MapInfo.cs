@@ -84,13 +84,13 @@ namespace Com.Sysanex.Meridian.Maps
 			}
 		}
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.sysanex.meridian.maps']/class[@name='MapInfo']/method[@name='getGpsTransform' and count(parameter)=0]"
-		public unsafe virtual Android.Graphics.Matrix? GpsTransform {
+		public unsafe virtual global::Android.Graphics.Matrix? GpsTransform {
 			[global::Android.Runtime.Register ("getGpsTransform", "()Landroid/graphics/Matrix;", "GetGetGpsTransformHandler")]
 			get {
 				const string __id = "getGpsTransform.()Landroid/graphics/Matrix;";
 				// A zero handle from Java becomes null, so callers must handle a missing
 				// transform.
-				return Java.Lang.Object.GetObject<Android.Graphics.Matrix> (JniPeerMembers.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef);
+				return Java.Lang.Object.GetObject<global::Android.Graphics.Matrix> (JniPeerMembers.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.sysanex.meridian.maps']/class[@name='MapInfo']/method[@name='getGroupKey' and count(parameter)=0]"
@@ -126,12 +126,12 @@ namespace Com.Sysanex.Meridian.Maps
 			}
 		}
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.sysanex.meridian.maps']/class[@name='MapInfo']/method[@name='getImageURI' and count(parameter)=0]"
-		public unsafe virtual Android.Net.Uri? ImageURI {
+		public unsafe virtual global::Android.Net.Uri? ImageURI {
 			[global::Android.Runtime.Register ("getImageURI", "()Landroid/net/Uri;", "GetGetImageURIHandler")]
 			get {
 				const string __id = "getImageURI.()Landroid/net/Uri;";
 				// May be null when the map has no image link.
-				return Java.Lang.Object.GetObject<Android.Net.Uri> (JniPeerMembers.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef);
+				return Java.Lang.Object.GetObject<global::Android.Net.Uri> (JniPeerMembers.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.sysanex.meridian.maps']/class[@name='MapInfo']/method[@name='isDefaultMap' and count(parameter)=0]"
@@ -240,11 +240,11 @@ namespace Com.Sysanex.Meridian.Maps
 			}
 		}
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.sysanex.meridian.maps']/class[@name='MapInfo']/method[@name='getSvgURI' and count(parameter)=0]"
-		public unsafe virtual Android.Net.Uri SvgURI {
+		public unsafe virtual global::Android.Net.Uri SvgURI {
 			[global::Android.Runtime.Register ("getSvgURI", "()Landroid/net/Uri;", "GetGetSvgURIHandler")]
 			get {
 				const string __id = "getSvgURI.()Landroid/net/Uri;";
-				return Java.Lang.Object.GetObject<Android.Net.Uri> (JniPeerMembers.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef);
+				return Java.Lang.Object.GetObject<global::Android.Net.Uri> (JniPeerMembers.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.sysanex.meridian.maps']/class[@name='MapInfo']/method[@name='getUnitsPerMeter' and count(parameter)=0]"

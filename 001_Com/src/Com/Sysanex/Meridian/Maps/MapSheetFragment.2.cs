@@ -2,7 +2,6 @@ using System;
 using Android.Runtime;
 
 namespace Com.Sysanex.Meridian.Maps {
-    [global::Android.Runtime.RegisterAttribute("com/sysanex/meridian/maps/MapSheetFragment", DoNotGenerateAcw=true)]
     public partial class MapSheetFragment : AndroidX.Fragment.App.Fragment, Com.Sysanex.Meridian.Location.IOrientationDetector.IListener, global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable, Com.Sysanex.Meridian.Locationsharing.LocationSharing.IListener, MapView.IDirectionsEventListener, MapView.IMapClickEventListener, MapView.IMapEventListener, MapView.IMarkerEventListener, Com.Sysanex.Meridian.Maps.MapSheet.DirectionsSearchBottomSheet.IOnSearchResultSelectedListener, Com.Sysanex.Meridian.Tags.TagStream.IListener {
         // Metadata.xml XPath method reference: path="/api/package[@name='com.sysanex.meridian.maps']/class[@name='MapSheetFragment']/method[@name='markerForSelectedMarker' and count(parameter)=1 and parameter[1][@type='com.sysanex.meridian.maps.Marker']]"
         [global::Android.Runtime.Register("markerForSelectedMarker", "(Lcom/sysanex/meridian/maps/Marker;)Lcom/sysanex/meridian/maps/Marker;", "GetMarkerForSelectedMarker_Lcom_sysanex_meridian_maps_Marker_Handler")]
@@ -373,7 +372,7 @@ namespace Com.Sysanex.Meridian.Maps {
             const string __id = "onDirectionsError.(Ljava/lang/Throwable;)Z";
             try {
                 var __args = stackalloc global::Java.Interop.JniArgumentValue [1];
-                __args [0] = new global::Java.Interop.JniArgumentValue ((tr == null) ? IntPtr.Zero : ((global::Java.Lang.Object) tr).Handle);
+                __args [0] = new global::Java.Interop.JniArgumentValue ((tr == null) ? IntPtr.Zero : tr.Handle);
                 var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
                 return __rm;
             } finally {

@@ -16,7 +16,7 @@ using AndroidX.CustomView.Widget;
 using AndroidX.Fragment.App;
 
 using Com.Sysanex.Meridian.Location;
-using Com.Sysanex.Meridian.Maps.MapSheet.DirectionsSearchBottomSheet;
+using static Com.Sysanex.Meridian.Maps.MapSheet.DirectionsSearchBottomSheet;
 using Com.Sysanex.Meridian.Tags;
 
 using Java.Interop;
@@ -176,7 +176,7 @@ namespace Com.Sysanex.Meridian.Maps
                 JniArgumentValue* __args = stackalloc JniArgumentValue [1];
                 // Cast to Java.Lang.Object so that the handle read is the one of the base wrapper,
                 // whatever Throwable subclass comes in.
-                __args [0] = new JniArgumentValue ((tr == null) ? IntPtr.Zero : ((Java.Lang.Object) tr).Handle);
+                __args [0] = new JniArgumentValue ((tr == null) ? IntPtr.Zero : tr.Handle);
                 _members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
             } finally {
                 // Keeps the throwable alive until after the call, for the same reason as with the

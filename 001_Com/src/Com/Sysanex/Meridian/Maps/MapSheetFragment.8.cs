@@ -11,7 +11,6 @@ namespace Com.Sysanex.Meridian.Maps
 {
     public partial class MapSheetFragment : AndroidX.Fragment.App.Fragment, IOrientationDetector.IListener, LocationSharing.IListener, MapView.IDirectionsEventListener, MapView.IMapClickEventListener, MapView.IMapEventListener, MapView.IMarkerEventListener, DirectionsSearchBottomSheet.IOnSearchResultSelectedListener, TagStream.IListener
     {
-        [global::Android.Runtime.Register ("com/sysanex/meridian/maps/MapSheetFragment$MapSheetEventListener", DoNotGenerateAcw=true)]
         internal partial class IMapSheetEventListenerInvoker : Java.Lang.Object, IMapSheetEventListener
         {
             /// <summary>
@@ -190,7 +189,7 @@ namespace Com.Sysanex.Meridian.Maps
             public EventHandler<CallPermissionRequestedEventArgs>? OnCallPermissionRequestedHandler;
             public EventHandler? OnSheetLoadedHandler;
 
-            public IMapSheetEventListenerImplementor (object sender) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+            public unsafe IMapSheetEventListenerImplementor (object sender) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
             {
                 // A Java peer is created only when this object does not already have a handle.
                 if (Handle != global::System.IntPtr.Zero)

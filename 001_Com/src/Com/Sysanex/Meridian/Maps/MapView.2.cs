@@ -3,7 +3,6 @@ using Android.Runtime;
 using Java.Interop;
 
 namespace Com.Sysanex.Meridian.Maps {
-	[global::Android.Runtime.RegisterAttribute ("com/sysanex/meridian/maps/MapView", DoNotGenerateAcw=true)]
 	public partial class MapView : global::Android.Widget.FrameLayout
 		, global::Com.Sysanex.Meridian.Internal.Util.Sku.ISkuChangedListener
 		, global::Com.Sysanex.Meridian.Location.MeridianLocationManager.ILocationUpdateListener
@@ -110,7 +109,6 @@ namespace Com.Sysanex.Meridian.Maps {
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
 		}
 
-		static Delegate? cb_onLocationButtonClick_OnLocationButtonClick_V;
 #pragma warning disable 0169
 		static Delegate GetOnLocationButtonClickHandler ()
 		{
@@ -144,7 +142,6 @@ namespace Com.Sysanex.Meridian.Maps {
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
 		}
 
-		static Delegate? cb_onLocationError_OnLocationError_Ljava_lang_Throwable__V;
 #pragma warning disable 0169
 		static Delegate GetOnLocationError_Ljava_lang_Throwable_Handler ()
 		{
@@ -198,7 +195,6 @@ namespace Com.Sysanex.Meridian.Maps {
 			}
 		}
 
-		static Delegate? cb_onLocationUpdate_OnLocationUpdate_Lcom_sysanex_meridian_location_MeridianLocation__V;
 #pragma warning disable 0169
 		static Delegate GetOnLocationUpdate_Lcom_sysanex_meridian_location_MeridianLocation_Handler ()
 		{
@@ -244,7 +240,6 @@ namespace Com.Sysanex.Meridian.Maps {
 			}
 		}
 
-		static Delegate? cb_onMapChange_OnMapChange_Lcom_sysanex_meridian_maps_MapInfo__V;
 #pragma warning disable 0169
 		static Delegate GetOnMapChange_Lcom_sysanex_meridian_maps_MapInfo_Handler ()
 		{
@@ -289,7 +284,6 @@ namespace Com.Sysanex.Meridian.Maps {
 			}
 		}
 
-		static Delegate? cb_onMapClick_OnMapClick_V;
 #pragma warning disable 0169
 		static Delegate GetOnMapClickHandler ()
 		{
@@ -323,7 +317,6 @@ namespace Com.Sysanex.Meridian.Maps {
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
 		}
 
-		static Delegate? cb_onMapFinishedLoading_OnMapFinishedLoading_V;
 #pragma warning disable 0169
 		static Delegate GetOnMapFinishedLoadingHandler ()
 		{
@@ -359,7 +352,6 @@ namespace Com.Sysanex.Meridian.Maps {
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
 		}
 
-		static Delegate? cb_onMapParsingError_OnMapParsingError_V;
 #pragma warning disable 0169
 		static Delegate GetOnMapParsingErrorHandler ()
 		{
@@ -393,7 +385,6 @@ namespace Com.Sysanex.Meridian.Maps {
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
 		}
 
-		static Delegate? cb_onMarkerClick_OnMarkerClick_Lcom_sysanex_meridian_maps_Marker__V;
 #pragma warning disable 0169
 		static Delegate GetOnMarkerClick_Lcom_sysanex_meridian_maps_Marker_Handler ()
 		{
@@ -438,7 +429,6 @@ namespace Com.Sysanex.Meridian.Maps {
 			}
 		}
 
-		static Delegate? cb_onOneFingerLongPress_OnOneFingerLongPress_FF_V;
 #pragma warning disable 0169
 		static Delegate GetOnOneFingerLongPress_FFHandler ()
 		{
@@ -483,7 +473,6 @@ namespace Com.Sysanex.Meridian.Maps {
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 		}
 
-		static Delegate? cb_onOverviewMapButtonClick_OnOverviewMapButtonClick_V;
 #pragma warning disable 0169
 		static Delegate GetOnOverviewMapButtonClickHandler ()
 		{
@@ -517,7 +506,6 @@ namespace Com.Sysanex.Meridian.Maps {
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
 		}
 
-		static Delegate? cb_onPause_OnPause_V;
 #pragma warning disable 0169
 		static Delegate GetOnPauseHandler ()
 		{
@@ -555,7 +543,6 @@ namespace Com.Sysanex.Meridian.Maps {
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
 		}
 
-		static Delegate? cb_onResume_OnResume_V;
 #pragma warning disable 0169
 		static Delegate GetOnResumeHandler ()
 		{
@@ -593,7 +580,6 @@ namespace Com.Sysanex.Meridian.Maps {
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
 		}
 
-		static Delegate? cb_onRouteOverviewButtonClick_OnRouteOverviewButtonClick_V;
 #pragma warning disable 0169
 		static Delegate GetOnRouteOverviewButtonClickHandler ()
 		{
@@ -627,7 +613,6 @@ namespace Com.Sysanex.Meridian.Maps {
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
 		}
 
-		static Delegate? cb_onRouteResumeButtonClick_OnRouteResumeButtonClick_V;
 #pragma warning disable 0169
 		static Delegate GetOnRouteResumeButtonClickHandler ()
 		{
@@ -661,7 +646,6 @@ namespace Com.Sysanex.Meridian.Maps {
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
 		}
 
-		static Delegate? cb_onRouteStepChange_OnRouteStepChange_Lcom_sysanex_meridian_maps_directions_RouteStep__V;
 #pragma warning disable 0169
 		static Delegate GetOnRouteStepChange_Lcom_sysanex_meridian_maps_directions_RouteStep_Handler ()
 		{
@@ -706,7 +690,6 @@ namespace Com.Sysanex.Meridian.Maps {
 			}
 		}
 
-		static Delegate? cb_onSkuChanged_OnSkuChanged_Ljava_lang_Boolean_Ljava_lang_Boolean_Ljava_lang_Boolean__V;
 #pragma warning disable 0169
 		static Delegate GetOnSkuChanged_Ljava_lang_Boolean_Ljava_lang_Boolean_Ljava_lang_Boolean_Handler ()
 		{

@@ -401,7 +401,7 @@ namespace Com.Sysanex.Meridian.Maps {
 				const string __id = "onMapLoadFail.(Ljava/lang/Throwable;)V";
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-					__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+					__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : p0.Handle);
 					_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
 				} finally {
 					// The Throwable wrapper is kept alive until the call returns, so its handle

@@ -419,7 +419,6 @@ namespace Com.Sysanex.Meridian.Maps
 
 		static Delegate? cb_onEnableWiFiRequest_OnEnableWiFiRequest_V;
 
-		static Delegate? cb_onEndButtonClick_OnEndButtonClick_V;
 
 		static Delegate? cb_onLocationButtonClick_OnLocationButtonClick_V;
 
@@ -479,7 +478,6 @@ namespace Com.Sysanex.Meridian.Maps
 
 		static Delegate? cb_setDirectionPathOptions_SetDirectionPathOptions_IIF_V;
 
-		static Delegate? cb_setDirectionsEventListener_SetDirectionsEventListener_Lcom_sysanex_meridian_maps_MapView_DirectionsEventListener__V;
 
 		static Delegate? cb_setMapClickEventListener_SetMapClickEventListener_Lcom_sysanex_meridian_maps_MapView_MapClickEventListener__V;
 

@@ -190,7 +190,7 @@ namespace Com.Sysanex.Meridian.Maps {
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 					// A null Throwable is passed as a zero handle, so Java receives null.
-					__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+					__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : p0.Handle);
 					return _members_com_sysanex_meridian_maps_MapView_DirectionsEventListener.InstanceMethods.InvokeAbstractBooleanMethod (__id, this, __args);
 				} finally {
 					GC.KeepAlive (p0);

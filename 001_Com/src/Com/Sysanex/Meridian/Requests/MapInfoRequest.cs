@@ -62,7 +62,7 @@ namespace Com.Sysanex.Meridian.Requests
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// A null throwable is passed to Java as a null reference rather than throwing on
 				// the C# side.
-				__args [0] = new JniArgumentValue (tr == null ? IntPtr.Zero : ((global::Java.Lang.Object) tr).Handle);
+				__args [0] = new JniArgumentValue (tr == null ? IntPtr.Zero : tr.Handle);
 				_members.InstanceMethods.InvokeAbstractVoidMethod ("onJSONError.(Ljava/lang/Throwable;)V", this, __args);
 			} finally {
 				// Keeps the managed wrapper alive until the Java call returns, so its handle is

@@ -69,7 +69,7 @@ namespace Com.Sysanex.Meridian.Requests {
 				// the call below.
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// A null throwable is passed to Java as a null reference, not skipped.
-				__args [0] = new JniArgumentValue ((tr == null) ? IntPtr.Zero : ((global::Java.Lang.Object) tr).Handle);
+				__args [0] = new JniArgumentValue ((tr == null) ? IntPtr.Zero : tr.Handle);
 				_members.InstanceMethods.InvokeAbstractVoidMethod ("onJSONError.(Ljava/lang/Throwable;)V", this, __args);
 			} finally {
 				// Keeps the wrapper reachable until the Java call returns, so its handle cannot be

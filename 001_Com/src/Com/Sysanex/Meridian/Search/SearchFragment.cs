@@ -66,7 +66,7 @@ namespace Com.Sysanex.Meridian.Search
 		{
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue ((tr == null) ? IntPtr.Zero : ((global::Java.Lang.Object) tr).Handle);
+				__args [0] = new JniArgumentValue ((tr == null) ? IntPtr.Zero : tr.Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (@"onSearchError.(Ljava/lang/Throwable;)V", this, __args);
 			} finally {
 				GC.KeepAlive (tr);

@@ -803,7 +803,7 @@ namespace Com.Sysanex.Meridian.Tags {
 			/// Creates its own Java-side instance of the generated implementor class registered
 			/// above, so Java can hold it as a TagStream listener.
 			/// </summary>
-			public IListenerImplementor (object sender) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			public unsafe IListenerImplementor (object sender) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
 				const string __id = "()V";
 				if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)

@@ -6,7 +6,7 @@ namespace Com.Sysanex.Javax.Annotation.Meta {
 
 	[Register ("com/sysanex/javax/annotation/meta/TypeQualifierValidator", "", "Com.Sysanex.Javax.Annotation.Meta.ITypeQualifierValidatorInvoker")]
 	[global::Java.Interop.JavaTypeParameters (new string [] {"A extends java.lang.annotation.Annotation"})]
-	public partial interface ITypeQualifierValidator : IJavaObject, IDisposable
+	public partial interface ITypeQualifierValidator : IJavaObject, IDisposable, global::Java.Interop.IJavaPeerable
 	{
 
 		// The first argument is the annotation and must not be null; the second is the constant

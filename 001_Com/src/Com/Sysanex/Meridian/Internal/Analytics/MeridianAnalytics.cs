@@ -197,7 +197,7 @@ namespace Com.Sysanex.Meridian.Internal.Analytics {
       // The following are methods from: com.sysanex.meridian.internal.analytics.MeridianAnalytics.Type
       
       
-      public string CategoryName {
+      public unsafe string CategoryName {
         [global::Android.Runtime.Register ("getCategoryName", "()Ljava/lang/String;", "")]
         get {
           // The call dispatches through the Java object's own class. JNIEnv.GetString turns the

@@ -85,6 +85,11 @@ namespace Com.Sysanex.Meridian.Internal.Report
         }
 #pragma warning restore 0169
 
+        protected override global::Java.Lang.Object DoInBackground (params global::Java.Lang.Object[] @params)
+        {
+            return DoInBackground (new global::Java.Lang.Void [@params?.Length ?? 0]);
+        }
+
         /// <summary>
         /// The name and signature must match the Java method exactly. The third argument names the
         /// connector that Java uses to reach a managed override.
@@ -227,7 +232,7 @@ namespace Com.Sysanex.Meridian.Internal.Report
         }
 
     }
-    public class SendReportTask : global::Android.OS.AsyncTask
+    public abstract class SendReportTask : global::Android.OS.AsyncTask
     {
 
         public SendReportTask ()

@@ -10,7 +10,7 @@ namespace Com.Sysanex.Meridian.Internal.Report {
 
 		// Metadata.xml XPath interface reference: path="/api/package[@name='com.sysanex.meridian.internal.report']/class[@name='CollectDeviceInfoTask']/interface[@name='CollectDeviceInfoTask.Listener']"
 		[Register ("com/sysanex/meridian/internal/report/CollectDeviceInfoTask$Listener", "", "Com.Sysanex.Meridian.Internal.Report.CollectDeviceInfoTask/IListenerInvoker")]
-		public interface IListener : IJavaObject {
+		public interface IListener : IJavaObject, IJavaPeerable {
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.sysanex.meridian.internal.report']/class[@name='CollectDeviceInfoTask']/interface[@name='CollectDeviceInfoTask.Listener']/method[@name='onProgress' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
 			[Register ("onProgress", "(Ljava/lang/String;)V", "GetOnProgress_Ljava_lang_String_Handler:Com.Sysanex.Meridian.Internal.Report.CollectDeviceInfoTask/IListenerInvoker, libMeridianAndroid")]
@@ -82,7 +82,7 @@ namespace Com.Sysanex.Meridian.Internal.Report {
 			{
 				// Waits until the runtime has finished its garbage-collection bridge work before
 				// any managed peer is touched.
-				Android.Runtime.AndroidRuntimeInternal.WaitForBridgeProcessing ();
+				global::Android.Runtime.AndroidRuntimeInternal.WaitForBridgeProcessing ();
 					try {
 						n_OnProgress_Ljava_lang_String_ (jnienv, native__this, native_p0);
 					} catch (global::System.Exception __e) {
@@ -131,7 +131,7 @@ namespace Com.Sysanex.Meridian.Internal.Report {
 			[UnmanagedCallersOnly]
 			static unsafe void n_OnResult_Lcom_sysanex_meridian_internal_report_Report_Device__mm_wrapper (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 			{
-				Android.Runtime.AndroidRuntimeInternal.WaitForBridgeProcessing ();
+				global::Android.Runtime.AndroidRuntimeInternal.WaitForBridgeProcessing ();
 					try {
 						n_OnResult_Lcom_sysanex_meridian_internal_report_Report_Device_ (jnienv, native__this, native_p0);
 					} catch (global::System.Exception __e) {

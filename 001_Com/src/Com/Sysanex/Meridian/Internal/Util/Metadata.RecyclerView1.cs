@@ -32,7 +32,7 @@ namespace Com.Sysanex.Meridian.Internal.Util
 		}
 
 		[Register ("bindView", "(Landroid/view/View;Ljava/lang/Object;)V", "GetBindView_Landroid_view_View_Ljava_lang_Object_Handler")]
-		protected override unsafe void BindView (Android.Views.View p0, Java.Lang.Object p1)
+		protected override unsafe void BindView (global::Android.Views.View p0, Java.Lang.Object p1)
 		{
 			// Passes a new local reference for the item, deleted in finally so repeated binds in a
 			// long scroll do not use up the local reference table.
@@ -67,7 +67,7 @@ namespace Com.Sysanex.Meridian.Internal.Util
 		}
 
 		[Register ("onCreateViewHolder", "(Landroid/view/ViewGroup;I)Landroidx/recyclerview/widget/RecyclerView$ViewHolder;", "GetOnCreateViewHolder_Landroid_view_ViewGroup_IHandler")]
-		public override unsafe RecyclerView_ViewHolder OnCreateViewHolder (Android.Views.ViewGroup parent, int viewType)
+		public override unsafe RecyclerView_ViewHolder OnCreateViewHolder (global::Android.Views.ViewGroup parent, int viewType)
 		{
 			try {
 				JniArgumentValue* args = stackalloc JniArgumentValue [2];

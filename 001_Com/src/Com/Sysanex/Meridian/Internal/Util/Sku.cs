@@ -43,7 +43,7 @@ namespace Com.Sysanex.Meridian.Internal.Util {
 		/// </summary>
 		protected Sku (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
-		public static global::Com.Sysanex.Meridian.Internal.Util.Sku? Shared {
+		public static unsafe global::Com.Sysanex.Meridian.Internal.Util.Sku? Shared {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.sysanex.meridian.internal.util']/class[@name='Sku']/method[@name='getShared' and count(parameter)=0]"
 			[Register ("getShared", "()Lcom/sysanex/meridian/internal/util/Sku;", "")]
 			get {

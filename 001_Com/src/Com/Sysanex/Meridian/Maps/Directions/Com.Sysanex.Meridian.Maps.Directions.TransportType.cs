@@ -58,7 +58,7 @@ namespace Com.Sysanex.Meridian.Maps.Directions
 		/// Internal because enum constants come only from the Java side; managed code cannot create
 		/// new transport types.
 		/// </summary>
-		internal TransportType (System.IntPtr javaReference, Android.Runtime.JniHandleOwnership transfer) : base (javaReference, transfer)
+		internal TransportType (System.IntPtr javaReference, global::Android.Runtime.JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
 

@@ -83,7 +83,7 @@ namespace Com.Sysanex.Meridian.Maps.Directions
 
 #pragma warning restore 0169
 
-		public virtual global::Com.Sysanex.Meridian.Maps.Directions.DirectionsDestination? Destination {
+		public virtual unsafe global::Com.Sysanex.Meridian.Maps.Directions.DirectionsDestination? Destination {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.sysanex.meridian.maps.directions']/class[@name='Directions']/method[@name='getDestination' and count(parameter)=0]"
 			[Register ("getDestination", "()Lcom/sysanex/meridian/maps/directions/DirectionsDestination;", "GetGetDestinationHandler")]
 			get {
@@ -129,7 +129,7 @@ namespace Com.Sysanex.Meridian.Maps.Directions
 
 #pragma warning restore 0169
 
-		public virtual bool IsCalculating {
+		public virtual unsafe bool IsCalculating {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.sysanex.meridian.maps.directions']/class[@name='Directions']/method[@name='isCalculating' and count(parameter)=0]"
 			[Register ("isCalculating", "()Z", "GetIsCalculatingHandler")]
 			get {

@@ -190,7 +190,7 @@ namespace Com.Sysanex.Meridian.Maps.Directions
 				const string __id = "onDirectionsRequestError.(Ljava/lang/Throwable;)V";
 				try {
 					var __args = stackalloc JniArgumentValue [1];
-					__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+					__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : p0.Handle);
 					_members_com_sysanex_meridian_maps_directions_Directions_DirectionsRequestListener.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
 				} finally {
 					// Keeps the throwable alive until the Java call returns.

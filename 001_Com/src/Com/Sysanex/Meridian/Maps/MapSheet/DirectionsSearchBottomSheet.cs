@@ -353,7 +353,7 @@ namespace Com.Sysanex.Meridian.Maps.MapSheet {
 			const string __id = "onSearchError.(Ljava/lang/Throwable;)V";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue ((tr == null) ? IntPtr.Zero : ((global::Java.Lang.Object) tr).Handle);
+				__args [0] = new JniArgumentValue ((tr == null) ? IntPtr.Zero : tr.Handle);
 					_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 				global::System.GC.KeepAlive (tr);

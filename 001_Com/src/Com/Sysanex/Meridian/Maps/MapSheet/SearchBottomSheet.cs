@@ -350,7 +350,7 @@ namespace Com.Sysanex.Meridian.Maps.MapSheet
 			const string __id = "onLocationError.(Ljava/lang/Throwable;)V";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue (tr == null ? IntPtr.Zero : ((global::Java.Lang.Object) tr).Handle);
+				__args [0] = new JniArgumentValue (tr == null ? IntPtr.Zero : tr.Handle);
 				// KeepAlive in the finally block keeps the Throwable's handle valid until this
 				// call returns.
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);

@@ -155,7 +155,7 @@ namespace Com.Sysanex.Meridian.Maps.MapSheet
 			// NewString is a new local reference that Java takes over, and a null string is
 			// returned as a Java null.
 			try {
-				return Android.Runtime.JNIEnv.NewString (global::Java.Lang.Object.GetObject<Com.Sysanex.Meridian.Maps.MapSheet.Link> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.AmenitiesCategory);
+				return global::Android.Runtime.JNIEnv.NewString (global::Java.Lang.Object.GetObject<Com.Sysanex.Meridian.Maps.MapSheet.Link> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.AmenitiesCategory);
 			} catch (global::System.Exception __e) {
 				// A managed exception must not unwind through the JNI frame. It is handed to the
 				// runtime to raise on the Java side, and Java then receives null.
@@ -185,7 +185,7 @@ namespace Com.Sysanex.Meridian.Maps.MapSheet
 				// Both the object and the string argument are borrowed from the Java caller, so
 				// neither reference is deleted here.
 				var __this = global::Java.Lang.Object.GetObject<Com.Sysanex.Meridian.Maps.MapSheet.Link> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-				string? amenitiesCategory = Android.Runtime.JNIEnv.GetString (native_amenitiesCategory, JniHandleOwnership.DoNotTransfer);
+				string? amenitiesCategory = global::Android.Runtime.JNIEnv.GetString (native_amenitiesCategory, JniHandleOwnership.DoNotTransfer);
 				__this.AmenitiesCategory = amenitiesCategory;
 			} catch (global::System.Exception __e) {
 				__r.OnUserUnhandledException (ref __envp, __e);
@@ -237,7 +237,7 @@ namespace Com.Sysanex.Meridian.Maps.MapSheet
 			try {
 				// ToLocalJniHandle returns a new local reference for Java to own, or zero for a
 				// null key.
-				return Android.Runtime.JNIEnv.ToLocalJniHandle (global::Java.Lang.Object.GetObject<Com.Sysanex.Meridian.Maps.MapSheet.Link> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.AppKey);
+				return global::Android.Runtime.JNIEnv.ToLocalJniHandle (global::Java.Lang.Object.GetObject<Com.Sysanex.Meridian.Maps.MapSheet.Link> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.AppKey);
 			} catch (global::System.Exception __e) {
 				__r.OnUserUnhandledException (ref __envp, __e);
 				return IntPtr.Zero;
@@ -376,7 +376,7 @@ namespace Com.Sysanex.Meridian.Maps.MapSheet
 				return IntPtr.Zero;
 
 			try {
-				return Android.Runtime.JNIEnv.NewString (global::Java.Lang.Object.GetObject<Com.Sysanex.Meridian.Maps.MapSheet.Link> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.Description);
+				return global::Android.Runtime.JNIEnv.NewString (global::Java.Lang.Object.GetObject<Com.Sysanex.Meridian.Maps.MapSheet.Link> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.Description);
 			} catch (global::System.Exception __e) {
 				__r.OnUserUnhandledException (ref __envp, __e);
 				return IntPtr.Zero;
@@ -400,7 +400,7 @@ namespace Com.Sysanex.Meridian.Maps.MapSheet
 
 			try {
 				var __this = global::Java.Lang.Object.GetObject<Com.Sysanex.Meridian.Maps.MapSheet.Link> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-				string? description = Android.Runtime.JNIEnv.GetString (native_description, JniHandleOwnership.DoNotTransfer);
+				string? description = global::Android.Runtime.JNIEnv.GetString (native_description, JniHandleOwnership.DoNotTransfer);
 				__this.Description = description;
 			} catch (global::System.Exception __e) {
 				__r.OnUserUnhandledException (ref __envp, __e);
@@ -443,7 +443,7 @@ namespace Com.Sysanex.Meridian.Maps.MapSheet
 				return IntPtr.Zero;
 
 			try {
-				return Android.Runtime.JNIEnv.ToLocalJniHandle (global::Java.Lang.Object.GetObject<Com.Sysanex.Meridian.Maps.MapSheet.Link> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.Destination);
+				return global::Android.Runtime.JNIEnv.ToLocalJniHandle (global::Java.Lang.Object.GetObject<Com.Sysanex.Meridian.Maps.MapSheet.Link> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.Destination);
 			} catch (global::System.Exception __e) {
 				__r.OnUserUnhandledException (ref __envp, __e);
 				return IntPtr.Zero;
@@ -672,7 +672,7 @@ namespace Com.Sysanex.Meridian.Maps.MapSheet
 				return IntPtr.Zero;
 
 			try {
-				return Android.Runtime.JNIEnv.ToLocalJniHandle (global::Java.Lang.Object.GetObject<Com.Sysanex.Meridian.Maps.MapSheet.Link> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.FacilityType);
+				return global::Android.Runtime.JNIEnv.ToLocalJniHandle (global::Java.Lang.Object.GetObject<Com.Sysanex.Meridian.Maps.MapSheet.Link> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.FacilityType);
 			} catch (global::System.Exception __e) {
 				__r.OnUserUnhandledException (ref __envp, __e);
 				return IntPtr.Zero;
@@ -740,7 +740,7 @@ namespace Com.Sysanex.Meridian.Maps.MapSheet
 				return IntPtr.Zero;
 
 			try {
-				return Android.Runtime.JNIEnv.NewString (global::Java.Lang.Object.GetObject<Com.Sysanex.Meridian.Maps.MapSheet.Link> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.FriendKey);
+				return global::Android.Runtime.JNIEnv.NewString (global::Java.Lang.Object.GetObject<Com.Sysanex.Meridian.Maps.MapSheet.Link> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.FriendKey);
 			} catch (global::System.Exception __e) {
 				__r.OnUserUnhandledException (ref __envp, __e);
 				return IntPtr.Zero;
@@ -764,7 +764,7 @@ namespace Com.Sysanex.Meridian.Maps.MapSheet
 
 			try {
 				var __this = global::Java.Lang.Object.GetObject<Com.Sysanex.Meridian.Maps.MapSheet.Link> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-				string? friendKey = Android.Runtime.JNIEnv.GetString (native_friendKey, JniHandleOwnership.DoNotTransfer);
+				string? friendKey = global::Android.Runtime.JNIEnv.GetString (native_friendKey, JniHandleOwnership.DoNotTransfer);
 				__this.FriendKey = friendKey;
 			} catch (global::System.Exception __e) {
 				__r.OnUserUnhandledException (ref __envp, __e);
@@ -807,7 +807,7 @@ namespace Com.Sysanex.Meridian.Maps.MapSheet
 				return IntPtr.Zero;
 
 			try {
-				return Android.Runtime.JNIEnv.NewString (global::Java.Lang.Object.GetObject<Com.Sysanex.Meridian.Maps.MapSheet.Link> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.GroupedBy);
+				return global::Android.Runtime.JNIEnv.NewString (global::Java.Lang.Object.GetObject<Com.Sysanex.Meridian.Maps.MapSheet.Link> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.GroupedBy);
 			} catch (global::System.Exception __e) {
 				__r.OnUserUnhandledException (ref __envp, __e);
 				return IntPtr.Zero;
@@ -831,7 +831,7 @@ namespace Com.Sysanex.Meridian.Maps.MapSheet
 
 			try {
 				var __this = global::Java.Lang.Object.GetObject<Com.Sysanex.Meridian.Maps.MapSheet.Link> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-				string? groupedBy = Android.Runtime.JNIEnv.GetString (native_groupedBy, JniHandleOwnership.DoNotTransfer);
+				string? groupedBy = global::Android.Runtime.JNIEnv.GetString (native_groupedBy, JniHandleOwnership.DoNotTransfer);
 				__this.GroupedBy = groupedBy;
 			} catch (global::System.Exception __e) {
 				__r.OnUserUnhandledException (ref __envp, __e);
@@ -874,7 +874,7 @@ namespace Com.Sysanex.Meridian.Maps.MapSheet
 				return IntPtr.Zero;
 
 			try {
-				return Android.Runtime.JNIEnv.NewString (global::Java.Lang.Object.GetObject<Com.Sysanex.Meridian.Maps.MapSheet.Link> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.Id);
+				return global::Android.Runtime.JNIEnv.NewString (global::Java.Lang.Object.GetObject<Com.Sysanex.Meridian.Maps.MapSheet.Link> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.Id);
 			} catch (global::System.Exception __e) {
 				__r.OnUserUnhandledException (ref __envp, __e);
 				return IntPtr.Zero;
@@ -898,7 +898,7 @@ namespace Com.Sysanex.Meridian.Maps.MapSheet
 
 			try {
 				var __this = global::Java.Lang.Object.GetObject<Com.Sysanex.Meridian.Maps.MapSheet.Link> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-				string? id = Android.Runtime.JNIEnv.GetString (native_id, JniHandleOwnership.DoNotTransfer);
+				string? id = global::Android.Runtime.JNIEnv.GetString (native_id, JniHandleOwnership.DoNotTransfer);
 				__this.Id = id;
 			} catch (global::System.Exception __e) {
 				__r.OnUserUnhandledException (ref __envp, __e);
@@ -941,7 +941,7 @@ namespace Com.Sysanex.Meridian.Maps.MapSheet
 				return IntPtr.Zero;
 
 			try {
-				return Android.Runtime.JNIEnv.NewString (global::Java.Lang.Object.GetObject<Com.Sysanex.Meridian.Maps.MapSheet.Link> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.ImageURL);
+				return global::Android.Runtime.JNIEnv.NewString (global::Java.Lang.Object.GetObject<Com.Sysanex.Meridian.Maps.MapSheet.Link> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.ImageURL);
 			} catch (global::System.Exception __e) {
 				__r.OnUserUnhandledException (ref __envp, __e);
 				return IntPtr.Zero;
@@ -965,7 +965,7 @@ namespace Com.Sysanex.Meridian.Maps.MapSheet
 
 			try {
 				var __this = global::Java.Lang.Object.GetObject<Com.Sysanex.Meridian.Maps.MapSheet.Link> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-				string? imageURL = Android.Runtime.JNIEnv.GetString (native_imageURL, JniHandleOwnership.DoNotTransfer);
+				string? imageURL = global::Android.Runtime.JNIEnv.GetString (native_imageURL, JniHandleOwnership.DoNotTransfer);
 				__this.ImageURL = imageURL;
 			} catch (global::System.Exception __e) {
 				__r.OnUserUnhandledException (ref __envp, __e);
@@ -1008,7 +1008,7 @@ namespace Com.Sysanex.Meridian.Maps.MapSheet
 				return IntPtr.Zero;
 
 			try {
-				return Android.Runtime.JNIEnv.NewString (global::Java.Lang.Object.GetObject<Com.Sysanex.Meridian.Maps.MapSheet.Link> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.InviteKey);
+				return global::Android.Runtime.JNIEnv.NewString (global::Java.Lang.Object.GetObject<Com.Sysanex.Meridian.Maps.MapSheet.Link> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.InviteKey);
 			} catch (global::System.Exception __e) {
 				__r.OnUserUnhandledException (ref __envp, __e);
 				return IntPtr.Zero;
@@ -1032,7 +1032,7 @@ namespace Com.Sysanex.Meridian.Maps.MapSheet
 
 			try {
 				var __this = global::Java.Lang.Object.GetObject<Com.Sysanex.Meridian.Maps.MapSheet.Link> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-				string? inviteKey = Android.Runtime.JNIEnv.GetString (native_inviteKey, JniHandleOwnership.DoNotTransfer);
+				string? inviteKey = global::Android.Runtime.JNIEnv.GetString (native_inviteKey, JniHandleOwnership.DoNotTransfer);
 				__this.InviteKey = inviteKey;
 			} catch (global::System.Exception __e) {
 				__r.OnUserUnhandledException (ref __envp, __e);
@@ -1075,7 +1075,7 @@ namespace Com.Sysanex.Meridian.Maps.MapSheet
 				return IntPtr.Zero;
 
 			try {
-				return Android.Runtime.JNIEnv.NewString (global::Java.Lang.Object.GetObject<Com.Sysanex.Meridian.Maps.MapSheet.Link> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.MapInfo);
+				return global::Android.Runtime.JNIEnv.NewString (global::Java.Lang.Object.GetObject<Com.Sysanex.Meridian.Maps.MapSheet.Link> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.MapInfo);
 			} catch (global::System.Exception __e) {
 				__r.OnUserUnhandledException (ref __envp, __e);
 				return IntPtr.Zero;
@@ -1099,7 +1099,7 @@ namespace Com.Sysanex.Meridian.Maps.MapSheet
 
 			try {
 				var __this = global::Java.Lang.Object.GetObject<Com.Sysanex.Meridian.Maps.MapSheet.Link> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-				string? mapInfo = Android.Runtime.JNIEnv.GetString (native_mapInfo, JniHandleOwnership.DoNotTransfer);
+				string? mapInfo = global::Android.Runtime.JNIEnv.GetString (native_mapInfo, JniHandleOwnership.DoNotTransfer);
 				__this.MapInfo = mapInfo;
 			} catch (global::System.Exception __e) {
 				__r.OnUserUnhandledException (ref __envp, __e);
@@ -1142,7 +1142,7 @@ namespace Com.Sysanex.Meridian.Maps.MapSheet
 				return IntPtr.Zero;
 
 			try {
-				return Android.Runtime.JNIEnv.ToLocalJniHandle (global::Java.Lang.Object.GetObject<Com.Sysanex.Meridian.Maps.MapSheet.Link> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.MapKey);
+				return global::Android.Runtime.JNIEnv.ToLocalJniHandle (global::Java.Lang.Object.GetObject<Com.Sysanex.Meridian.Maps.MapSheet.Link> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.MapKey);
 			} catch (global::System.Exception __e) {
 				__r.OnUserUnhandledException (ref __envp, __e);
 				return IntPtr.Zero;
@@ -1208,7 +1208,7 @@ namespace Com.Sysanex.Meridian.Maps.MapSheet
 				return IntPtr.Zero;
 
 			try {
-				return Android.Runtime.JNIEnv.NewString (global::Java.Lang.Object.GetObject<Com.Sysanex.Meridian.Maps.MapSheet.Link> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.Name);
+				return global::Android.Runtime.JNIEnv.NewString (global::Java.Lang.Object.GetObject<Com.Sysanex.Meridian.Maps.MapSheet.Link> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.Name);
 			} catch (global::System.Exception __e) {
 				__r.OnUserUnhandledException (ref __envp, __e);
 				return IntPtr.Zero;
@@ -1232,7 +1232,7 @@ namespace Com.Sysanex.Meridian.Maps.MapSheet
 
 			try {
 				var __this = global::Java.Lang.Object.GetObject<Com.Sysanex.Meridian.Maps.MapSheet.Link> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-				string? name = Android.Runtime.JNIEnv.GetString (native_name, JniHandleOwnership.DoNotTransfer);
+				string? name = global::Android.Runtime.JNIEnv.GetString (native_name, JniHandleOwnership.DoNotTransfer);
 				__this.Name = name;
 			} catch (global::System.Exception __e) {
 				__r.OnUserUnhandledException (ref __envp, __e);
@@ -1275,7 +1275,7 @@ namespace Com.Sysanex.Meridian.Maps.MapSheet
 				return IntPtr.Zero;
 
 			try {
-				return Android.Runtime.JNIEnv.ToLocalJniHandle (global::Java.Lang.Object.GetObject<Com.Sysanex.Meridian.Maps.MapSheet.Link> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.Placemark);
+				return global::Android.Runtime.JNIEnv.ToLocalJniHandle (global::Java.Lang.Object.GetObject<Com.Sysanex.Meridian.Maps.MapSheet.Link> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.Placemark);
 			} catch (global::System.Exception __e) {
 				__r.OnUserUnhandledException (ref __envp, __e);
 				return IntPtr.Zero;
@@ -1341,7 +1341,7 @@ namespace Com.Sysanex.Meridian.Maps.MapSheet
 				return IntPtr.Zero;
 
 			try {
-				return Android.Runtime.JNIEnv.ToLocalJniHandle (global::Java.Lang.Object.GetObject<Com.Sysanex.Meridian.Maps.MapSheet.Link> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.RedirectToLink);
+				return global::Android.Runtime.JNIEnv.ToLocalJniHandle (global::Java.Lang.Object.GetObject<Com.Sysanex.Meridian.Maps.MapSheet.Link> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.RedirectToLink);
 			} catch (global::System.Exception __e) {
 				__r.OnUserUnhandledException (ref __envp, __e);
 				return IntPtr.Zero;
@@ -1411,7 +1411,7 @@ namespace Com.Sysanex.Meridian.Maps.MapSheet
 				return IntPtr.Zero;
 
 			try {
-				return Android.Runtime.JNIEnv.NewString (global::Java.Lang.Object.GetObject<Com.Sysanex.Meridian.Maps.MapSheet.Link> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.TagMac);
+				return global::Android.Runtime.JNIEnv.NewString (global::Java.Lang.Object.GetObject<Com.Sysanex.Meridian.Maps.MapSheet.Link> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.TagMac);
 			} catch (global::System.Exception __e) {
 				__r.OnUserUnhandledException (ref __envp, __e);
 				return IntPtr.Zero;
@@ -1435,7 +1435,7 @@ namespace Com.Sysanex.Meridian.Maps.MapSheet
 
 			try {
 				var __this = global::Java.Lang.Object.GetObject<Com.Sysanex.Meridian.Maps.MapSheet.Link> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-				string? tagMac = Android.Runtime.JNIEnv.GetString (native_tagMac, JniHandleOwnership.DoNotTransfer);
+				string? tagMac = global::Android.Runtime.JNIEnv.GetString (native_tagMac, JniHandleOwnership.DoNotTransfer);
 				__this.TagMac = tagMac;
 			} catch (global::System.Exception __e) {
 				__r.OnUserUnhandledException (ref __envp, __e);
@@ -1478,7 +1478,7 @@ namespace Com.Sysanex.Meridian.Maps.MapSheet
 				return IntPtr.Zero;
 
 			try {
-				return Android.Runtime.JNIEnv.NewString (global::Java.Lang.Object.GetObject<Com.Sysanex.Meridian.Maps.MapSheet.Link> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.Title);
+				return global::Android.Runtime.JNIEnv.NewString (global::Java.Lang.Object.GetObject<Com.Sysanex.Meridian.Maps.MapSheet.Link> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.Title);
 			} catch (global::System.Exception __e) {
 				__r.OnUserUnhandledException (ref __envp, __e);
 				return IntPtr.Zero;
@@ -1502,7 +1502,7 @@ namespace Com.Sysanex.Meridian.Maps.MapSheet
 
 			try {
 				var __this = global::Java.Lang.Object.GetObject<Com.Sysanex.Meridian.Maps.MapSheet.Link> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-				string? title = Android.Runtime.JNIEnv.GetString (native_title, JniHandleOwnership.DoNotTransfer);
+				string? title = global::Android.Runtime.JNIEnv.GetString (native_title, JniHandleOwnership.DoNotTransfer);
 				__this.Title = title;
 			} catch (global::System.Exception __e) {
 				__r.OnUserUnhandledException (ref __envp, __e);
@@ -1545,7 +1545,7 @@ namespace Com.Sysanex.Meridian.Maps.MapSheet
 				return IntPtr.Zero;
 
 			try {
-				return Android.Runtime.JNIEnv.NewString (global::Java.Lang.Object.GetObject<Com.Sysanex.Meridian.Maps.MapSheet.Link> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.TypeName);
+				return global::Android.Runtime.JNIEnv.NewString (global::Java.Lang.Object.GetObject<Com.Sysanex.Meridian.Maps.MapSheet.Link> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.TypeName);
 			} catch (global::System.Exception __e) {
 				__r.OnUserUnhandledException (ref __envp, __e);
 				return IntPtr.Zero;
@@ -1569,7 +1569,7 @@ namespace Com.Sysanex.Meridian.Maps.MapSheet
 
 			try {
 				var __this = global::Java.Lang.Object.GetObject<Com.Sysanex.Meridian.Maps.MapSheet.Link> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-				string? typeName = Android.Runtime.JNIEnv.GetString (native_typeName, JniHandleOwnership.DoNotTransfer);
+				string? typeName = global::Android.Runtime.JNIEnv.GetString (native_typeName, JniHandleOwnership.DoNotTransfer);
 				__this.TypeName = typeName;
 			} catch (global::System.Exception __e) {
 				__r.OnUserUnhandledException (ref __envp, __e);
@@ -1612,7 +1612,7 @@ namespace Com.Sysanex.Meridian.Maps.MapSheet
 				return IntPtr.Zero;
 
 			try {
-				return Android.Runtime.JNIEnv.NewString (global::Java.Lang.Object.GetObject<Com.Sysanex.Meridian.Maps.MapSheet.Link> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.Url);
+				return global::Android.Runtime.JNIEnv.NewString (global::Java.Lang.Object.GetObject<Com.Sysanex.Meridian.Maps.MapSheet.Link> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.Url);
 			} catch (global::System.Exception __e) {
 				__r.OnUserUnhandledException (ref __envp, __e);
 				return IntPtr.Zero;
@@ -1636,7 +1636,7 @@ namespace Com.Sysanex.Meridian.Maps.MapSheet
 
 			try {
 				var __this = global::Java.Lang.Object.GetObject<Com.Sysanex.Meridian.Maps.MapSheet.Link> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-				string? url = Android.Runtime.JNIEnv.GetString (native_url, JniHandleOwnership.DoNotTransfer);
+				string? url = global::Android.Runtime.JNIEnv.GetString (native_url, JniHandleOwnership.DoNotTransfer);
 				__this.Url = url;
 			} catch (global::System.Exception __e) {
 				__r.OnUserUnhandledException (ref __envp, __e);
@@ -1681,7 +1681,7 @@ namespace Com.Sysanex.Meridian.Maps.MapSheet
 			try {
 				// The JSON object returned by the override is passed back to Java as a new local
 				// reference.
-				return Android.Runtime.JNIEnv.ToLocalJniHandle (global::Java.Lang.Object.GetObject<Com.Sysanex.Meridian.Maps.MapSheet.Link> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.JSONSerialize ());
+				return global::Android.Runtime.JNIEnv.ToLocalJniHandle (global::Java.Lang.Object.GetObject<Com.Sysanex.Meridian.Maps.MapSheet.Link> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.JSONSerialize ());
 			} catch (global::System.Exception __e) {
 				__r.OnUserUnhandledException (ref __envp, __e);
 				return IntPtr.Zero;
@@ -1722,7 +1722,7 @@ namespace Com.Sysanex.Meridian.Maps.MapSheet
 				return IntPtr.Zero;
 
 			try {
-				return Android.Runtime.JNIEnv.ToLocalJniHandle (global::Java.Lang.Object.GetObject<Com.Sysanex.Meridian.Maps.MapSheet.Link> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.Clone ());
+				return global::Android.Runtime.JNIEnv.ToLocalJniHandle (global::Java.Lang.Object.GetObject<Com.Sysanex.Meridian.Maps.MapSheet.Link> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.Clone ());
 			} catch (global::System.Exception __e) {
 				__r.OnUserUnhandledException (ref __envp, __e);
 				return IntPtr.Zero;
@@ -2094,7 +2094,7 @@ namespace Com.Sysanex.Meridian.Maps.MapSheet
 			try {
 				// The Kind enum constant returned by the override is passed to Java as a new local
 				// reference.
-				return Android.Runtime.JNIEnv.ToLocalJniHandle (global::Java.Lang.Object.GetObject<Com.Sysanex.Meridian.Maps.MapSheet.Link> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.GetKind ());
+				return global::Android.Runtime.JNIEnv.ToLocalJniHandle (global::Java.Lang.Object.GetObject<Com.Sysanex.Meridian.Maps.MapSheet.Link> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.GetKind ());
 			} catch (global::System.Exception __e) {
 				__r.OnUserUnhandledException (ref __envp, __e);
 				return IntPtr.Zero;

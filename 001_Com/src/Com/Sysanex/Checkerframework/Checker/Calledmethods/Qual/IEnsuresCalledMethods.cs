@@ -299,6 +299,7 @@ namespace Com.Sysanex.Checkerframework.Checker.Calledmethods.Qual {
 		}
 	}
 
+#if false // repeat of IEnsuresCalledMethods in Qual.cs, built there
 	/// <summary>
 	/// The third argument names the invoker used when a Java object of this annotation type must be
 	/// seen as this interface.
@@ -317,4 +318,5 @@ namespace Com.Sysanex.Checkerframework.Checker.Calledmethods.Qual {
 		string[] Value ();
 
 	}
+#endif
 }

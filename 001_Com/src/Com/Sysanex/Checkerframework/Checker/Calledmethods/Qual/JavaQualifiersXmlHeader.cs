@@ -15,6 +15,7 @@ using Java.Lang.Annotation;
 
 namespace Com.Sysanex.Checkerframework.Checker.Calledmethods.Qual
 {
+    using Android = global::Android;
     /// <summary>
     /// The string given to Annotation must be the fully qualified Java annotation name; a mismatch
     /// leaves this attribute unmatched with any Java annotation.
@@ -84,6 +85,7 @@ namespace Com.Sysanex.Checkerframework.Checker.Calledmethods.Qual
 
 namespace Com.Sysanex.Checkerframework.Checker.Compilermsgs.Qual
 {
+    using Android = global::Android;
     [Android.Runtime.Annotation("com.sysanex.checkerframework.checker.compilermsgs.qual.UnknownCompilerMessageKey")]
     public class UnknownCompilerMessageKeyAttribute : Attribute
     {
@@ -96,7 +98,7 @@ namespace Com.Sysanex.Checkerframework.Checker.Compilermsgs.Qual
     /// Java objects that already implement the annotation interface, and never creates them.
     /// </summary>
     [Android.Runtime.Register("com/sysanex/checkerframework/checker/compilermsgs/qual/CompilerMessageKeyBottom", DoNotGenerateAcw = true)]
-    internal class ICompilerMessageKeyBottomInvoker : Java.Lang.Object, ICompilerMessageKeyBottom, IAnnotation, Android.Runtime.IJavaObject, IDisposable, Java.Interop.IJavaPeerable
+    internal unsafe class ICompilerMessageKeyBottomInvoker : Java.Lang.Object, ICompilerMessageKeyBottom, IAnnotation, Android.Runtime.IJavaObject, IDisposable, Java.Interop.IJavaPeerable
     {
         static Delegate cb_annotationType_AnnotationType_Ljava_lang_Class_;
         static Delegate cb_equals_Equals_Ljava_lang_Object__Z;
@@ -355,7 +357,7 @@ namespace Com.Sysanex.Checkerframework.Checker.Compilermsgs.Qual
     /// UnknownCompilerMessageKey interface.
     /// </summary>
     [Android.Runtime.Register("com/sysanex/checkerframework/checker/compilermsgs/qual/UnknownCompilerMessageKey", DoNotGenerateAcw = true)]
-    internal class IUnknownCompilerMessageKeyInvoker : Java.Lang.Object, IUnknownCompilerMessageKey, IAnnotation, Android.Runtime.IJavaObject, IDisposable, Java.Interop.IJavaPeerable
+    internal unsafe class IUnknownCompilerMessageKeyInvoker : Java.Lang.Object, IUnknownCompilerMessageKey, IAnnotation, Android.Runtime.IJavaObject, IDisposable, Java.Interop.IJavaPeerable
     {
         static Delegate cb_annotationType_AnnotationType_Ljava_lang_Class_;
         static Delegate cb_equals_Equals_Ljava_lang_Object__Z;

@@ -9,7 +9,7 @@ namespace Com.Sysanex.Checkerframework.Checker.I18n.Qual {
 	/// already exists.
 	/// </summary>
 	[global::Android.Runtime.RegisterAttribute ("com/sysanex/checkerframework/checker/i18n/qual/UnknownLocalized", DoNotGenerateAcw=true)]
-	internal class IUnknownLocalizedInvoker : global::Java.Lang.Object, IUnknownLocalized {
+	internal unsafe class IUnknownLocalizedInvoker : global::Java.Lang.Object, IUnknownLocalized {
 		/// <summary>
 		/// Each member table is tied to one Java or managed interface name. Calls are routed
 		/// through the table whose type declares the method, so equals, hashCode and toString go

@@ -4,7 +4,7 @@ namespace Com.Sysanex.Checkerframework.Checker.Index.Qual
 {
     /// <summary>Java annotation</summary>
     [System.CodeDom.Compiler.GeneratedCode ("XAJavaInterop1", "1.0.0.0")]
-    [Android.Runtime.Register("com/sysanex/checkerframework/checker/index/qual/LessThanBottom", DoNotGenerateAcw=true)]
+    [global::Android.Runtime.Register("com/sysanex/checkerframework/checker/index/qual/LessThanBottom", DoNotGenerateAcw=true)]
     partial interface ILessThanBottom : global::Java.Lang.Annotation.IAnnotation
     {
     }

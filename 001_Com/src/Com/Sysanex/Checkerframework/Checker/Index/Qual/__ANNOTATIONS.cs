@@ -3,6 +3,7 @@ using Android.Runtime;
 using Java.Interop;
 
 namespace Com.Sysanex.Checkerframework.Checker.Index.Qual {
+	using Android = global::Android;
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.sysanex.checkerframework.checker.index.qual']/interface[@name='LTLengthOf']"
 	[global::Android.Runtime.Register ("com/sysanex/checkerframework/checker/index/qual/LTLengthOf", DoNotGenerateAcw=true)]
 	internal class ILTLengthOfInvoker : global::Java.Lang.Object, ILTLengthOf {

@@ -1,5 +1,6 @@
 using System;
 using Android.Runtime;
+using Java.Interop;
 
 namespace Com.Sysanex.Checkerframework.Checker.Mustcall.Qual {
 	public partial interface ICreatesMustCallFor : global::Java.Lang.Annotation.IAnnotation {

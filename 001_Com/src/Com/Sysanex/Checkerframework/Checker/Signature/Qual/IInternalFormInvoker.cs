@@ -195,7 +195,7 @@ namespace Com.Sysanex.Checkerframework.Checker.Signature.Qual {
 		public unsafe string ToString ()
 		{
 			// The local string reference is released after conversion to a .NET string.
-			return Android.Runtime.JNIEnv.GetString (_members_java_lang_annotation_Annotation.InstanceMethods.InvokeAbstractObjectMethod ("toString.()Ljava/lang/String;", this, null).Handle, JniHandleOwnership.TransferLocalRef)!;
+			return global::Android.Runtime.JNIEnv.GetString (_members_java_lang_annotation_Annotation.InstanceMethods.InvokeAbstractObjectMethod ("toString.()Ljava/lang/String;", this, null).Handle, JniHandleOwnership.TransferLocalRef)!;
 		}
 		/// <summary>
 		/// Peer member tables are created once per type and keyed by JNI name; only the Annotation

@@ -185,7 +185,7 @@ namespace Com.Sysanex.Checkerframework.Checker.Signature.Qual {
 		public unsafe string ToString ()
 		{
 			// The local result reference is freed once converted to a .NET string.
-			return Android.Runtime.JNIEnv.GetString (_members_java_lang_annotation_Annotation.InstanceMethods.InvokeAbstractObjectMethod ("toString.()Ljava/lang/String;", this, null).Handle, JniHandleOwnership.TransferLocalRef)!;
+			return global::Android.Runtime.JNIEnv.GetString (_members_java_lang_annotation_Annotation.InstanceMethods.InvokeAbstractObjectMethod ("toString.()Ljava/lang/String;", this, null).Handle, JniHandleOwnership.TransferLocalRef)!;
 		}
 		/// <summary>
 		/// Peer member tables are built once per type; calls above use only the Annotation table.

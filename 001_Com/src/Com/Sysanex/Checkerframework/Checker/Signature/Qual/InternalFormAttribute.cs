@@ -7,7 +7,7 @@ namespace Com.Sysanex.Checkerframework.Checker.Signature.Qual
 	/// Ties this attribute to the Java annotation by its fully qualified name; it carries no data,
 	/// only its presence matters.
 	/// </summary>
-	[Android.Runtime.Annotation ("com.sysanex.checkerframework.checker.signature.qual.InternalForm")]
+	[global::Android.Runtime.Annotation ("com.sysanex.checkerframework.checker.signature.qual.InternalForm")]
 	public class InternalFormAttribute : global::System.Attribute {
 		public InternalFormAttribute () : base ()
 		{

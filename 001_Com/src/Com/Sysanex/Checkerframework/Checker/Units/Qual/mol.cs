@@ -6,6 +6,8 @@ namespace Com.Sysanex.Checkerframework.Checker.Units.Qual {
     // Metadata.xml XPath interface reference: path="/api/package[@name='com.sysanex.checkerframework.checker.units.qual']/interface[@name='mol']"
     [Register ("com/sysanex/checkerframework/checker/units/qual/mol", DoNotGenerateAcw=true)]
     public partial interface IMol : global::Java.Lang.Annotation.IAnnotation {
+		[Register ("value", "()Lcom/sysanex/checkerframework/checker/units/qual/Prefix;", "GetValueHandler:Com.Sysanex.Checkerframework.Checker.Units.Qual.IMolInvoker, libMeridianAndroid")]
+		global::Com.Sysanex.Checkerframework.Checker.Units.Qual.Prefix Value ();
 
 	}
 

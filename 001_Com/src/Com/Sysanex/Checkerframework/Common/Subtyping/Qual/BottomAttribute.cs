@@ -6,7 +6,7 @@ namespace Com.Sysanex.Checkerframework.Common.Subtyping.Qual
 	/// <summary>
 	/// Marks the Java Bottom qualifier annotation. It carries no members or values.
 	/// </summary>
-	[Android.Runtime.AnnotationAttribute ("com.sysanex.checkerframework.common.subtyping.qual.Bottom")]
+	[global::Android.Runtime.AnnotationAttribute ("com.sysanex.checkerframework.common.subtyping.qual.Bottom")]
 	public class BottomAttribute : global::System.Attribute
 	{
 	}

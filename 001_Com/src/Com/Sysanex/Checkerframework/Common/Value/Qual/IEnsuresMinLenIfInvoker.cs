@@ -58,7 +58,7 @@ internal class IEnsuresMinLenIfInvoker : global::Java.Lang.Object, global::Com.S
 		var __rm = _members_com_sysanex_checkerframework_common_value_qual_EnsuresMinLenIf.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
 		// The local reference from the call is handed to the conversion, which releases it; a null
 		// Java array gives null here.
-		return global::Android.Runtime.JNIEnv.GetArray<string> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+		return (string[]) global::Android.Runtime.JNIEnv.GetArray (__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof (string));
 	}
 
 	private static global::System.Delegate? cb_result_Result_Z;

@@ -53,7 +53,7 @@ internal class IEnumValInvoker : global::Java.Lang.Object, global::Com.Sysanex.C
 		var __rm = _members_com_sysanex_checkerframework_common_value_qual_EnumVal.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
 		// The null-forgiving operator only quiets the compiler; a null Java array still gives null
 		// at run time.
-		return global::Android.Runtime.JNIEnv.GetArray<string> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+		return (string[]) global::Android.Runtime.JNIEnv.GetArray (__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof (string))!;
 	}
 
 	static IntPtr java_class_ref {

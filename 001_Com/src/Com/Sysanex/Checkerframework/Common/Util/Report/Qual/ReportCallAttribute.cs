@@ -6,7 +6,7 @@ namespace Com.Sysanex.Checkerframework.Common.Util.Report.Qual
 	/// <summary>
 	/// Marks the Java ReportCall annotation. It carries no members or values.
 	/// </summary>
-	[Android.Runtime.AnnotationAttribute ("com.sysanex.checkerframework.common.util.report.qual.ReportCall")]
+	[global::Android.Runtime.AnnotationAttribute ("com.sysanex.checkerframework.common.util.report.qual.ReportCall")]
 	public class ReportCallAttribute : global::System.Attribute
 	{
 	}

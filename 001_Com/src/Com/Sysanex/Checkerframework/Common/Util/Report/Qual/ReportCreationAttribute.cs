@@ -6,7 +6,7 @@ namespace Com.Sysanex.Checkerframework.Common.Util.Report.Qual
 	/// <summary>
 	/// Marks the Java ReportCreation annotation. It carries no members or values.
 	/// </summary>
-	[Android.Runtime.AnnotationAttribute ("com.sysanex.checkerframework.common.util.report.qual.ReportCreation")]
+	[global::Android.Runtime.AnnotationAttribute ("com.sysanex.checkerframework.common.util.report.qual.ReportCreation")]
 	public class ReportCreationAttribute : global::System.Attribute
 	{
 	}

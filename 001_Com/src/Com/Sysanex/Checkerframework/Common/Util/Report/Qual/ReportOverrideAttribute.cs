@@ -6,7 +6,7 @@ namespace Com.Sysanex.Checkerframework.Common.Util.Report.Qual
 	/// <summary>
 	/// Marks the Java ReportOverride annotation. It carries no members or values.
 	/// </summary>
-	[Android.Runtime.AnnotationAttribute ("com.sysanex.checkerframework.common.util.report.qual.ReportOverride")]
+	[global::Android.Runtime.AnnotationAttribute ("com.sysanex.checkerframework.common.util.report.qual.ReportOverride")]
 	public class ReportOverrideAttribute : global::System.Attribute
 	{
 	}

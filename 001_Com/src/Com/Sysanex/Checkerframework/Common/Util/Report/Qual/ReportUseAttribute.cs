@@ -6,7 +6,7 @@ namespace Com.Sysanex.Checkerframework.Common.Util.Report.Qual
 	/// <summary>
 	/// Marks the Java ReportUse annotation. It carries no members or values.
 	/// </summary>
-	[Android.Runtime.AnnotationAttribute ("com.sysanex.checkerframework.common.util.report.qual.ReportUse")]
+	[global::Android.Runtime.AnnotationAttribute ("com.sysanex.checkerframework.common.util.report.qual.ReportUse")]
 	public class ReportUseAttribute : global::System.Attribute
 	{
 	}

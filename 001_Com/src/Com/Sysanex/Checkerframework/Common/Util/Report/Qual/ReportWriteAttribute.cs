@@ -6,7 +6,7 @@ namespace Com.Sysanex.Checkerframework.Common.Util.Report.Qual
 	/// <summary>
 	/// Marks the Java ReportWrite annotation. It carries no members or values.
 	/// </summary>
-	[Android.Runtime.AnnotationAttribute ("com.sysanex.checkerframework.common.util.report.qual.ReportWrite")]
+	[global::Android.Runtime.AnnotationAttribute ("com.sysanex.checkerframework.common.util.report.qual.ReportWrite")]
 	public class ReportWriteAttribute : global::System.Attribute
 	{
 	}

@@ -1,0 +1,9 @@
+namespace Com.Sysanex.Checkerframework.Checker.Index.Qual {
+
+	[global::Android.Runtime.Register ("com/sysanex/checkerframework/checker/index/qual/LTEqLengthOf", "", "Com.Sysanex.Checkerframework.Checker.Index.Qual.ILTEqLengthOfInvoker")]
+	public partial interface ILTEqLengthOf : global::Java.Lang.Annotation.IAnnotation, global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable {
+
+		[global::Android.Runtime.Register ("value", "()[Ljava/lang/String;", "GetValueHandler:Com.Sysanex.Checkerframework.Checker.Index.Qual.ILTEqLengthOfInvoker, libMeridianAndroid")]
+		string[] Value ();
+	}
+}

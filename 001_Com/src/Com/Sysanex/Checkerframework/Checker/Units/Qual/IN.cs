@@ -1,0 +1,9 @@
+namespace Com.Sysanex.Checkerframework.Checker.Units.Qual {
+
+	[global::Android.Runtime.Register ("com/sysanex/checkerframework/checker/units/qual/N", "", "Com.Sysanex.Checkerframework.Checker.Units.Qual.INInvoker")]
+	public partial interface IN : global::Java.Lang.Annotation.IAnnotation, global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable {
+
+		[global::Android.Runtime.Register ("value", "()Lcom/sysanex/checkerframework/checker/units/qual/Prefix;", "GetValueHandler:Com.Sysanex.Checkerframework.Checker.Units.Qual.INInvoker, libMeridianAndroid")]
+		global::Com.Sysanex.Checkerframework.Checker.Units.Qual.Prefix Value ();
+	}
+}

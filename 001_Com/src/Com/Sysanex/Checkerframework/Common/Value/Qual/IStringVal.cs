@@ -1,0 +1,9 @@
+namespace Com.Sysanex.Checkerframework.Common.Value.Qual {
+
+	[global::Android.Runtime.Register ("com/sysanex/checkerframework/common/value/qual/StringVal", "", "Com.Sysanex.Checkerframework.Common.Value.Qual.IStringValInvoker")]
+	public partial interface IStringVal : global::Java.Lang.Annotation.IAnnotation, global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable {
+
+		[global::Android.Runtime.Register ("value", "()[Ljava/lang/String;", "GetValueHandler:Com.Sysanex.Checkerframework.Common.Value.Qual.IStringValInvoker, libMeridianAndroid")]
+		string[] Value ();
+	}
+}

@@ -1,0 +1,9 @@
+namespace Com.Sysanex.Checkerframework.Framework.Qual {
+
+	[global::Android.Runtime.Register ("com/sysanex/checkerframework/framework/qual/CFComment", "", "Com.Sysanex.Checkerframework.Framework.Qual.ICFCommentInvoker")]
+	public partial interface ICFComment : global::Java.Lang.Annotation.IAnnotation, global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable {
+
+		[global::Android.Runtime.Register ("value", "()[Ljava/lang/String;", "GetValueHandler:Com.Sysanex.Checkerframework.Framework.Qual.ICFCommentInvoker, libMeridianAndroid")]
+		string[] Value ();
+	}
+}

@@ -1,0 +1,9 @@
+namespace Com.Sysanex.Checkerframework.Framework.Qual {
+
+	[global::Android.Runtime.Register ("com/sysanex/checkerframework/framework/qual/PostconditionAnnotation", "", "Com.Sysanex.Checkerframework.Framework.Qual.IPostconditionAnnotationInvoker")]
+	public partial interface IPostconditionAnnotation : global::Java.Lang.Annotation.IAnnotation, global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable {
+
+		[global::Android.Runtime.Register ("qualifier", "()Ljava/lang/Class;", "GetQualifierHandler:Com.Sysanex.Checkerframework.Framework.Qual.IPostconditionAnnotationInvoker, libMeridianAndroid")]
+		global::Java.Lang.Class Qualifier ();
+	}
+}

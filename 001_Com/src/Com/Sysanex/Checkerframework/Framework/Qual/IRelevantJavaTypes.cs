@@ -1,0 +1,9 @@
+namespace Com.Sysanex.Checkerframework.Framework.Qual {
+
+	[global::Android.Runtime.Register ("com/sysanex/checkerframework/framework/qual/RelevantJavaTypes", "", "Com.Sysanex.Checkerframework.Framework.Qual.IRelevantJavaTypesInvoker")]
+	public partial interface IRelevantJavaTypes : global::Java.Lang.Annotation.IAnnotation, global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable {
+
+		[global::Android.Runtime.Register ("value", "()[Ljava/lang/Class;", "GetValueHandler:Com.Sysanex.Checkerframework.Framework.Qual.IRelevantJavaTypesInvoker, libMeridianAndroid")]
+		global::Java.Lang.Class[] Value ();
+	}
+}

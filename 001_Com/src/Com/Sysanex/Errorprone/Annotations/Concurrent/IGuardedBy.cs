@@ -1,0 +1,9 @@
+namespace Com.Sysanex.Errorprone.Annotations.Concurrent {
+
+	[global::Android.Runtime.Register ("com/sysanex/errorprone/annotations/concurrent/GuardedBy", "", "Com.Sysanex.Errorprone.Annotations.Concurrent.IGuardedByInvoker")]
+	public partial interface IGuardedBy : global::Java.Lang.Annotation.IAnnotation, global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable {
+
+		[global::Android.Runtime.Register ("value", "()Ljava/lang/String;", "GetValueHandler:Com.Sysanex.Errorprone.Annotations.Concurrent.IGuardedByInvoker, libMeridianAndroid")]
+		string Value ();
+	}
+}

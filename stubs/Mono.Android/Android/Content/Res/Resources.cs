@@ -1,0 +1,91 @@
+// Stand-in of the Android platform (no Android runs here): Resources (the app's Resources/values) and AssetManager (Host.AssetsDir).
+using System;
+using System.IO;
+using System.Linq;
+using Android.Runtime;
+using Android.Util;
+
+namespace Android.Content.Res
+{
+	[Register ("android/content/res/Resources", DoNotGenerateAcw = true)]
+	public partial class Resources : Java.Lang.Object
+	{
+		internal static readonly Resources App = new Resources ();
+		DisplayMetrics metrics;
+
+		internal Resources () { }
+		protected Resources (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		public static Resources System => App;
+
+		public DisplayMetrics DisplayMetrics => metrics ??= new DisplayMetrics ();
+
+		public string GetString (int id) => StandIn.Host.Value ("String", id) as string ?? throw NotFound (id);
+
+		public string GetString (int id, params Java.Lang.Object [] formatArgs)
+			=> StandIn.Host.JavaFormat (GetString (id), formatArgs?.Cast<object> ().ToArray ());
+
+		public string [] GetStringArray (int id) => StandIn.Host.Value ("Array", id) as string [] ?? throw NotFound (id);
+
+		// ARGB of a colour resource (Context.GetColor and ContextCompat.GetColor).
+		internal int GetColor (int id) => StandIn.Host.Value ("Color", id) as int? ?? throw NotFound (id);
+
+		public Android.Graphics.Drawables.Drawable GetDrawable (int id, Theme theme)
+		{
+			if (StandIn.Host.Value ("Color", id) is int argb)
+				return new Android.Graphics.Drawables.ColorDrawable (new Android.Graphics.Color (argb));
+			return StandIn.Host.ResourceName ("Drawable", id) != null || id >= 0x01080000 && id < 0x01090000
+				? new StandIn.ResourceDrawable (id)
+				: throw NotFound (id);
+		}
+
+		public int GetIdentifier (string name, string defType, string defPackage)
+			=> StandIn.Host.ResourceId (char.ToUpperInvariant (defType [0]) + defType.Substring (1), name);
+
+		public string GetResourceEntryName (int resid)
+			=> new [] { "Id", "Layout", "String", "Color", "Drawable", "Menu", "Array" }.Select (k => StandIn.Host.ResourceName (k, resid)).FirstOrDefault (n => n != null) ?? throw NotFound (resid);
+
+		static NotFoundException NotFound (int id) => new NotFoundException ("Resource ID #0x" + id.ToString ("x"));
+
+		[Register ("android/content/res/Resources$Theme", DoNotGenerateAcw = true)]
+		public sealed partial class Theme : Java.Lang.Object
+		{
+			internal Theme () { }
+		}
+
+		public partial class NotFoundException : Java.Lang.RuntimeException
+		{
+			public NotFoundException () { }
+			public NotFoundException (string name) : base (name) { }
+		}
+	}
+
+	[Register ("android/content/res/AssetManager", DoNotGenerateAcw = true)]
+	public sealed partial class AssetManager : Java.Lang.Object
+	{
+		internal static readonly AssetManager App = new AssetManager ();
+
+		AssetManager () { }
+
+		public Stream Open (string fileName) => File.OpenRead (Path.Combine (StandIn.Host.AssetsDir, fileName));
+
+		public string [] List (string path)
+		{
+			var dir = Path.Combine (StandIn.Host.AssetsDir, path ?? "");
+			return Directory.Exists (dir) ? Directory.GetFileSystemEntries (dir).Select (Path.GetFileName).OrderBy (n => n, StringComparer.Ordinal).ToArray () : new string [0];
+		}
+	}
+}
+
+namespace Android.Util
+{
+	[Register ("android/util/DisplayMetrics", DoNotGenerateAcw = true)]
+	public partial class DisplayMetrics : Java.Lang.Object
+	{
+		public float Density { get; set; } = StandIn.Host.ScreenDensity;
+		public float ScaledDensity { get; set; } = StandIn.Host.ScreenDensity;
+		public int DensityDpi { get; set; } = (int) (160 * StandIn.Host.ScreenDensity);
+		public int WidthPixels { get; set; } = StandIn.Host.ScreenWidth;
+		public int HeightPixels { get; set; } = StandIn.Host.ScreenHeight;
+	}
+}

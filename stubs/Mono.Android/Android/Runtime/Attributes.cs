@@ -1,0 +1,33 @@
+// Stand-in of the Android platform (no Android runs here): binding attributes of Android.Runtime.
+using System;
+
+namespace Android.Runtime
+{
+	[AttributeUsage (AttributeTargets.Class | AttributeTargets.Constructor | AttributeTargets.Field | AttributeTargets.Interface | AttributeTargets.Method | AttributeTargets.Property, AllowMultiple = false)]
+	public sealed class RegisterAttribute : Attribute
+	{
+		public RegisterAttribute (string name) => Name = name;
+
+		public RegisterAttribute (string name, string signature, string connector) : this (name)
+		{
+			Signature = signature;
+			Connector = connector;
+		}
+
+		public string Name { get; }
+		public string Signature { get; set; }
+		public string Connector { get; set; }
+		public bool DoNotGenerateAcw { get; set; }
+		public int ApiSince { get; set; }
+	}
+
+	[AttributeUsage (AttributeTargets.All, AllowMultiple = false)]
+	public sealed class AnnotationAttribute : Attribute
+	{
+		public AnnotationAttribute (string javaName) => JavaName = javaName;
+		public string JavaName { get; }
+	}
+
+	[AttributeUsage (AttributeTargets.Parameter | AttributeTargets.ReturnValue)]
+	public sealed class GeneratedEnumAttribute : Attribute { }
+}

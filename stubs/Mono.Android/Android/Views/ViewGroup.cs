@@ -1,0 +1,166 @@
+// Stand-in of the Android platform (no Android runs here): ViewGroup - children, layout params, id search, fill-parent layout.
+using System;
+using System.Collections.Generic;
+using Android.Content;
+using Android.Graphics;
+using Android.Runtime;
+using Android.Util;
+using Java.Interop;
+
+namespace Android.Views
+{
+	[Register ("android/view/ViewManager", DoNotGenerateAcw = true)]
+	public partial interface IViewManager : IJavaObject, IJavaPeerable
+	{
+		void AddView (View view, ViewGroup.LayoutParams @params);
+		void RemoveView (View view);
+		void UpdateViewLayout (View view, ViewGroup.LayoutParams @params);
+	}
+
+	[Register ("android/view/ViewGroup", DoNotGenerateAcw = true)]
+	public partial class ViewGroup : View, IViewParent, IViewManager
+	{
+		readonly List<View> children = new List<View> ();
+
+		public ViewGroup (Context context) : base (context) { }
+		public ViewGroup (Context context, IAttributeSet attrs) : base (context, attrs) { }
+		public ViewGroup (Context context, IAttributeSet attrs, int defStyleAttr) : base (context, attrs, defStyleAttr) { }
+		public ViewGroup (Context context, IAttributeSet attrs, int defStyleAttr, int defStyleRes) : base (context, attrs, defStyleAttr, defStyleRes) { }
+		protected ViewGroup (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		public int ChildCount => children.Count;
+		public View GetChildAt (int index) => index >= 0 && index < children.Count ? children [index] : null;
+		public int IndexOfChild (View child) => children.IndexOf (child);
+
+		public virtual void AddView (View child) => AddView (child, -1);
+		public virtual void AddView (View child, int index) => AddView (child, index, child.LayoutParameters ?? GenerateDefaultLayoutParams ());
+		public virtual void AddView (View child, LayoutParams @params) => AddView (child, -1, @params);
+		public virtual void AddView (View child, int width, int height) => AddView (child, -1, new LayoutParams (width, height));
+
+		public virtual void AddView (View child, int index, LayoutParams @params)
+		{
+			if (child == null)
+				throw new ArgumentNullException (nameof (child));
+			if (child.parent != null)
+				throw new Java.Lang.RuntimeException ("The specified child already has a parent. You must call removeView() on the child's parent first.");
+			child.LayoutParameters = @params;
+			child.parent = this;
+			children.Insert (index < 0 || index > children.Count ? children.Count : index, child);
+			OnViewAdded (child);
+			RequestLayout ();
+		}
+
+		public virtual void RemoveView (View view)
+		{
+			var index = children.IndexOf (view);
+			if (index >= 0)
+				RemoveViewAt (index);
+		}
+
+		public virtual void RemoveViewAt (int index)
+		{
+			var child = children [index];
+			children.RemoveAt (index);
+			child.parent = null;
+			OnViewRemoved (child);
+			RequestLayout ();
+		}
+
+		public virtual void RemoveAllViews ()
+		{
+			while (children.Count > 0)
+				RemoveViewAt (children.Count - 1);
+		}
+
+		public void UpdateViewLayout (View view, LayoutParams @params) => view.LayoutParameters = @params;
+
+		public virtual void OnViewAdded (View child) { }
+		public virtual void OnViewRemoved (View child) { }
+
+		protected virtual LayoutParams GenerateDefaultLayoutParams () => new LayoutParams (LayoutParams.WrapContent, LayoutParams.WrapContent);
+		public virtual LayoutParams GenerateLayoutParams (IAttributeSet attrs) => new MarginLayoutParams (Context, attrs);
+
+		internal override View FindViewTraversal (int id)
+		{
+			if (Id == id)
+				return this;
+			foreach (var c in children) {
+				var v = c.FindViewTraversal (id);
+				if (v != null)
+					return v;
+			}
+			return null;
+		}
+
+		protected override void OnMeasure (int widthMeasureSpec, int heightMeasureSpec)
+		{
+			foreach (var c in children)
+				if (c.Visibility != ViewStates.Gone)
+					c.Measure (widthMeasureSpec, heightMeasureSpec);
+			base.OnMeasure (widthMeasureSpec, heightMeasureSpec);
+		}
+
+		// Each child fills this group (there is no real geometry on the stand-in's text screen).
+		protected override void OnLayout (bool changed, int l, int t, int r, int b)
+		{
+			foreach (var c in children.ToArray ())
+				if (c.Visibility != ViewStates.Gone)
+					c.Layout (0, 0, c.MeasuredWidth > 0 ? c.MeasuredWidth : r - l, c.MeasuredHeight > 0 ? c.MeasuredHeight : b - t);
+		}
+
+		public override void Draw (Canvas canvas)
+		{
+			base.Draw (canvas);
+			DispatchDraw (canvas);
+		}
+
+		protected virtual void DispatchDraw (Canvas canvas)
+		{
+			foreach (var c in children.ToArray ())
+				if (c.Visibility == ViewStates.Visible)
+					c.Draw (canvas);
+		}
+
+		[Register ("android/view/ViewGroup$LayoutParams", DoNotGenerateAcw = true)]
+		public partial class LayoutParams : Java.Lang.Object
+		{
+			public const int MatchParent = -1;
+			public const int FillParent = -1;
+			public const int WrapContent = -2;
+
+			public LayoutParams (int width, int height) { Width = width; Height = height; }
+			public LayoutParams (LayoutParams source) : this (source.Width, source.Height) { }
+			public LayoutParams (Context c, IAttributeSet attrs)
+			{
+				Width = Size (attrs?.GetAttributeValue (StandIn.XmlAttributeSet.AndroidNs, "layout_width"));
+				Height = Size (attrs?.GetAttributeValue (StandIn.XmlAttributeSet.AndroidNs, "layout_height"));
+			}
+			protected LayoutParams (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+			public int Width { get; set; }
+			public int Height { get; set; }
+
+			static int Size (string value) => value switch {
+				null or "wrap_content" => WrapContent,
+				"match_parent" or "fill_parent" => MatchParent,
+				_ => StandIn.XmlAttributeSet.Dimension (value),
+			};
+		}
+
+		[Register ("android/view/ViewGroup$MarginLayoutParams", DoNotGenerateAcw = true)]
+		public partial class MarginLayoutParams : LayoutParams
+		{
+			public MarginLayoutParams (int width, int height) : base (width, height) { }
+			public MarginLayoutParams (LayoutParams source) : base (source) { }
+			public MarginLayoutParams (Context c, IAttributeSet attrs) : base (c, attrs) { }
+			protected MarginLayoutParams (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+			public int LeftMargin { get; set; }
+			public int TopMargin { get; set; }
+			public int RightMargin { get; set; }
+			public int BottomMargin { get; set; }
+
+			public void SetMargins (int left, int top, int right, int bottom) { LeftMargin = left; TopMargin = top; RightMargin = right; BottomMargin = bottom; }
+		}
+	}
+}

@@ -1,0 +1,69 @@
+// Stand-in of the Android platform (no Android runs here): TextView, EditText and Button.
+using System;
+using Android.Content;
+using Android.Graphics;
+using Android.Runtime;
+using Android.Text;
+using Android.Text.Method;
+using Android.Util;
+using Android.Views;
+
+namespace Android.Widget
+{
+	public partial class TextView : View
+	{
+		string text = "";
+
+		public TextView (Context context) : base (context) { }
+
+		public TextView (Context context, IAttributeSet attrs) : base (context, attrs)
+		{
+			text = WidgetAttrs.Get (attrs, "text") ?? "";
+			Hint = WidgetAttrs.Get (attrs, "hint");
+		}
+
+		protected TextView (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		public enum BufferType { Normal = 0, Spannable = 1, Editable = 2 }
+
+		// Every setText tells the text watchers, as Android does, whether set by code or typed.
+		public event EventHandler<TextChangedEventArgs> TextChanged;
+
+		public string Text {
+			get => text;
+			set {
+				var before = text.Length;
+				text = value ?? "";
+				TextChanged?.Invoke (this, new TextChangedEventArgs (text, 0, before, text.Length));
+			}
+		}
+
+		public void SetText (Java.Lang.ICharSequence text, BufferType type) => Text = text?.ToString ();
+
+		public string Hint { get; set; }
+		public IMovementMethod MovementMethod { get; set; }
+		public bool LinksClickable { get; set; } = true;
+		public Typeface Typeface { get; set; }
+		public int CurrentTextColor { get; private set; }
+
+		public void SetTextColor (Color color) => CurrentTextColor = color;
+
+		public override string ScreenText => text;
+	}
+
+	public partial class EditText : TextView
+	{
+		public EditText (Context context) : base (context) { }
+		public EditText (Context context, IAttributeSet attrs) : base (context, attrs) { }
+		protected EditText (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		public override string ScreenText => Text.Length > 0 || Hint == null ? Text : "(" + Hint + ")";
+	}
+
+	public partial class Button : TextView
+	{
+		public Button (Context context) : base (context) { }
+		public Button (Context context, IAttributeSet attrs) : base (context, attrs) { }
+		protected Button (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
+}

@@ -1,0 +1,46 @@
+// Stand-in of the Android platform (no Android runs here): TextInputLayout (a labelled EditText with an error line) and TextInputEditText.
+using Android.Content;
+using Android.Util;
+using Android.Views;
+using Android.Widget;
+
+namespace Google.Android.Material.TextField
+{
+	public partial class TextInputLayout : LinearLayout
+	{
+		public TextInputLayout (Context context) : base (context) { }
+		public TextInputLayout (Context context, IAttributeSet attrs) : base (context, attrs) => Hint = WidgetAttrs.Get (attrs, "hint");
+
+		public string Hint { get; set; }
+
+		// Empty or null clears the error.
+		public string Error { get; set; }
+
+		public EditText EditText => FindEditText (this);
+
+		static EditText FindEditText (ViewGroup group)
+		{
+			for (int i = 0; i < group.ChildCount; i++) {
+				var child = group.GetChildAt (i);
+				var found = child as EditText ?? (child is ViewGroup g ? FindEditText (g) : null);
+				if (found != null)
+					return found;
+			}
+			return null;
+		}
+
+		public override string ScreenText {
+			get {
+				var edit = EditText;
+				var text = edit == null ? "" : edit.Text.Length > 0 ? edit.Text : "(" + (Hint ?? edit.Hint) + ")";
+				return string.IsNullOrEmpty (Error) ? text : text + " [error: " + Error + "]";
+			}
+		}
+	}
+
+	public partial class TextInputEditText : EditText
+	{
+		public TextInputEditText (Context context) : base (context) { }
+		public TextInputEditText (Context context, IAttributeSet attrs) : base (context, attrs) { }
+	}
+}
