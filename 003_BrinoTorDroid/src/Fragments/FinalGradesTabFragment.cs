@@ -29,7 +29,7 @@ namespace BrinoTor.Droid.Fragments
 
         public FinalGradesTabFragment():base(Resource.Layout.TabbedFragmentFinalGrades)
         { 
-            HasOptionsMenu = false;
+            HasOptionsMenu = true;
         }
 
         protected override void RootViewCreated(View rootView)
