@@ -1,6 +1,5 @@
 // Stand-in of the Android platform (no Android runs here): notifications, their channels and the manager that shows them on the screen model.
 using System.Collections.Generic;
-using Android.Content;
 
 namespace Android.App
 {
@@ -31,16 +30,13 @@ namespace Android.App
 			Importance = importance;
 		}
 
-		public NotificationChannel (string id, Java.Lang.ICharSequence name, NotificationImportance importance)
-			: this (id, name?.ToString (), importance) { }
-
 		public string Id { get; }
 		public string Name { get; }
 		public NotificationImportance Importance { get; }
 		public string Description { get; set; }
 	}
 
-	// The phone's one set of channels and notifications (also through Context.GetSystemService): a
+	// The phone's one set of channels and notifications (Context.GetSystemService gives it): a
 	// notification whose id is still showing replaces it; one for a channel never created is not shown (Android 8+).
 	public partial class NotificationManager : Java.Lang.Object
 	{
@@ -48,8 +44,6 @@ namespace Android.App
 		static readonly Dictionary<int, (string Title, string Text)> shown = new Dictionary<int, (string, string)> ();
 
 		NotificationManager () { }
-
-		public static NotificationManager FromContext (Context context) => (NotificationManager) context.GetSystemService (Context.NotificationService);
 
 		public void CreateNotificationChannel (NotificationChannel channel)
 		{

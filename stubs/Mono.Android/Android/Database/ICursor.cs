@@ -16,9 +16,7 @@ namespace Android.Database
 		readonly List<object[]> rows = new List<object[]> ();
 		int position = -1;
 
-		public MatrixCursor (string[] columnNames) => ColumnNames = columnNames;
-
-		public string[] ColumnNames { get; }
+		public MatrixCursor (string[] columnNames) { }
 
 		public void AddRow (object[] columnValues) => rows.Add (columnValues);
 

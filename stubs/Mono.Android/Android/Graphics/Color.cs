@@ -43,7 +43,5 @@ namespace Android.Graphics
 		}
 
 		public static implicit operator int (Color color) => color.argb;
-
-		public override string ToString () => "#" + ((uint) argb).ToString ("X8");
 	}
 }

@@ -3,12 +3,8 @@ namespace Android.Graphics
 {
 	public partial class Typeface : Java.Lang.Object
 	{
-		Typeface (bool bold) => IsBold = bold;
-
-		public static Typeface Default { get; } = new Typeface (false);
-		public static Typeface DefaultBold { get; } = new Typeface (true);
-
-		public bool IsBold { get; }
+		public static Typeface Default { get; } = new Typeface ();
+		public static Typeface DefaultBold { get; } = new Typeface ();
 	}
 
 	public partial class ColorFilter : Java.Lang.Object { }

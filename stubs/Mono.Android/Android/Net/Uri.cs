@@ -53,9 +53,5 @@ namespace Android.Net
 		static string Decode (string s) => System.Uri.UnescapeDataString (s);
 
 		public override string ToString () => text;
-
-		public override bool Equals (object obj) => obj is Uri other && other.text == text;
-
-		public override int GetHashCode () => text.GetHashCode ();
 	}
 }

@@ -1,11 +1,15 @@
-// Stand-in of the Android platform (no Android runs here): MediaStore's camera intent names and image loading.
+// Stand-in of the Android platform (no Android runs here): MediaStore's camera intent names, image loading, and an image store in files.
+using System.Collections.Generic;
+using System.IO;
 using Android.Content;
+using Android.Database;
 using Android.Graphics;
 
 namespace Android.Provider
 {
 	public sealed partial class MediaStore : Java.Lang.Object
 	{
+		public const string Authority = "media";
 		public const string ActionImageCapture = "android.media.action.IMAGE_CAPTURE";
 		public const string ExtraOutput = "output";
 
@@ -21,6 +25,51 @@ namespace Android.Provider
 						return BitmapFactory.DecodeStream (stream);
 				}
 			}
+		}
+	}
+}
+
+namespace StandIn
+{
+	// The phone's images: an Insert gives a new entry .../images/media/N backed by a file under Host.DataDir/media.
+	public class MediaStoreProvider : IContentProvider
+	{
+		readonly List<long> ids = new List<long> ();
+
+		public string Authority => Android.Provider.MediaStore.Authority;
+
+		static string FileOf (Android.Net.Uri uri) =>
+			long.TryParse (Path.GetFileName (uri.Path ?? ""), out var id) ? Path.Combine (Host.DataDir, "media", id + ".jpg") : null;
+
+		public ICursor Query (Android.Net.Uri uri, string[] projection, string selection, string[] selectionArgs, string sortOrder)
+		{
+			var cursor = new MatrixCursor (new [] { "_id", "_data" });
+			lock (ids)
+				foreach (var id in ids)
+					cursor.AddRow (new object [] { id, Path.Combine (Host.DataDir, "media", id + ".jpg") });
+			return cursor;
+		}
+
+		public Android.Net.Uri Insert (Android.Net.Uri uri, ContentValues values)
+		{
+			long id;
+			lock (ids)
+				ids.Add (id = ids.Count + 1);
+			Directory.CreateDirectory (Path.Combine (Host.DataDir, "media"));
+			File.WriteAllBytes (Path.Combine (Host.DataDir, "media", id + ".jpg"), new byte [0]);
+			return Android.Net.Uri.Parse (Android.Provider.MediaStore.Images.Media.ExternalContentUri + "/" + id);
+		}
+
+		public Stream OpenInputStream (Android.Net.Uri uri)
+		{
+			var file = FileOf (uri);
+			return file != null && File.Exists (file) ? File.OpenRead (file) : null;
+		}
+
+		public Stream OpenOutputStream (Android.Net.Uri uri)
+		{
+			var file = FileOf (uri);
+			return file != null && File.Exists (file) ? File.Create (file) : null;
 		}
 	}
 }

@@ -1,4 +1,4 @@
-// Stand-in of the Android platform (no Android runs here): drawables (a colour or a bitmap).
+// Stand-in of the Android platform (no Android runs here): drawables (a colour).
 namespace Android.Graphics.Drawables
 {
 	public abstract partial class Drawable : Java.Lang.Object { }
@@ -8,12 +8,5 @@ namespace Android.Graphics.Drawables
 		public ColorDrawable (Color color) => Color = color;
 
 		public Color Color { get; }
-	}
-
-	public partial class BitmapDrawable : Drawable
-	{
-		public BitmapDrawable (Android.Content.Res.Resources res, Bitmap bitmap) => Bitmap = bitmap;
-
-		public Bitmap Bitmap { get; }
 	}
 }

@@ -1,4 +1,4 @@
-// Stand-in of the Android platform (no Android runs here): AndroidX NotificationCompat builder and manager.
+// Stand-in of the Android platform (no Android runs here): AndroidX NotificationCompat builder.
 using Android.App;
 using Android.Content;
 
@@ -6,9 +6,6 @@ namespace AndroidX.Core.App
 {
 	public partial class NotificationCompat : Java.Lang.Object
 	{
-		public const int PriorityDefault = 0;
-		public const int PriorityHigh = 1;
-
 		public partial class Builder : Java.Lang.Object
 		{
 			readonly string channelId;
@@ -30,20 +27,8 @@ namespace AndroidX.Core.App
 
 			public Builder SetSmallIcon (int icon) => this;
 			public Builder SetAutoCancel (bool autoCancel) => this;
-			public Builder SetPriority (int pri) => this;
 
 			public Notification Build () => new Notification (channelId, title, text);
 		}
-	}
-
-	public partial class NotificationManagerCompat : Java.Lang.Object
-	{
-		readonly NotificationManager manager;
-
-		NotificationManagerCompat (NotificationManager manager) => this.manager = manager;
-
-		public static NotificationManagerCompat From (Context context) => new NotificationManagerCompat (NotificationManager.FromContext (context));
-
-		public void Notify (int id, Notification notification) => manager.Notify (id, notification);
 	}
 }

@@ -19,10 +19,8 @@ namespace AndroidX.RecyclerView.Widget
 		protected RecyclerView (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
 		public virtual void SetAdapter (Adapter adapter) => this.adapter = adapter;
-		public Adapter GetAdapter () => adapter;
 
 		public virtual void SetLayoutManager (LayoutManager layout) => layoutManager = layout;
-		public LayoutManager GetLayoutManager () => layoutManager;
 
 		public ViewHolder FindViewHolderForAdapterPosition (int position)
 		{

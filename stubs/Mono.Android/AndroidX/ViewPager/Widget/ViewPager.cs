@@ -15,6 +15,7 @@ namespace AndroidX.ViewPager.Widget
 		int current;
 		bool dataChanged, populate;
 		readonly List<(Java.Lang.Object Page, int Position)> pages = new List<(Java.Lang.Object, int)> ();
+
 		public ViewPager (Context context) : base (context) { }
 		public ViewPager (Context context, IAttributeSet attrs) : base (context, attrs) { }
 

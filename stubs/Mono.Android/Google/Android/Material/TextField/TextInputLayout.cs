@@ -29,11 +29,11 @@ namespace Google.Android.Material.TextField
 			return null;
 		}
 
+		// The label while the field is empty, and the error; the EditText shows what is typed.
 		public override string ScreenText {
 			get {
-				var edit = EditText;
-				var text = edit == null ? "" : edit.Text.Length > 0 ? edit.Text : "(" + (Hint ?? edit.Hint) + ")";
-				return string.IsNullOrEmpty (Error) ? text : text + " [error: " + Error + "]";
+				var label = EditText?.Text.Length == 0 && Hint != null ? "(" + Hint + ")" : "";
+				return string.IsNullOrEmpty (Error) ? label : (label + " [error: " + Error + "]").Trim ();
 			}
 		}
 	}
