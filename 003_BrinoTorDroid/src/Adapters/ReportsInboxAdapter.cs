@@ -25,16 +25,16 @@ namespace BrinoTor.Droid.Adapters
             rootView.FindViewById<TextView>(Resource.Id.ReportCompletionDateTextItem).Text = reportInboxView.RequestedTimestamps.ToString("dddd, dd MMMM yyyy");
 
             //Find Inbox Row StatusProgressBar
-            if (reportInboxView.StatusId == 4)
+            if (reportInboxView.StatusId == 2)
             {
-                // Status 4 shows only the progress bar.
+                // Status 2 (processing) shows only the progress bar.
                 rootView.FindViewById(Resource.Id.ReportDownloadButton).Visibility = Android.Views.ViewStates.Gone;
                 rootView.FindViewById(Resource.Id.ReportPendingText).Visibility = Android.Views.ViewStates.Gone;
                 rootView.FindViewById(Resource.Id.ReportProgressBar).Visibility = Android.Views.ViewStates.Visible;
             }
-            else if (reportInboxView.StatusId == 2)
+            else if (reportInboxView.StatusId == 4)
             {
-                // Status 2 shows only the download button.
+                // Status 4 (complete) shows only the download button.
                 rootView.FindViewById(Resource.Id.ReportDownloadButton).Visibility = Android.Views.ViewStates.Visible;
                 rootView.FindViewById(Resource.Id.ReportPendingText).Visibility = Android.Views.ViewStates.Gone;
                 rootView.FindViewById(Resource.Id.ReportProgressBar).Visibility = Android.Views.ViewStates.Gone;

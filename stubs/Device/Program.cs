@@ -1,0 +1,31 @@
+// Stand-in of the phone (no phone runs here): prints the app's screen and reads the user's commands.
+using System;
+
+namespace BelreRa.Device
+{
+    public static class Program
+    {
+        /// <summary>
+        /// Starts the app's launcher, then runs one command a line (see Phone) and prints the screen after each.
+        /// </summary>
+        public static void Main(string[] args)
+        {
+            Console.WriteLine(Phone.Start());
+            string line;
+            while ((line = Console.ReadLine()) != null && line.Trim() != "quit")
+            {
+                if (line.Trim().Length == 0)
+                    continue;
+                try
+                {
+                    Console.WriteLine(Phone.Run(line));
+                }
+                catch (Exception e)
+                {
+                    // A command that does not fit the screen, else an error the app let escape.
+                    Console.WriteLine((e is ArgumentException || e is InvalidOperationException ? "? " : "! ") + e.Message);
+                }
+            }
+        }
+    }
+}
