@@ -140,10 +140,10 @@ namespace BelreRa.Device
                 activity.OnMenuItemSelected(0, item);
                 return;
             }
-            DrawerLayout drawer = Views(Root()).OfType<DrawerLayout>().FirstOrDefault()
-                ?? throw new ArgumentException("no menu item " + name);
-            AdapterView list = Views(drawer).OfType<AdapterView>().Last();
-            drawer.OpenDrawer(list);
+            DrawerLayout drawer = Views(activity.Window.DecorView).OfType<DrawerLayout>().FirstOrDefault();
+            View pane = drawer?.GetChildAt(1) ?? throw new ArgumentException("no menu item " + name);
+            AdapterView list = Views(pane).OfType<AdapterView>().FirstOrDefault() ?? throw new ArgumentException("no side menu list");
+            drawer.OpenDrawer(pane);
             int n = Item(list, name);
             list.PerformItemClick((list as ListView)?.Adapter?.GetView(n, null, list), n, list.GetItemIdAtPosition(n));
         }
@@ -166,16 +166,6 @@ namespace BelreRa.Device
         {
             View view = Host.FindView(name) ?? throw new ArgumentException("no view " + name + " on the screen");
             return view.Enabled ? view : throw new ArgumentException(name + " is disabled");
-        }
-
-        /// <summary>
-        /// The top of the current activity's views, reached from any view with a resource id.
-        /// </summary>
-        private static View Root()
-        {
-            Activity activity = Host.CurrentActivity ?? throw new ArgumentException("no activity");
-            return AppDomain.CurrentDomain.GetAssemblies().Select(a => a.GetType("_Microsoft.Android.Resource.Designer.Resource+Id")).First(t => t != null)
-                .GetFields().Select(f => activity.FindViewById((int)f.GetValue(null))).First(v => v != null).RootView;
         }
 
         private static IEnumerable<View> Views(View view)

@@ -81,7 +81,8 @@ public class AppScreenTests
     [Fact]
     public void TimetableDayPages()
     {
-        string screen = SignedIn("student", "menu Timetable", "tap timetable_pager Wednesday");
+        Assert.Contains("13:00 - 15:50 | COMP1002 L1 - Programming Lab | W214 - R. Singh", SignedIn("student", "menu Timetable"));
+        string screen = Do("tap timetable_pager Wednesday");
         Assert.Contains("08:30 - 10:20 | COMP1001 01 - Programming Fundamentals | W210 - R. Singh", screen);
         Assert.Contains("14:00 - 15:50 | WEBD1100 02 - Web Design | W212 - K. Osei", screen);
         Assert.Contains("No classes", Do("tap timetable_pager Saturday"));
@@ -200,9 +201,6 @@ public class AppScreenTests
     [Fact]
     public void ApplicantTabs()
     {
-        JsonNode student = _server.Data.Accounts["student"], applicant = _server.Data.Accounts["applicant"];
-        foreach (string key in student.AsObject().Select(p => p.Key).Where(k => k.StartsWith("student/transfercredits")).ToList())
-            applicant[key] = student[key].DeepClone();
         Assert.Contains("Culinary Management | 0642X | Offer of admission", SignedIn("applicant"));
         Assert.Contains("0. Eden High School |", Do("tap vpApplications Received"));
         Assert.Contains("0. Accept your offer", Do("tap vpApplications Links"));

@@ -23,6 +23,7 @@ namespace Android.App
 		internal Intent ResultData;
 		bool menuPosted;
 		StandIn.DecorView decor;
+		Window window;
 
 		public Activity () { }
 		protected Activity (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
@@ -39,6 +40,7 @@ namespace Android.App
 		// Stand-in extra: the options menu as last built (OnCreateOptionsMenu/OnPrepareOptionsMenu of the activity and its fragments).
 		public IMenu OptionsMenu { get; private set; }
 		internal StandIn.DecorView Decor => decor ??= new StandIn.DecorView (this);
+		public virtual Window Window => window ??= new Window (Decor);
 
 		protected virtual void OnCreate (Bundle savedInstanceState) { }
 		protected virtual void OnStart () { }

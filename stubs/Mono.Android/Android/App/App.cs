@@ -116,10 +116,10 @@ namespace Android.App
 
 		public virtual void Press (string which)
 		{
-			if (which == "cancel" && Cancelable)
-				Cancel ();
-			else
+			if (which != "cancel")
 				throw new ArgumentException ("This dialog has no button \"" + which + "\"");
+			if (Cancelable)
+				Cancel ();
 		}
 	}
 

@@ -130,7 +130,11 @@ namespace AndroidX.Fragment.App
 				case FragmentTransaction.Cmd.Remove: Remove (op.Fragment); break;
 				case FragmentTransaction.Cmd.Hide: SetHidden (op.Fragment, true); break;
 				case FragmentTransaction.Cmd.Show: SetHidden (op.Fragment, false); break;
-				case FragmentTransaction.Cmd.Detach: op.Fragment.Detached = true; added.Remove (op.Fragment); op.Fragment.IsAddedToManager = false; break;
+				case FragmentTransaction.Cmd.Detach:
+					op.Fragment.Detached = true; added.Remove (op.Fragment); op.Fragment.IsAddedToManager = false;
+					// Without reordering each op moves its fragment at once, so detach then attach rebuilds the view.
+					MoveTo (op.Fragment, Target (op.Fragment));
+					break;
 				case FragmentTransaction.Cmd.Attach: Attach (op.Fragment); break;
 				case FragmentTransaction.Cmd.MaxLifecycle: op.Fragment.MaxLifecycle = op.Max; break;
 				}

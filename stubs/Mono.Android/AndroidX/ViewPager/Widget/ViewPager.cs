@@ -109,6 +109,21 @@ namespace AndroidX.ViewPager.Widget
 			adapter.FinishUpdate (this);
 		}
 
+		// As on Android only the adapter's pages are laid out, the current one on screen; decor views stay; other children are not shown.
+		protected override void OnLayout (bool changed, int l, int t, int r, int b)
+		{
+			for (int i = 0; i < ChildCount; i++) {
+				var child = GetChildAt (i);
+				if (!Attribute.IsDefined (child.GetType (), typeof (DecorViewAttribute)))
+					child.Offscreen = !pages.Exists (p => p.Position == current && adapter.IsViewFromObject (child, p.Page));
+			}
+			base.OnLayout (changed, l, t, r, b);
+		}
+
+		// Android's @ViewPager.DecorView: a child of such a class (tabs) belongs to the pager, not to a page.
+		[AttributeUsage (AttributeTargets.Class)]
+		internal sealed class DecorViewAttribute : Attribute { }
+
 		// The page titles, the current one marked.
 		public override IEnumerable<string> ScreenItems {
 			get {

@@ -9,6 +9,7 @@ using Java.Interop;
 
 namespace Google.Android.Material.Tabs
 {
+	[ViewPager.DecorView]
 	public partial class TabLayout : HorizontalScrollView
 	{
 		readonly List<Tab> tabs = new List<Tab> ();
