@@ -93,11 +93,9 @@ namespace BrinoTor.Droid
         {
             var duration = endDate - startDate;
 
-            // A 30-day span that starts on a Monday gives 4 repeats; a span that starts on another
-            // day gives one more week.
-            var weeks = startDate.DayOfWeek == DayOfWeek.Monday
-                ? (duration.Duration().Days / 7)
-                : (duration.Duration().Days / 7) + 1;
+            // The start date and each whole week after it up to the end date, which is included: a
+            // 30-day span gives 5 repeats, whatever the weekday.
+            var weeks = (duration.Duration().Days / 7) + 1;
 
             // A span shorter than a week still produces one occurrence.
             var repeats = (weeks == 0) ? 1 : weeks;

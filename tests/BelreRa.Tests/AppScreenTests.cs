@@ -118,6 +118,12 @@ public class AppScreenTests
         screen = Do("tap wayfindingButton");
         Assert.Contains("== WayfindingActivity", screen);
         Assert.Contains("search \"Search\"", screen);
+        // The search screen is pushed once the SDK knows a location, which only its Java side (not run here) gives.
+        Host.Invoke(() => ((BrinoTor.Droid.IFragmentActivity)Host.CurrentActivity).PushNewFragment(
+            new BrinoTor.Droid.Fragments.WayfindingSearchFragment(BrinoTor.Droid.Helpers.MeridianConfig.Instance.AppKey, null, null), "Search"));
+        screen = Do("dialog positive", "deny", "type searchView W210");
+        Assert.Contains("searchView SearchView: W210", screen);
+        Assert.Contains("searchResultList ListView", screen);
     }
 
     [Fact]
