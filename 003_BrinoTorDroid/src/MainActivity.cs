@@ -12,14 +12,12 @@ using Android.Runtime;
 using Android.Util;
 using Android.Views;
 using Android.Widget;
-using AndroidX.AppCompat.App;
 using AndroidX.Core.View;
 using AndroidX.DrawerLayout.Widget;
 using BelreRa.Mobile;
 using BelreRa.Mobile.DataAccess;
 using BelreRa.Mobile.Shared;
 using BrinoTor.Droid.Fragments;
-using Fragment = AndroidX.Fragment.App.Fragment;
 using FragmentManager = AndroidX.Fragment.App.FragmentManager;
 using Toolbar = AndroidX.AppCompat.Widget.Toolbar;
 
@@ -30,7 +28,7 @@ namespace BrinoTor.Droid
     /// user's roles allow, and one content frame where pushed screens stack up until Back.
     /// </summary>
     [Activity(Label = "Cymenex College Mobile", ScreenOrientation = ScreenOrientation.Portrait, Theme = "@style/Theme.MainTheme")]
-    public class MainActivity : AppCompatActivity, IFragmentActivity
+    public class MainActivity : FragmentStackActivity
     {
         const int TAKE_PHOTO_REQUEST = 100;
         const int SELECT_IMAGE_REQUEST = 101;
@@ -132,8 +130,6 @@ namespace BrinoTor.Droid
         {
             if (_drawerLayout.IsDrawerOpen(GravityCompat.Start))
                 _drawerLayout.CloseDrawers();
-            else if (SupportFragmentManager.BackStackEntryCount > 0)
-                SupportFragmentManager.PopBackStack();
             else
                 base.OnBackPressed();
         }
@@ -254,43 +250,10 @@ namespace BrinoTor.Droid
         }
         #endregion
 
-        #region IFragmentActivity interface
-        /// <summary>
-        /// The covered screen stays on the stack and builds its view again when it is back on top.
-        /// </summary>
-        public void PushNewFragment(Fragment fragment, string name)
-        {
-            SupportFragmentManager.BeginTransaction()
-                .Replace(Resource.Id.content_frame, fragment)
-                .AddToBackStack(name)
-                .Commit();
-        }
-
-        public void ReplaceTopFragment(Fragment fragment)
-        {
-            if (SupportFragmentManager.BackStackEntryCount == 0)
-            {
-                SupportFragmentManager.BeginTransaction()
-                    .Replace(Resource.Id.content_frame, fragment)
-                    .Commit();
-            }
-            else
-            {
-                SupportFragmentManager.PopBackStack();
-                PushNewFragment(fragment, null);
-            }
-        }
-
-        public void PopFragmentBackStack()
-        {
-            SupportFragmentManager.PopBackStack();
-        }
-
         public void PopCurrentFragment()
         {
             SupportFragmentManager.PopBackStack();
         }
-        #endregion
 
         public string GetStringAsset(string fileName)
         {

@@ -1,9 +1,7 @@
 using Android.App;
 using Android.Content.PM;
 using Android.OS;
-using AndroidX.AppCompat.App;
 using BrinoTor.Droid.Fragments;
-using Fragment = AndroidX.Fragment.App.Fragment;
 using Toolbar = AndroidX.AppCompat.Widget.Toolbar;
 
 namespace BrinoTor.Droid
@@ -13,7 +11,7 @@ namespace BrinoTor.Droid
     /// check; the wayfinder's search screen stacks on top of the map until Back.
     /// </summary>
     [Activity(Label = "Campus Wayfinder", ScreenOrientation = ScreenOrientation.Portrait, Theme = "@style/Theme.MainTheme")]
-    public class WayfindingActivity : AppCompatActivity, IFragmentActivity
+    public class WayfindingActivity : FragmentStackActivity
     {
         protected override void OnCreate(Bundle savedInstanceState)
         {
@@ -32,43 +30,5 @@ namespace BrinoTor.Droid
                     .Commit();
             }
         }
-
-        public override void OnBackPressed()
-        {
-            if (SupportFragmentManager.BackStackEntryCount > 0)
-                SupportFragmentManager.PopBackStack();
-            else
-                base.OnBackPressed();
-        }
-
-        #region IFragmentActivity interface
-        public void PushNewFragment(Fragment fragment, string name)
-        {
-            SupportFragmentManager.BeginTransaction()
-                .Replace(Resource.Id.content_frame, fragment)
-                .AddToBackStack(name)
-                .Commit();
-        }
-
-        public void ReplaceTopFragment(Fragment fragment)
-        {
-            if (SupportFragmentManager.BackStackEntryCount == 0)
-            {
-                SupportFragmentManager.BeginTransaction()
-                    .Replace(Resource.Id.content_frame, fragment)
-                    .Commit();
-            }
-            else
-            {
-                SupportFragmentManager.PopBackStack();
-                PushNewFragment(fragment, null);
-            }
-        }
-
-        public void PopFragmentBackStack()
-        {
-            SupportFragmentManager.PopBackStack();
-        }
-        #endregion
     }
 }

@@ -90,7 +90,11 @@ namespace BelreRa.Device
         {
             if (arg == null)
             {
-                view.PerformClick();
+                // A tap on a pull-to-refresh layout pulls it down.
+                if (view is AndroidX.SwipeRefreshLayout.Widget.SwipeRefreshLayout refresh)
+                    refresh.PerformRefresh();
+                else
+                    view.PerformClick();
                 return;
             }
             int n = Item(view, arg);

@@ -63,6 +63,9 @@ public class AppScreenTests
         Assert.Contains("text_view_route_name TextView: Route 50 St. Catharines", screen);
         Assert.Contains("text_view_absolute_time TextView: Delayed", screen);
         Assert.Contains("0. Winter term registration opens", screen);
+        screen = Do("tap swipe_refresh_main");
+        Assert.Contains("0. Fees due |", screen);
+        Assert.DoesNotContain("[refreshing]", screen);
     }
 
     [Fact]

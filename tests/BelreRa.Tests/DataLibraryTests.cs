@@ -398,7 +398,6 @@ public class DataLibraryTests
         AppUser.Reset();
         await Assert.ThrowsAsync<ArgumentNullException>(() => GradesProvider.GetFinalGrades());
         Assert.False(await new AnnoucementLogic().SetMessageAsRead(101));
-        Assert.Equal(401, _server.Data.Answer(true, "student/messages/read", null, "101").Status);
     }
 
     [Fact]

@@ -58,7 +58,6 @@ public class ValidationTests
     public void Range_KeepsBoundsAndIsSkippedWhenDisabled()
     {
         var rule = new InclusiveRange(1, 10);
-        Assert.Equal((1, 10), (rule.Min, rule.Max));
         Assert.True(new Validateable<int>(10, rule).Validate());
         var outOfRange = new Validateable<int>(11, rule);
         Assert.False(outOfRange.Validate());

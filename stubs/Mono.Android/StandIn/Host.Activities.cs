@@ -16,7 +16,6 @@ namespace StandIn
 		static bool traversalPosted;
 
 		public const int ScreenWidth = 1080, ScreenHeight = 1920;
-		public const float ScreenDensity = 2.625f;
 
 		public static IReadOnlyList<Activity> ActivityStack { get { lock (stack) return stack.ToArray (); } }
 		// The top activity that is not finishing; null when the app has ended.
@@ -32,26 +31,7 @@ namespace StandIn
 				if (type == null)
 					return;
 				var activity = (Activity) Activator.CreateInstance (type);
-				activity.Intent = intent;
-				activity.Caller = requestCode >= 0 ? from : null;
-				activity.RequestCode = requestCode;
 				activity.Title = type.GetCustomAttribute<ActivityAttribute> ()?.Label ?? type.Name;
-				if ((intent.Flags & ActivityFlags.ClearTask) != 0)
-					foreach (var a in ActivityStack)
-						a.IsFinishing = true;
-				else if ((intent.Flags & ActivityFlags.ClearTop) != 0) {
-					var all = ActivityStack.ToList ();
-					var at = all.FindLastIndex (a => a.GetType () == type);
-					if (at >= 0 && (intent.Flags & ActivityFlags.SingleTop) != 0) {
-						foreach (var a in all.Skip (at + 1))
-							FinishActivity (a);
-						all [at].PerformNewIntent (intent);
-						return;
-					}
-					if (at >= 0)
-						foreach (var a in all.Skip (at))
-							a.IsFinishing = true;
-				}
 				var prev = Resumed ();
 				prev?.PerformPause ();
 				lock (stack)
@@ -88,12 +68,11 @@ namespace StandIn
 			Ended = false;
 		}
 
-		static bool IsNoHistory (Activity a) => a.GetType ().GetCustomAttribute<ActivityAttribute> ()?.NoHistory == true
-			|| (a.Intent != null && (a.Intent.Flags & ActivityFlags.NoHistory) != 0);
+		static bool IsNoHistory (Activity a) => a.GetType ().GetCustomAttribute<ActivityAttribute> ()?.NoHistory == true;
 
 		static Activity Resumed () { lock (stack) return stack.LastOrDefault (a => a.State == LifeState.Resumed); }
 
-		// Finishing the top activity resumes the one below it (which first gets the result it asked for).
+		// Finishing the top activity resumes the one below it.
 		internal static void FinishActivity (Activity activity)
 		{
 			activity.IsFinishing = true;
@@ -104,8 +83,6 @@ namespace StandIn
 				if (activity.State == LifeState.Resumed)
 					activity.PerformPause ();
 				var below = CurrentActivity;
-				if (activity.Caller != null && activity.RequestCode >= 0 && !activity.Caller.IsDestroyed)
-					activity.Caller.PerformActivityResult (activity.RequestCode, activity.ResultCode, activity.ResultData);
 				if (below != null && below.State != LifeState.Resumed && !activity.IsDestroyed && IsAboveAll (activity, below)) {
 					if (below.State == LifeState.Stopped)
 						below.PerformRestart ();
@@ -150,7 +127,7 @@ namespace StandIn
 			var activity = CurrentActivity;
 			if (activity == null)
 				return false;
-			IMenuItem item = idName == "home" ? new MenuItem (0, Android.Resource.Id.Home, 0)
+			IMenuItem item = idName == "home" ? new MenuItem (Android.Resource.Id.Home, 0)
 				: (activity.OptionsMenu as Menu)?.Items.FirstOrDefault (i => IdName (i.ItemId) == idName && i.IsVisible);
 			if (item == null || !item.IsEnabled)
 				return false;

@@ -79,8 +79,6 @@ namespace StandIn
 		// Intents no app activity serves: ACTION_VIEW of a web address opens the browser; a request for a result waits for the device.
 		static Type ExternalIntent (Activity from, Intent intent, int requestCode)
 		{
-			if (intent.Action == Intent.ActionChooser && intent.GetParcelableExtra (Intent.ExtraIntent) is Intent target)
-				intent = target;
 			if (intent.Action == Intent.ActionView && intent.Data != null)
 				lock (OpenedUrls)
 					OpenedUrls.Add (intent.Data.ToString ());

@@ -7,7 +7,7 @@ using Android.Views;
 
 namespace StandIn
 {
-	// A dialog on screen: AlertDialog, DatePickerDialog... which = "positive", "negative", "neutral", an item index "N",
+	// A dialog on screen: AlertDialog, DatePickerDialog... which = "positive", "negative", an item index "N",
 	// "date:YYYY-MM-DD" or "cancel" (back key).
 	public interface IScreenDialog
 	{
@@ -104,7 +104,7 @@ namespace StandIn
 		});
 
 		static string ScreenTitle (Android.App.Activity a)
-			=> (a as AndroidX.AppCompat.App.AppCompatActivity)?.SupportActionBar is { IsShowing: true } bar ? bar.Title : a.Title;
+			=> (a as AndroidX.AppCompat.App.AppCompatActivity)?.SupportActionBar.Title ?? a.Title;
 
 		static void Dump (View v, StringBuilder sb, int depth)
 		{

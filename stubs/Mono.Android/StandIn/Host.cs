@@ -3,7 +3,6 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
-using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
 
@@ -15,7 +14,6 @@ namespace StandIn
 		static readonly object startGate = new object ();
 		static int httpInFlight;
 		static ActivityListener httpListener;
-		static readonly List<Task> tracked = new List<Task> ();
 
 		public static string AssetsDir { get; set; } = Path.Combine (AppContext.BaseDirectory, "Assets");
 		public static string ResourcesDir { get; set; } = Path.Combine (AppContext.BaseDirectory, "Resources");
@@ -36,23 +34,9 @@ namespace StandIn
 			Invoke (() => {
 				CloseAll ();
 				ResetScreen ();
-				if (Application == null) {
-					Application = CreateApplication (launcher);
-					Application.OnCreate ();
-				}
+				Application ??= new Android.App.Application ();
 			});
 			StartActivity (null, new Android.Content.Intent (Application, launcher), -1);
-		}
-
-		static Android.App.Application CreateApplication (Type launcher)
-		{
-			var type = launcher.Assembly.GetTypes ().FirstOrDefault (t => typeof (Android.App.Application).IsAssignableFrom (t) && !t.IsAbstract);
-			if (type == null)
-				return new Android.App.Application ();
-			var ctor = type.GetConstructor (new [] { typeof (IntPtr), typeof (Android.Runtime.JniHandleOwnership) });
-			return (Android.App.Application) (ctor != null
-				? ctor.Invoke (new object [] { IntPtr.Zero, Android.Runtime.JniHandleOwnership.DoNotTransfer })
-				: Activator.CreateInstance (type));
 		}
 
 		internal static void EnsureLoop ()
@@ -71,15 +55,7 @@ namespace StandIn
 			}
 		}
 
-		public static SynchronizationContext UiContext { get { EnsureLoop (); return loop; } }
-
 		public static void Post (Action a) { EnsureLoop (); loop.Enqueue (a); }
-
-		public static void PostDelayed (Action a, long ms) { EnsureLoop (); loop.Enqueue (a, ms); }
-
-		internal static void Post (Action a, long ms, object token) { EnsureLoop (); loop.Enqueue (a, ms, token); }
-
-		internal static void RemovePosted (object token) => loop?.Remove (token);
 
 		// Runs on the UI thread and waits; exceptions come back to the caller.
 		public static T Invoke<T> (Func<T> f)
@@ -104,16 +80,9 @@ namespace StandIn
 
 		public static void Invoke (Action a) => Invoke<object> (() => { a (); return null; });
 
-		// Counts a task as pending work for WaitIdle until it ends.
-		public static void Track (Task t)
-		{
-			lock (tracked)
-				tracked.Add (t);
-		}
-
-		// Waits until the looper stays empty for ~100ms, no HTTP request is in flight, no tracked task and no
-		// async void method is pending (the latter only for 2s of otherwise quiet: it may be waiting for the user),
-		// and no delayed post falls due before the timeout. False when the timeout passed first.
+		// Waits until the looper stays empty for ~100ms, no HTTP request is in flight and no
+		// async void method is pending (the latter only for 2s of otherwise quiet: it may be waiting for the user).
+		// False when the timeout passed first.
 		public static bool WaitIdle (int timeoutMs = 10000)
 		{
 			EnsureLoop ();
@@ -121,8 +90,8 @@ namespace StandIn
 			long quietSince = -1;
 			while (true) {
 				long now = Environment.TickCount64;
-				bool working = loop.Running || loop.HasWorkDueBefore (deadline) || Volatile.Read (ref httpInFlight) > 0
-					|| ThreadPool.PendingWorkItemCount > 0 || TrackedPending ();
+				bool working = loop.Running || loop.HasWork || Volatile.Read (ref httpInFlight) > 0
+					|| ThreadPool.PendingWorkItemCount > 0;
 				if (working)
 					loop.LastBusy = now;
 				bool asyncWaiting = Volatile.Read (ref loop.AsyncOps) > 0 && now - loop.LastBusy < 2000;
@@ -135,14 +104,6 @@ namespace StandIn
 				if (now >= deadline)
 					return false;
 				Thread.Sleep (10);
-			}
-		}
-
-		static bool TrackedPending ()
-		{
-			lock (tracked) {
-				tracked.RemoveAll (t => t.IsCompleted);
-				return tracked.Count > 0;
 			}
 		}
 

@@ -1,7 +1,6 @@
 // Stand-in of the Android platform (no Android runs here): layout inflation from Resources/layout/*.xml and its attribute set.
 using System;
 using System.Collections.Generic;
-using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Xml.Linq;
@@ -24,12 +23,7 @@ namespace StandIn
 			this.position = position ?? e.Name.LocalName;
 		}
 
-		public int AttributeCount => attrs.Length;
-		public string IdAttribute => GetAttributeValue (AndroidNs, "id");
 		public string PositionDescription => position;
-		public string GetAttributeName (int index) => attrs [index].Name.LocalName;
-		public string GetAttributeNamespace (int index) => attrs [index].Name.NamespaceName;
-		public string GetAttributeValue (int index) => attrs [index].Value;
 		public string GetAttributeValue (string @namespace, string name) => attrs.FirstOrDefault (a => a.Name.LocalName == name && (@namespace == null || a.Name.NamespaceName == @namespace))?.Value;
 
 		public bool GetAttributeBooleanValue (string @namespace, string attribute, bool defaultValue)
@@ -37,27 +31,6 @@ namespace StandIn
 
 		public int GetAttributeIntValue (string @namespace, string attribute, int defaultValue)
 			=> int.TryParse (GetAttributeValue (@namespace, attribute), out var v) ? v : defaultValue;
-
-		public int GetAttributeResourceValue (string @namespace, string attribute, int defaultValue)
-		{
-			var r = Host.ParseReference (GetAttributeValue (@namespace, attribute));
-			if (r == null)
-				return defaultValue;
-			var id = Host.ResourceId (r.Value.kind, r.Value.name, r.Value.kind == "Id");
-			return id == 0 ? defaultValue : id;
-		}
-
-		// "16dp", "12sp", "3px", "@dimen/x" -> pixels on the stand-in screen.
-		public static int Dimension (string value)
-		{
-			if (value == null)
-				return 0;
-			if (Host.ParseReference (value) is { kind: "Dimen" } r)
-				value = Host.Value ("Dimen", r.name) as string ?? "0";
-			var unit = new string (value.SkipWhile (c => char.IsDigit (c) || c == '.' || c == '-').ToArray ());
-			float.TryParse (value.Substring (0, value.Length - unit.Length), NumberStyles.Float, CultureInfo.InvariantCulture, out var n);
-			return (int) Math.Round (unit == "dp" || unit == "dip" || unit == "sp" ? n * Host.ScreenDensity : n);
-		}
 	}
 
 	internal static class Inflater

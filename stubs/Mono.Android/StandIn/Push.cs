@@ -14,8 +14,6 @@ namespace StandIn
 		public static void Deliver (string title, string body) =>
 			Host.Invoke (() => Service ().OnMessageReceived (new RemoteMessage (new RemoteMessage.Notification (title, body))));
 
-		public static void NewToken (string token) => Host.Invoke (() => Service ().OnNewToken (token));
-
 		// The app's [Service] class deriving FirebaseMessagingService, created and started (OnCreate) once.
 		static FirebaseMessagingService Service ()
 		{

@@ -17,7 +17,6 @@ namespace StandIn
 		static readonly Dictionary<string, (Dictionary<string, int> ids, Dictionary<int, string> names)> tables = new Dictionary<string, (Dictionary<string, int>, Dictionary<int, string>)> ();
 		static Dictionary<(string kind, string name), object> values;
 		static int nextDynamicId = 0x7f200000;
-		static string packageName;
 
 		// Id names of views and menu items ("loginButton"); null for an unknown id.
 		public static string IdName (int id) => ResourceName ("Id", id);
@@ -162,7 +161,6 @@ namespace StandIn
 					case "color": pending.Add ((name, e)); break;
 					case "integer": all [("Integer", name)] = int.Parse (e.Value.Trim (), CultureInfo.InvariantCulture); break;
 					case "bool": all [("Bool", name)] = e.Value.Trim () == "true"; break;
-					case "dimen": all [("Dimen", name)] = e.Value.Trim (); break;
 					case "string-array":
 					case "array":
 					case "integer-array": pending.Add ((name, e)); break;
@@ -230,16 +228,5 @@ namespace StandIn
 		}
 
 		static object Number (object arg) => arg is Java.Lang.Number n ? n.DoubleValue () : arg is Java.Lang.Object o ? o.ToString () : arg;
-
-		public static string PackageName {
-			get {
-				if (packageName != null)
-					return packageName;
-				var manifest = Path.Combine (AppContext.BaseDirectory, "AndroidManifest.xml");
-				if (File.Exists (manifest))
-					packageName = (string) XDocument.Load (manifest).Root.Attribute ("package");
-				return packageName ??= "brinotor.droid";
-			}
-		}
 	}
 }

@@ -5,14 +5,11 @@ using System.Threading;
 
 namespace StandIn
 {
-	// One thread runs posted work in due-time order; await continuations and async void methods come back here.
+	// One thread runs posted work in order; await continuations and async void methods come back here.
 	internal sealed class UiLoop : SynchronizationContext
 	{
-		sealed class Item { public long Due, Seq; public Action Work; public object Token; }
-
 		readonly object gate = new object ();
-		readonly List<Item> queue = new List<Item> ();
-		long seq;
+		readonly Queue<Action> queue = new Queue<Action> ();
 		internal readonly Thread Thread;
 		internal volatile bool Running;
 		internal int AsyncOps;
@@ -26,55 +23,29 @@ namespace StandIn
 
 		internal bool OnThread => Thread.CurrentThread == Thread;
 
-		internal void Enqueue (Action work, long delayMs = 0, object token = null)
+		internal void Enqueue (Action work)
 		{
 			lock (gate) {
-				queue.Add (new Item { Due = Environment.TickCount64 + Math.Max (0, delayMs), Seq = seq++, Work = work, Token = token });
+				queue.Enqueue (work);
 				Monitor.PulseAll (gate);
 			}
 		}
 
-		internal void Remove (object token)
-		{
-			lock (gate)
-				queue.RemoveAll (i => i.Token != null && token.Equals (i.Token));
-		}
-
-		// True when work is queued that falls due before the given tick.
-		internal bool HasWorkDueBefore (long tick)
-		{
-			lock (gate) {
-				foreach (var i in queue)
-					if (i.Due <= tick)
-						return true;
-				return false;
-			}
-		}
+		internal bool HasWork { get { lock (gate) return queue.Count > 0; } }
 
 		void Loop ()
 		{
 			SetSynchronizationContext (this);
 			while (true) {
-				Item next = null;
+				Action next;
 				lock (gate) {
-					while (next == null) {
-						long now = Environment.TickCount64, wait = -1;
-						foreach (var i in queue) {
-							if (i.Due <= now) {
-								if (next == null || i.Due < next.Due || (i.Due == next.Due && i.Seq < next.Seq))
-									next = i;
-							} else if (wait < 0 || i.Due - now < wait)
-								wait = i.Due - now;
-						}
-						if (next != null) {
-							queue.Remove (next);
-							Running = true;
-						} else
-							Monitor.Wait (gate, wait < 0 ? Timeout.Infinite : (int) Math.Min (wait, int.MaxValue));
-					}
+					while (queue.Count == 0)
+						Monitor.Wait (gate);
+					next = queue.Dequeue ();
+					Running = true;
 				}
 				try {
-					next.Work ();
+					next ();
 				} catch (Exception e) {
 					Host.Crash (e);
 				} finally {

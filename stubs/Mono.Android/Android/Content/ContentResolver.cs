@@ -15,21 +15,10 @@ namespace Android.Content
 		readonly Dictionary<string, object> values = new Dictionary<string, object> ();
 
 		public ContentValues () { }
-		public ContentValues (ContentValues from) { foreach (var kv in from.values) values [kv.Key] = kv.Value; }
 
 		public void Put (string key, string value) => values [key] = value;
-		public void Put (string key, int value) => values [key] = value;
 		public void Put (string key, long value) => values [key] = value;
-		public void Put (string key, bool value) => values [key] = value;
-		public void Put (string key, double value) => values [key] = value;
-		public void Put (string key, float value) => values [key] = value;
-		public void Put (string key, byte [] value) => values [key] = value;
-		public void PutNull (string key) => values [key] = null;
 
-		public bool ContainsKey (string key) => values.ContainsKey (key);
-		public void Remove (string key) => values.Remove (key);
-		public int Size () => values.Count;
-		public ICollection<string> KeySet () => values.Keys;
 		public string GetAsString (string key) => values.TryGetValue (key, out var v) && v != null ? Convert.ToString (v, System.Globalization.CultureInfo.InvariantCulture) : null;
 
 		// Stand-in extra: the stored .NET values, for the stand-in providers.
@@ -39,12 +28,9 @@ namespace Android.Content
 	[Register ("android/content/ContentResolver", DoNotGenerateAcw = true)]
 	public partial class ContentResolver : Java.Lang.Object
 	{
-		public const string SchemeContent = "content";
 		public const string SchemeFile = "file";
 
-		public ContentResolver (Context context) => Context = context;
-
-		internal Context Context { get; }
+		public ContentResolver (Context context) { }
 
 		public ICursor Query (Android.Net.Uri uri, string [] projection, string selection, string [] selectionArgs, string sortOrder)
 			=> Provider (uri).Query (uri, projection, selection, selectionArgs, sortOrder);
@@ -60,11 +46,6 @@ namespace Android.Content
 			var provider = Provider (url);
 			return values.Count (v => provider.Insert (url, v) != null);
 		}
-
-		public int Update (Android.Net.Uri uri, ContentValues values, string where, string [] selectionArgs)
-			=> Provider (uri).Update (uri, values, where, selectionArgs);
-
-		public int Delete (Android.Net.Uri url, string where, string [] selectionArgs) => Provider (url).Delete (url, where, selectionArgs);
 
 		// file: Uris open the file; content: Uris ask the provider of their authority.
 		public Stream OpenInputStream (Android.Net.Uri uri)
@@ -96,8 +77,6 @@ namespace StandIn
 		string Authority { get; }
 		ICursor Query (Android.Net.Uri uri, string [] projection, string selection, string [] selectionArgs, string sortOrder);
 		Android.Net.Uri Insert (Android.Net.Uri uri, Android.Content.ContentValues values);
-		int Update (Android.Net.Uri uri, Android.Content.ContentValues values, string selection, string [] selectionArgs) => 0;
-		int Delete (Android.Net.Uri uri, string selection, string [] selectionArgs) => 0;
 		Stream OpenInputStream (Android.Net.Uri uri) => null;
 		Stream OpenOutputStream (Android.Net.Uri uri) => null;
 	}
@@ -108,12 +87,6 @@ namespace StandIn
 	{
 		static readonly Dictionary<string, IContentProvider> byAuthority = new Dictionary<string, IContentProvider> ();
 		static bool scanned;
-
-		public static void Register (IContentProvider provider)
-		{
-			lock (byAuthority)
-				byAuthority [provider.Authority] = provider;
-		}
 
 		public static IContentProvider Find (string authority)
 		{

@@ -5,18 +5,14 @@ using SkiaSharp;
 namespace Android.Graphics
 {
 	[Flags]
-	public enum PaintFlags { AntiAlias = 1, FilterBitmap = 2 }
+	public enum PaintFlags { AntiAlias = 1 }
 
 	public partial class Paint : Java.Lang.Object
 	{
 		Style style = Style.Fill;
 
 		public Paint () { }
-		public Paint (PaintFlags flags)
-		{
-			AntiAlias = flags.HasFlag (PaintFlags.AntiAlias);
-			FilterBitmap = flags.HasFlag (PaintFlags.FilterBitmap);
-		}
+		public Paint (PaintFlags flags) => AntiAlias = flags.HasFlag (PaintFlags.AntiAlias);
 
 		public bool AntiAlias { get; set; }
 		public bool FilterBitmap { get; set; }

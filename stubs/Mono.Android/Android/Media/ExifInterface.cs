@@ -3,11 +3,7 @@ using System.IO;
 
 namespace Android.Media
 {
-	public enum Orientation
-	{
-		Undefined = 0, Normal = 1, FlipHorizontal = 2, Rotate180 = 3,
-		FlipVertical = 4, Transpose = 5, Rotate90 = 6, Transverse = 7, Rotate270 = 8,
-	}
+	public enum Orientation { Normal = 1, Rotate180 = 3, Rotate90 = 6, Rotate270 = 8 }
 
 	public partial class ExifInterface : Java.Lang.Object
 	{

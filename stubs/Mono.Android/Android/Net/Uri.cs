@@ -1,6 +1,5 @@
 // Stand-in of the Android platform (no Android runs here): Android.Net.Uri, a parsed URI string.
 using System;
-using System.Linq;
 
 namespace Android.Net
 {
@@ -11,9 +10,6 @@ namespace Android.Net
 		Uri (string text) => this.text = text;
 
 		public static Uri Parse (string uriString) => new Uri (uriString ?? throw new ArgumentNullException (nameof (uriString)));
-
-		public static Uri FromFile (Java.IO.File file) =>
-			new Uri ("file://" + string.Join ("/", file.AbsolutePath.Split ('/').Select (System.Uri.EscapeDataString)));
 
 		// The part before the first ':' that comes ahead of any '/', '?' or '#'.
 		public string Scheme {

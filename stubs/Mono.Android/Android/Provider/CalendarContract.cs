@@ -30,7 +30,6 @@ namespace Android.Provider
 
 			public static partial class InterfaceConsts
 			{
-				public const string Id = "_id";
 				public const string CalendarId = "calendar_id";
 				public const string Title = "title";
 				public const string Description = "description";

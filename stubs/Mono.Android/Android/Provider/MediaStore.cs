@@ -38,15 +38,17 @@ namespace StandIn
 
 		public string Authority => Android.Provider.MediaStore.Authority;
 
+		static string FileOf (long id) => Path.Combine (Host.DataDir, "media", id + ".jpg");
+
 		static string FileOf (Android.Net.Uri uri) =>
-			long.TryParse (Path.GetFileName (uri.Path ?? ""), out var id) ? Path.Combine (Host.DataDir, "media", id + ".jpg") : null;
+			long.TryParse (Path.GetFileName (uri.Path ?? ""), out var id) ? FileOf (id) : null;
 
 		public ICursor Query (Android.Net.Uri uri, string[] projection, string selection, string[] selectionArgs, string sortOrder)
 		{
 			var cursor = new MatrixCursor (new [] { "_id", "_data" });
 			lock (ids)
 				foreach (var id in ids)
-					cursor.AddRow (new object [] { id, Path.Combine (Host.DataDir, "media", id + ".jpg") });
+					cursor.AddRow (new object [] { id, FileOf (id) });
 			return cursor;
 		}
 
@@ -55,8 +57,9 @@ namespace StandIn
 			long id;
 			lock (ids)
 				ids.Add (id = ids.Count + 1);
-			Directory.CreateDirectory (Path.Combine (Host.DataDir, "media"));
-			File.WriteAllBytes (Path.Combine (Host.DataDir, "media", id + ".jpg"), new byte [0]);
+			var file = FileOf (id);
+			Directory.CreateDirectory (Path.GetDirectoryName (file));
+			File.WriteAllBytes (file, new byte [0]);
 			return Android.Net.Uri.Parse (Android.Provider.MediaStore.Images.Media.ExternalContentUri + "/" + id);
 		}
 

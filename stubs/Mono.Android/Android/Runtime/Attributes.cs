@@ -8,15 +8,9 @@ namespace Android.Runtime
 	{
 		public RegisterAttribute (string name) => Name = name;
 
-		public RegisterAttribute (string name, string signature, string connector) : this (name)
-		{
-			Signature = signature;
-			Connector = connector;
-		}
+		public RegisterAttribute (string name, string signature, string connector) : this (name) { }
 
 		public string Name { get; }
-		public string Signature { get; set; }
-		public string Connector { get; set; }
 		public bool DoNotGenerateAcw { get; set; }
 		public int ApiSince { get; set; }
 	}
@@ -24,8 +18,7 @@ namespace Android.Runtime
 	[AttributeUsage (AttributeTargets.All, AllowMultiple = false)]
 	public sealed class AnnotationAttribute : Attribute
 	{
-		public AnnotationAttribute (string javaName) => JavaName = javaName;
-		public string JavaName { get; }
+		public AnnotationAttribute (string javaName) { }
 	}
 
 	[AttributeUsage (AttributeTargets.Parameter | AttributeTargets.ReturnValue)]

@@ -15,12 +15,10 @@ namespace Android.Runtime
 			=> type.GetCustomAttribute<RegisterAttribute> (false)?.Name ?? type.FullName.Replace ('.', '/');
 
 		public static Array GetArray (IntPtr array_ptr, JniHandleOwnership transfer, Type element_type) => null;
-		public static T [] GetArray<T> (IntPtr array_ptr) => null;
 
 		public static IntPtr NewArray (bool [] array) => IntPtr.Zero;
 		public static IntPtr NewArray (byte [] array) => IntPtr.Zero;
 		public static IntPtr NewArray (char [] array) => IntPtr.Zero;
-		public static IntPtr NewArray (short [] array) => IntPtr.Zero;
 		public static IntPtr NewArray (int [] array) => IntPtr.Zero;
 		public static IntPtr NewArray (long [] array) => IntPtr.Zero;
 		public static IntPtr NewArray (float [] array) => IntPtr.Zero;

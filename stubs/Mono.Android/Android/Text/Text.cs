@@ -6,7 +6,7 @@ using Java.Lang;
 
 namespace Android.Text
 {
-	public enum SpanTypes { InclusiveExclusive = 17, InclusiveInclusive = 18, ExclusiveExclusive = 33, ExclusiveInclusive = 34 }
+	public enum SpanTypes { ExclusiveInclusive = 34 }
 
 	[Register ("android/text/Spanned", DoNotGenerateAcw = true)]
 	public partial interface ISpanned : ICharSequence { }
@@ -15,48 +15,32 @@ namespace Android.Text
 	public partial interface ISpannable : ISpanned
 	{
 		void SetSpan (Java.Lang.Object what, int start, int end, SpanTypes flags);
-		void RemoveSpan (Java.Lang.Object what);
 	}
 
-	// The text with its spans kept aside (the text screen shows only the text).
+	// The text only: spans are checked but not kept (the text screen shows only the text).
 	[Register ("android/text/SpannableString", DoNotGenerateAcw = true)]
 	public partial class SpannableString : Java.Lang.Object, ISpannable
 	{
 		readonly string text;
-		readonly List<(Java.Lang.Object what, int start, int end, SpanTypes flags)> spans = new List<(Java.Lang.Object, int, int, SpanTypes)> ();
 
 		public SpannableString (ICharSequence source) => text = source?.ToString () ?? "";
 		public SpannableString (string source) => text = source ?? "";
 
-		public char CharAt (int index) => text [index];
 		public int Length () => text.Length;
-		public ICharSequence SubSequenceFormatted (int start, int end) => new SpannableString (text.Substring (start, end - start));
 		public override string ToString () => text;
 
 		public void SetSpan (Java.Lang.Object what, int start, int end, SpanTypes flags)
 		{
 			if (start < 0 || end > text.Length || start > end)
 				throw new IndexOutOfRangeException ($"setSpan ({start} ... {end}) ends beyond length {text.Length}");
-			spans.Add ((what, start, end, flags));
 		}
-
-		public void RemoveSpan (Java.Lang.Object what) => spans.RemoveAll (s => s.what == what);
 	}
 
 	public partial class TextChangedEventArgs : EventArgs
 	{
-		public TextChangedEventArgs (IEnumerable<char> text, int start, int before, int after)
-		{
-			Text = text;
-			Start = start;
-			BeforeCount = before;
-			AfterCount = after;
-		}
+		public TextChangedEventArgs (IEnumerable<char> text) => Text = text;
 
 		public IEnumerable<char> Text { get; }
-		public int Start { get; }
-		public int BeforeCount { get; }
-		public int AfterCount { get; }
 	}
 }
 
@@ -81,9 +65,6 @@ namespace Android.Text.Style
 	[Register ("android/text/style/ForegroundColorSpan", DoNotGenerateAcw = true)]
 	public partial class ForegroundColorSpan : CharacterStyle
 	{
-		public ForegroundColorSpan (int color) => ForegroundColor = color;
-		public ForegroundColorSpan (Android.Graphics.Color color) : this ((int) color) { }
-
-		public int ForegroundColor { get; }
+		public ForegroundColorSpan (Android.Graphics.Color color) { }
 	}
 }

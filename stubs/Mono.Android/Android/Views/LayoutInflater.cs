@@ -8,16 +8,12 @@ namespace Android.Views
 	[Register ("android/view/LayoutInflater", DoNotGenerateAcw = true)]
 	public partial class LayoutInflater : Java.Lang.Object
 	{
-		LayoutInflater () : this (StandIn.Host.Application) { }
 		protected LayoutInflater (Context context) => Context = context;
-		protected LayoutInflater (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
 		public static LayoutInflater From (Context context) => new LayoutInflater (context ?? throw new ArgumentNullException (nameof (context)));
 		public static LayoutInflater FromContext (Context context) => From (context);
 
 		public Context Context { get; }
-
-		public virtual LayoutInflater CloneInContext (Context newContext) => new LayoutInflater (newContext);
 
 		public View Inflate (int resource, ViewGroup root) => Inflate (resource, root, root != null);
 		public View Inflate (int resource, ViewGroup root, bool attachToRoot) => StandIn.Inflater.Inflate (Context, resource, root, attachToRoot);
@@ -25,7 +21,6 @@ namespace Android.Views
 
 	public partial class InflateException : Java.Lang.RuntimeException
 	{
-		public InflateException () { }
 		public InflateException (string detailMessage) : base (detailMessage) { }
 		public InflateException (string detailMessage, Exception inner) : base (detailMessage + (inner != null ? " (" + inner.GetType ().Name + ")" : "")) { }
 	}
@@ -34,7 +29,6 @@ namespace Android.Views
 	public partial class ContextThemeWrapper : ContextWrapper
 	{
 		public ContextThemeWrapper () : base ((Context) null) { }
-		public ContextThemeWrapper (Context @base, int themeResId) : base (@base) { }
 		protected ContextThemeWrapper (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 
@@ -42,12 +36,7 @@ namespace Android.Views
 	[Register ("android/view/TextureView", DoNotGenerateAcw = true)]
 	public partial class TextureView : View
 	{
-		public TextureView (Context context) : base (context) { }
-		public TextureView (Context context, Android.Util.IAttributeSet attrs) : base (context, attrs) { }
 		protected TextureView (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-
-		public ISurfaceTextureListener SurfaceTextureListener { get; set; }
-		public bool IsAvailable => false;
 
 		[Register ("android/view/TextureView$SurfaceTextureListener", DoNotGenerateAcw = true)]
 		public partial interface ISurfaceTextureListener : IJavaObject, Java.Interop.IJavaPeerable

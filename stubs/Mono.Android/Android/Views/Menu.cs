@@ -10,50 +10,30 @@ using Java.Interop;
 
 namespace Android.Views
 {
-	[Flags]
-	public enum ShowAsAction { Never = 0, IfRoom = 1, Always = 2, WithText = 4, CollapseActionView = 8 }
-
 	[Register ("android/view/Menu", DoNotGenerateAcw = true)]
 	public partial interface IMenu : IJavaObject, IJavaPeerable
 	{
-		bool HasVisibleItems { get; }
-		IMenuItem Add (string title);
 		IMenuItem Add (int groupId, int itemId, int order, string title);
-		void Clear ();
 		IMenuItem FindItem (int id);
-		IMenuItem GetItem (int index);
-		void RemoveItem (int id);
-		void SetGroupVisible (int group, bool visible);
-		int Size ();
 	}
 
 	[Register ("android/view/MenuItem", DoNotGenerateAcw = true)]
 	public partial interface IMenuItem : IJavaObject, IJavaPeerable
 	{
 		int ItemId { get; }
-		int GroupId { get; }
-		int Order { get; }
 		Java.Lang.ICharSequence TitleFormatted { get; }
 		bool IsVisible { get; }
 		bool IsEnabled { get; }
-		bool IsCheckable { get; }
-		bool IsChecked { get; }
-		IMenuItem SetTitle (string title);
-		IMenuItem SetTitle (int title);
 		IMenuItem SetVisible (bool visible);
 		IMenuItem SetEnabled (bool enabled);
 		IMenuItem SetCheckable (bool checkable);
 		IMenuItem SetChecked (bool @checked);
-		IMenuItem SetIcon (int iconRes);
-		void SetShowAsAction (ShowAsAction actionEnum);
 	}
 
 	[Register ("android/view/MenuInflater", DoNotGenerateAcw = true)]
 	public partial class MenuInflater : Java.Lang.Object
 	{
-		public MenuInflater (Context context) => Context = context;
-
-		internal Context Context { get; }
+		public MenuInflater (Context context) { }
 
 		// Items of <ResourcesDir>/menu/<name>.xml (groups and sub-menus flattened): id, title, visible, enabled, checkable, checked.
 		public virtual void Inflate (int menuRes, IMenu menu)
@@ -97,32 +77,23 @@ namespace StandIn
 		readonly List<MenuItem> items = new List<MenuItem> ();
 
 		public IReadOnlyList<Android.Views.IMenuItem> Items => items;
-		public bool HasVisibleItems => items.Any (i => i.IsVisible);
-
-		public Android.Views.IMenuItem Add (string title) => Add (0, 0, 0, title);
 
 		public Android.Views.IMenuItem Add (int groupId, int itemId, int order, string title)
 		{
-			var item = new MenuItem (groupId, itemId, order) { Title = title };
+			var item = new MenuItem (itemId, order) { Title = title };
 			int at = items.FindLastIndex (i => i.Order <= order) + 1;
 			items.Insert (at, item);
 			return item;
 		}
 
-		public void Clear () => items.Clear ();
 		public Android.Views.IMenuItem FindItem (int id) => items.FirstOrDefault (i => i.ItemId == id);
-		public Android.Views.IMenuItem GetItem (int index) => items [index];
-		public void RemoveItem (int id) => items.RemoveAll (i => i.ItemId == id);
-		public void SetGroupVisible (int group, bool visible) { foreach (var i in items.Where (i => i.GroupId == group)) i.SetVisible (visible); }
-		public int Size () => items.Count;
 	}
 
 	public sealed class MenuItem : Java.Lang.Object, Android.Views.IMenuItem
 	{
-		internal MenuItem (int groupId, int itemId, int order) { GroupId = groupId; ItemId = itemId; Order = order; }
+		internal MenuItem (int itemId, int order) { ItemId = itemId; Order = order; }
 
 		public int ItemId { get; }
-		public int GroupId { get; }
 		public int Order { get; }
 		public string Title { get; internal set; }
 		public Java.Lang.ICharSequence TitleFormatted => Title == null ? null : new Java.Lang.String (Title);
@@ -130,16 +101,11 @@ namespace StandIn
 		public bool IsEnabled { get; private set; } = true;
 		public bool IsCheckable { get; private set; }
 		public bool IsChecked { get; private set; }
-		public int IconRes { get; private set; }
 
-		public Android.Views.IMenuItem SetTitle (string title) { Title = title; return this; }
-		public Android.Views.IMenuItem SetTitle (int title) { Title = Host.Application.GetString (title); return this; }
 		public Android.Views.IMenuItem SetVisible (bool visible) { IsVisible = visible; return this; }
 		public Android.Views.IMenuItem SetEnabled (bool enabled) { IsEnabled = enabled; return this; }
 		public Android.Views.IMenuItem SetCheckable (bool checkable) { IsCheckable = checkable; return this; }
 		public Android.Views.IMenuItem SetChecked (bool @checked) { IsChecked = @checked; return this; }
-		public Android.Views.IMenuItem SetIcon (int iconRes) { IconRes = iconRes; return this; }
-		public void SetShowAsAction (Android.Views.ShowAsAction actionEnum) { }
 
 		public override string ToString () => (Host.IdName (ItemId) ?? ItemId.ToString ()) + (Title != null ? " \"" + Title + "\"" : "")
 			+ (IsCheckable ? (IsChecked ? " [x]" : " [ ]") : "") + (IsEnabled ? "" : " [disabled]");

@@ -14,7 +14,6 @@ namespace Android.Views
 	{
 		void AddView (View view, ViewGroup.LayoutParams @params);
 		void RemoveView (View view);
-		void UpdateViewLayout (View view, ViewGroup.LayoutParams @params);
 	}
 
 	[Register ("android/view/ViewGroup", DoNotGenerateAcw = true)]
@@ -24,18 +23,14 @@ namespace Android.Views
 
 		public ViewGroup (Context context) : base (context) { }
 		public ViewGroup (Context context, IAttributeSet attrs) : base (context, attrs) { }
-		public ViewGroup (Context context, IAttributeSet attrs, int defStyleAttr) : base (context, attrs, defStyleAttr) { }
-		public ViewGroup (Context context, IAttributeSet attrs, int defStyleAttr, int defStyleRes) : base (context, attrs, defStyleAttr, defStyleRes) { }
 		protected ViewGroup (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
 		public int ChildCount => children.Count;
 		public View GetChildAt (int index) => index >= 0 && index < children.Count ? children [index] : null;
-		public int IndexOfChild (View child) => children.IndexOf (child);
 
 		public virtual void AddView (View child) => AddView (child, -1);
 		public virtual void AddView (View child, int index) => AddView (child, index, child.LayoutParameters ?? GenerateDefaultLayoutParams ());
 		public virtual void AddView (View child, LayoutParams @params) => AddView (child, -1, @params);
-		public virtual void AddView (View child, int width, int height) => AddView (child, -1, new LayoutParams (width, height));
 
 		public virtual void AddView (View child, int index, LayoutParams @params)
 		{
@@ -46,7 +41,6 @@ namespace Android.Views
 			child.LayoutParameters = @params;
 			child.parent = this;
 			children.Insert (index < 0 || index > children.Count ? children.Count : index, child);
-			OnViewAdded (child);
 			RequestLayout ();
 		}
 
@@ -62,7 +56,6 @@ namespace Android.Views
 			var child = children [index];
 			children.RemoveAt (index);
 			child.parent = null;
-			OnViewRemoved (child);
 			RequestLayout ();
 		}
 
@@ -72,13 +65,8 @@ namespace Android.Views
 				RemoveViewAt (children.Count - 1);
 		}
 
-		public void UpdateViewLayout (View view, LayoutParams @params) => view.LayoutParameters = @params;
-
-		public virtual void OnViewAdded (View child) { }
-		public virtual void OnViewRemoved (View child) { }
-
 		protected virtual LayoutParams GenerateDefaultLayoutParams () => new LayoutParams (LayoutParams.WrapContent, LayoutParams.WrapContent);
-		public virtual LayoutParams GenerateLayoutParams (IAttributeSet attrs) => new MarginLayoutParams (Context, attrs);
+		public virtual LayoutParams GenerateLayoutParams (IAttributeSet attrs) => new LayoutParams (Context, attrs);
 
 		internal override View FindViewTraversal (int id)
 		{
@@ -121,46 +109,15 @@ namespace Android.Views
 					c.Draw (canvas);
 		}
 
+		// Sizes are not kept: every child fills its group on the stand-in screen.
 		[Register ("android/view/ViewGroup$LayoutParams", DoNotGenerateAcw = true)]
 		public partial class LayoutParams : Java.Lang.Object
 		{
 			public const int MatchParent = -1;
-			public const int FillParent = -1;
 			public const int WrapContent = -2;
 
-			public LayoutParams (int width, int height) { Width = width; Height = height; }
-			public LayoutParams (LayoutParams source) : this (source.Width, source.Height) { }
-			public LayoutParams (Context c, IAttributeSet attrs)
-			{
-				Width = Size (attrs?.GetAttributeValue (StandIn.XmlAttributeSet.AndroidNs, "layout_width"));
-				Height = Size (attrs?.GetAttributeValue (StandIn.XmlAttributeSet.AndroidNs, "layout_height"));
-			}
-			protected LayoutParams (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-
-			public int Width { get; set; }
-			public int Height { get; set; }
-
-			static int Size (string value) => value switch {
-				null or "wrap_content" => WrapContent,
-				"match_parent" or "fill_parent" => MatchParent,
-				_ => StandIn.XmlAttributeSet.Dimension (value),
-			};
-		}
-
-		[Register ("android/view/ViewGroup$MarginLayoutParams", DoNotGenerateAcw = true)]
-		public partial class MarginLayoutParams : LayoutParams
-		{
-			public MarginLayoutParams (int width, int height) : base (width, height) { }
-			public MarginLayoutParams (LayoutParams source) : base (source) { }
-			public MarginLayoutParams (Context c, IAttributeSet attrs) : base (c, attrs) { }
-			protected MarginLayoutParams (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-
-			public int LeftMargin { get; set; }
-			public int TopMargin { get; set; }
-			public int RightMargin { get; set; }
-			public int BottomMargin { get; set; }
-
-			public void SetMargins (int left, int top, int right, int bottom) { LeftMargin = left; TopMargin = top; RightMargin = right; BottomMargin = bottom; }
+			public LayoutParams (int width, int height) { }
+			public LayoutParams (Context c, IAttributeSet attrs) { }
 		}
 	}
 }

@@ -8,7 +8,6 @@ namespace Android.Webkit
 {
 	public partial class WebView : Android.Views.View
 	{
-		public WebView (Context context) : base (context) { }
 		public WebView (Context context, IAttributeSet attrs) : base (context, attrs) { }
 
 		// Stand-in extra: the page last loaded.

@@ -19,7 +19,6 @@ namespace Android.Widget
 
 		protected AdapterView (Context context) : base (context) { }
 		protected AdapterView (Context context, IAttributeSet attrs) : base (context, attrs) { }
-		protected AdapterView (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
 		internal abstract IAdapter RawAdapter { get; }
 

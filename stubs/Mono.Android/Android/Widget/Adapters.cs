@@ -8,7 +8,6 @@ namespace Android.Widget
 	public partial interface IAdapter
 	{
 		int Count { get; }
-		Java.Lang.Object GetItem (int position);
 		long GetItemId (int position);
 		View GetView (int position, View convertView, ViewGroup parent);
 		bool IsEmpty { get; }
@@ -26,15 +25,10 @@ namespace Android.Widget
 	public partial interface IExpandableListAdapter
 	{
 		int GroupCount { get; }
-		bool HasStableIds { get; }
-		Java.Lang.Object GetChild (int groupPosition, int childPosition);
 		long GetChildId (int groupPosition, int childPosition);
 		int GetChildrenCount (int groupPosition);
 		View GetChildView (int groupPosition, int childPosition, bool isLastChild, View convertView, ViewGroup parent);
-		Java.Lang.Object GetGroup (int groupPosition);
-		long GetGroupId (int groupPosition);
 		View GetGroupView (int groupPosition, bool isExpanded, View convertView, ViewGroup parent);
-		bool IsChildSelectable (int groupPosition, int childPosition);
 		bool IsEmpty { get; }
 	}
 
@@ -47,7 +41,6 @@ namespace Android.Widget
 	public abstract partial class BaseAdapter : Java.Lang.Object, IListAdapter, ISpinnerAdapter, IObservableAdapter
 	{
 		public BaseAdapter () { }
-		protected BaseAdapter (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
 		public abstract int Count { get; }
 		public abstract Java.Lang.Object GetItem (int position);
@@ -66,7 +59,6 @@ namespace Android.Widget
 	public abstract partial class BaseExpandableListAdapter : Java.Lang.Object, IExpandableListAdapter, IObservableAdapter
 	{
 		public BaseExpandableListAdapter () { }
-		protected BaseExpandableListAdapter (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
 		public abstract int GroupCount { get; }
 		public abstract bool HasStableIds { get; }

@@ -14,18 +14,10 @@ namespace Android.Widget
 
 		protected CompoundButton (Context context) : base (context) { }
 		protected CompoundButton (Context context, IAttributeSet attrs) : base (context, attrs) => isChecked = WidgetAttrs.Bool (attrs, "checked", false);
-		protected CompoundButton (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-
-		public event EventHandler<CheckedChangeEventArgs> CheckedChange;
 
 		public virtual bool Checked {
 			get => isChecked;
-			set {
-				if (isChecked == value)
-					return;
-				isChecked = value;
-				CheckedChange?.Invoke (this, new CheckedChangeEventArgs (value));
-			}
+			set => isChecked = value;
 		}
 
 		public virtual void Toggle () => Checked = !Checked;
@@ -38,26 +30,18 @@ namespace Android.Widget
 		}
 
 		public override string ScreenText => Text + (Checked ? " [x]" : " [ ]");
-
-		public partial class CheckedChangeEventArgs : EventArgs
-		{
-			public CheckedChangeEventArgs (bool isChecked) => IsChecked = isChecked;
-			public bool IsChecked { get; }
-		}
 	}
 
 	public partial class CheckBox : CompoundButton
 	{
 		public CheckBox (Context context) : base (context) { }
 		public CheckBox (Context context, IAttributeSet attrs) : base (context, attrs) { }
-		protected CheckBox (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 
 	public partial class RadioButton : CompoundButton
 	{
 		public RadioButton (Context context) : base (context) { }
 		public RadioButton (Context context, IAttributeSet attrs) : base (context, attrs) { }
-		protected RadioButton (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
 		// A radio button is only turned on by a tap, never off.
 		public override void Toggle ()

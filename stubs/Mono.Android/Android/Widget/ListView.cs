@@ -9,7 +9,7 @@ using Java.Interop;
 
 namespace Android.Widget
 {
-	public enum ChoiceMode { None = 0, Single = 1, Multiple = 2 }
+	public enum ChoiceMode { None = 0, Single = 1 }
 
 	public partial class ListView : AdapterView
 	{
@@ -19,7 +19,6 @@ namespace Android.Widget
 		public ListView (Context context) : base (context) { }
 		public ListView (Context context, IAttributeSet attrs) : base (context, attrs) { }
 		public ListView (Context context, IAttributeSet attrs, int defStyleAttr) : base (context, attrs) { }
-		protected ListView (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
 		internal override IAdapter RawAdapter => adapter;
 

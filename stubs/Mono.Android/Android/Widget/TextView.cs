@@ -24,7 +24,7 @@ namespace Android.Widget
 
 		protected TextView (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
-		public enum BufferType { Normal = 0, Spannable = 1, Editable = 2 }
+		public enum BufferType { Normal = 0 }
 
 		// Every setText tells the text watchers, as Android does, whether set by code or typed.
 		public event EventHandler<TextChangedEventArgs> TextChanged;
@@ -32,9 +32,8 @@ namespace Android.Widget
 		public string Text {
 			get => text;
 			set {
-				var before = text.Length;
 				text = value ?? "";
-				TextChanged?.Invoke (this, new TextChangedEventArgs (text, 0, before, text.Length));
+				TextChanged?.Invoke (this, new TextChangedEventArgs (text));
 			}
 		}
 
@@ -44,9 +43,7 @@ namespace Android.Widget
 		public IMovementMethod MovementMethod { get; set; }
 		public bool LinksClickable { get; set; } = true;
 		public Typeface Typeface { get; set; }
-		public int CurrentTextColor { get; private set; }
-
-		public void SetTextColor (Color color) => CurrentTextColor = color;
+		public void SetTextColor (Color color) { }
 
 		public override string ScreenText => text;
 	}
@@ -55,7 +52,6 @@ namespace Android.Widget
 	{
 		public EditText (Context context) : base (context) { }
 		public EditText (Context context, IAttributeSet attrs) : base (context, attrs) { }
-		protected EditText (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
 		public override string ScreenText => Text.Length > 0 || Hint == null ? Text : "(" + Hint + ")";
 	}
@@ -64,6 +60,5 @@ namespace Android.Widget
 	{
 		public Button (Context context) : base (context) { }
 		public Button (Context context, IAttributeSet attrs) : base (context, attrs) { }
-		protected Button (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 }

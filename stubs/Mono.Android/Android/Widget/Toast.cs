@@ -11,10 +11,7 @@ namespace Android.Widget
 
 		public Toast (Context context) { }
 
-		public ToastLength Duration { get; set; }
-
-		public static Toast MakeText (Context context, string text, ToastLength duration)
-			=> new Toast (context) { text = text, Duration = duration };
+		public static Toast MakeText (Context context, string text, ToastLength duration) => new Toast (context) { text = text };
 
 		public virtual void Show ()
 		{

@@ -5,15 +5,12 @@ namespace Android.Widget
 {
 	internal static class WidgetAttrs
 	{
-		const string AndroidNs = "http://schemas.android.com/apk/res/android";
-		const string AppNs = "http://schemas.android.com/apk/res-auto";
-
 		// android:name, else app:name, with @string/x resolved.
 		internal static string Get (IAttributeSet attrs, string name)
 		{
 			if (attrs == null)
 				return null;
-			var value = attrs.GetAttributeValue (AndroidNs, name) ?? attrs.GetAttributeValue (AppNs, name);
+			var value = attrs.GetAttributeValue (StandIn.XmlAttributeSet.AndroidNs, name) ?? attrs.GetAttributeValue (StandIn.XmlAttributeSet.AppNs, name);
 			return value == null ? null : StandIn.Host.ResolveString (value);
 		}
 
@@ -26,5 +23,4 @@ namespace Android.Widget
 		internal static int Int (IAttributeSet attrs, string name, int defaultValue)
 			=> int.TryParse (Get (attrs, name), out var value) ? value : defaultValue;
 	}
-
 }

@@ -1,6 +1,5 @@
 // Stand-in of the Android platform (no Android runs here): JavaCast, event helpers, type registry and attributes.
 using System;
-using System.Collections.Generic;
 using Android.Runtime;
 
 namespace Java.Interop
@@ -47,8 +46,6 @@ namespace Java.Interop
 
 	public static class TypeManager
 	{
-		static readonly Dictionary<string, Converter<string, Type>> packages = new Dictionary<string, Converter<string, Type>> ();
-
 		// mappings: sorted "java/name:Managed.Type, Assembly" entries.
 		public static string LookupTypeMapping (string [] mappings, string javaType)
 		{
@@ -58,18 +55,13 @@ namespace Java.Interop
 			return null;
 		}
 
-		public static void RegisterPackages (string [] packages, Converter<string, Type> [] lookups)
-		{
-			lock (TypeManager.packages)
-				for (int i = 0; i < packages.Length; i++)
-					TypeManager.packages [packages [i]] = lookups [i];
-		}
+		// No JVM asks for the managed type of a Java name: nothing to register with.
+		public static void RegisterPackages (string [] packages, Converter<string, Type> [] lookups) { }
 	}
 
 	[AttributeUsage (AttributeTargets.Class | AttributeTargets.Interface | AttributeTargets.Method, AllowMultiple = false)]
 	public sealed class JavaTypeParametersAttribute : Attribute
 	{
-		public JavaTypeParametersAttribute (string [] typeParameters) => TypeParameters = typeParameters;
-		public string [] TypeParameters { get; }
+		public JavaTypeParametersAttribute (string [] typeParameters) { }
 	}
 }

@@ -13,19 +13,13 @@ namespace Java.Interop
 		void UnregisterFromRuntime ();
 	}
 
-	public enum JniObjectReferenceType { Invalid, Local, Global, WeakGlobal }
+	public enum JniObjectReferenceType { Invalid, Local, Global }
 
 	public struct JniObjectReference
 	{
-		public JniObjectReference (IntPtr handle, JniObjectReferenceType type = JniObjectReferenceType.Invalid)
-		{
-			Handle = handle;
-			Type = type;
-		}
+		public JniObjectReference (IntPtr handle, JniObjectReferenceType type = JniObjectReferenceType.Invalid) => Handle = handle;
 
 		public IntPtr Handle { get; }
-		public JniObjectReferenceType Type { get; }
-		public bool IsValid => Handle != IntPtr.Zero;
 	}
 
 	// No JVM: every Java object a peer would wrap is just a fresh non-zero number.
@@ -62,19 +56,12 @@ namespace Java.Interop
 
 		public JavaException () { }
 		public JavaException (string message) : base (message) { }
-		public JavaException (string message, Exception innerException) : base (message, innerException) { }
 
 		public virtual JniPeerMembers JniPeerMembers => _members;
 		public JniObjectReference PeerReference => new JniObjectReference (handle, JniObjectReferenceType.Global);
 		public int JniIdentityHashCode => RuntimeHelpers.GetHashCode (this);
 		public void UnregisterFromRuntime () { }
 
-		public void Dispose ()
-		{
-			Dispose (true);
-			handle = IntPtr.Zero;
-		}
-
-		protected virtual void Dispose (bool disposing) { }
+		public void Dispose () => handle = IntPtr.Zero;
 	}
 }

@@ -5,36 +5,19 @@ namespace Java.Interop
 {
 	public class JniType
 	{
-		public JniType (string name)
-		{
-			Name = name;
-			PeerReference = new JniObjectReference (StandInHandles.New (), JniObjectReferenceType.Global);
-		}
-
-		public string Name { get; }
-		public JniObjectReference PeerReference { get; }
+		public JniObjectReference PeerReference { get; } = new JniObjectReference (StandInHandles.New (), JniObjectReferenceType.Global);
 	}
 
 	public class JniPeerMembers
 	{
-		public JniPeerMembers (string jniPeerTypeName, Type managedPeerType, bool isInterface = false)
-		{
-			JniPeerTypeName = jniPeerTypeName;
-			ManagedPeerType = managedPeerType;
-			JniPeerType = new JniType (jniPeerTypeName);
-			InstanceMethods = new JniInstanceMethods ();
-			InstanceFields = new JniInstanceFields ();
-			StaticMethods = new JniStaticMethods ();
-			StaticFields = new JniStaticFields ();
-		}
+		public JniPeerMembers (string jniPeerTypeName, Type managedPeerType, bool isInterface = false) => ManagedPeerType = managedPeerType;
 
-		public string JniPeerTypeName { get; }
 		public Type ManagedPeerType { get; }
-		public JniType JniPeerType { get; }
-		public JniInstanceMethods InstanceMethods { get; }
-		public JniInstanceFields InstanceFields { get; }
-		public JniStaticMethods StaticMethods { get; }
-		public JniStaticFields StaticFields { get; }
+		public JniType JniPeerType { get; } = new JniType ();
+		public JniInstanceMethods InstanceMethods { get; } = new JniInstanceMethods ();
+		public JniInstanceFields InstanceFields { get; } = new JniInstanceFields ();
+		public JniStaticMethods StaticMethods { get; } = new JniStaticMethods ();
+		public JniStaticFields StaticFields { get; } = new JniStaticFields ();
 	}
 
 	public sealed unsafe class JniInstanceMethods

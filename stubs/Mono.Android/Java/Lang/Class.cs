@@ -41,14 +41,6 @@ namespace Java.Lang
 		void Run ();
 	}
 
-	[Register ("java/lang/Runnable", DoNotGenerateAcw = true)]
-	public sealed partial class Runnable : Object, IRunnable
-	{
-		readonly Action handler;
-		public Runnable (Action handler) => this.handler = handler;
-		public void Run () => handler ();
-	}
-
 	[Register ("java/lang/AutoCloseable", DoNotGenerateAcw = true)]
 	public partial interface IAutoCloseable : IJavaObject, IJavaPeerable
 	{

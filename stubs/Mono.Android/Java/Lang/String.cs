@@ -8,9 +8,7 @@ namespace Java.Lang
 	[Register ("java/lang/CharSequence", DoNotGenerateAcw = true)]
 	public partial interface ICharSequence : IJavaObject, IJavaPeerable
 	{
-		char CharAt (int index);
 		int Length ();
-		ICharSequence SubSequenceFormatted (int start, int end);
 		string ToString ();
 	}
 
@@ -21,26 +19,15 @@ namespace Java.Lang
 
 		public String (string s) => value = s ?? throw new ArgumentNullException (nameof (s));
 
-		public char CharAt (int index) => value [index];
 		public int Length () => value.Length;
-		public ICharSequence SubSequenceFormatted (int start, int end) => new String (value.Substring (start, end - start));
 		public override string ToString () => value;
 		public override bool Equals (object obj) => obj is String s && s.value == value;
 		public override int GetHashCode () => value.GetHashCode ();
 	}
 
 	[Register ("java/lang/StringBuilder", DoNotGenerateAcw = true)]
-	public sealed partial class StringBuilder : Object, ICharSequence
+	public sealed partial class StringBuilder : Object
 	{
-		readonly System.Text.StringBuilder sb = new System.Text.StringBuilder ();
-
-		public StringBuilder () { }
-		public StringBuilder (string s) => sb.Append (s);
-
-		public StringBuilder Append (string s) { sb.Append (s); return this; }
-		public char CharAt (int index) => sb [index];
-		public int Length () => sb.Length;
-		public ICharSequence SubSequenceFormatted (int start, int end) => new String (sb.ToString (start, end - start));
-		public override string ToString () => sb.ToString ();
+		StringBuilder (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 }

@@ -12,7 +12,6 @@ namespace Java.Lang
 
 		public Throwable () => handle = StandInHandles.New ();
 		public Throwable (string message) : base (message) => handle = StandInHandles.New ();
-		public Throwable (string message, Throwable cause) : base (message, cause) => handle = StandInHandles.New ();
 		public Throwable (IntPtr handle, JniHandleOwnership transfer) => this.handle = handle;
 
 		public IntPtr Handle => handle;
@@ -27,33 +26,20 @@ namespace Java.Lang
 	[Register ("java/lang/Exception", DoNotGenerateAcw = true)]
 	public partial class Exception : Throwable
 	{
-		public Exception () { }
 		public Exception (string message) : base (message) { }
-		public Exception (string message, Throwable cause) : base (message, cause) { }
 		protected Exception (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 
 	[Register ("java/lang/RuntimeException", DoNotGenerateAcw = true)]
 	public partial class RuntimeException : Exception
 	{
-		public RuntimeException () { }
 		public RuntimeException (string message) : base (message) { }
-		public RuntimeException (string message, Throwable cause) : base (message, cause) { }
 		protected RuntimeException (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 
 	[Register ("java/lang/Error", DoNotGenerateAcw = true)]
-	public partial class Error : Throwable
-	{
-		public Error () { }
-		public Error (string message) : base (message) { }
-		protected Error (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-	}
+	public partial class Error : Throwable { }
 
 	[Register ("java/lang/AbstractMethodError", DoNotGenerateAcw = true)]
-	public partial class AbstractMethodError : Error
-	{
-		public AbstractMethodError () { }
-		public AbstractMethodError (string message) : base (message) { }
-	}
+	public partial class AbstractMethodError : Error { }
 }

@@ -3,15 +3,6 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Java.Nio
-{
-	[Register ("java/nio/Buffer", DoNotGenerateAcw = true)]
-	public abstract partial class Buffer : Java.Lang.Object
-	{
-		protected Buffer (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-	}
-}
-
 namespace Java.Nio.Charset
 {
 	[Register ("java/nio/charset/Charset", DoNotGenerateAcw = true)]

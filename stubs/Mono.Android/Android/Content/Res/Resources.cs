@@ -3,7 +3,6 @@ using System;
 using System.IO;
 using System.Linq;
 using Android.Runtime;
-using Android.Util;
 
 namespace Android.Content.Res
 {
@@ -11,14 +10,8 @@ namespace Android.Content.Res
 	public partial class Resources : Java.Lang.Object
 	{
 		internal static readonly Resources App = new Resources ();
-		DisplayMetrics metrics;
 
 		internal Resources () { }
-		protected Resources (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-
-		public static Resources System => App;
-
-		public DisplayMetrics DisplayMetrics => metrics ??= new DisplayMetrics ();
 
 		public string GetString (int id) => StandIn.Host.Value ("String", id) as string ?? throw NotFound (id);
 
@@ -39,12 +32,6 @@ namespace Android.Content.Res
 				: throw NotFound (id);
 		}
 
-		public int GetIdentifier (string name, string defType, string defPackage)
-			=> StandIn.Host.ResourceId (char.ToUpperInvariant (defType [0]) + defType.Substring (1), name);
-
-		public string GetResourceEntryName (int resid)
-			=> new [] { "Id", "Layout", "String", "Color", "Drawable", "Menu", "Array" }.Select (k => StandIn.Host.ResourceName (k, resid)).FirstOrDefault (n => n != null) ?? throw NotFound (resid);
-
 		static NotFoundException NotFound (int id) => new NotFoundException ("Resource ID #0x" + id.ToString ("x"));
 
 		[Register ("android/content/res/Resources$Theme", DoNotGenerateAcw = true)]
@@ -55,7 +42,6 @@ namespace Android.Content.Res
 
 		public partial class NotFoundException : Java.Lang.RuntimeException
 		{
-			public NotFoundException () { }
 			public NotFoundException (string name) : base (name) { }
 		}
 	}
@@ -68,24 +54,5 @@ namespace Android.Content.Res
 		AssetManager () { }
 
 		public Stream Open (string fileName) => File.OpenRead (Path.Combine (StandIn.Host.AssetsDir, fileName));
-
-		public string [] List (string path)
-		{
-			var dir = Path.Combine (StandIn.Host.AssetsDir, path ?? "");
-			return Directory.Exists (dir) ? Directory.GetFileSystemEntries (dir).Select (Path.GetFileName).OrderBy (n => n, StringComparer.Ordinal).ToArray () : new string [0];
-		}
-	}
-}
-
-namespace Android.Util
-{
-	[Register ("android/util/DisplayMetrics", DoNotGenerateAcw = true)]
-	public partial class DisplayMetrics : Java.Lang.Object
-	{
-		public float Density { get; set; } = StandIn.Host.ScreenDensity;
-		public float ScaledDensity { get; set; } = StandIn.Host.ScreenDensity;
-		public int DensityDpi { get; set; } = (int) (160 * StandIn.Host.ScreenDensity);
-		public int WidthPixels { get; set; } = StandIn.Host.ScreenWidth;
-		public int HeightPixels { get; set; } = StandIn.Host.ScreenHeight;
 	}
 }

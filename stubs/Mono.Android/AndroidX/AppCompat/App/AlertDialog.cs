@@ -34,7 +34,7 @@ namespace AndroidX.AppCompat.App
 			return text.ToString ().TrimEnd ();
 		}
 
-		// "positive", "negative", "neutral" press a button (its handler, then the dialog closes); "N" picks item N.
+		// "positive", "negative" press a button (its handler, then the dialog closes); "N" picks item N.
 		public override void Press (string which)
 		{
 			if (which == "cancel") {
@@ -86,7 +86,6 @@ namespace AndroidX.AppCompat.App
 
 			public Builder SetPositiveButton (string text, EventHandler<DialogClickEventArgs> handler) => SetButton ("positive", -1, text, handler);
 			public Builder SetNegativeButton (string text, EventHandler<DialogClickEventArgs> handler) => SetButton ("negative", -2, text, handler);
-			public Builder SetNeutralButton (string text, EventHandler<DialogClickEventArgs> handler) => SetButton ("neutral", -3, text, handler);
 
 			public Builder SetSingleChoiceItems (string [] items, int checkedItem, IDialogInterfaceOnClickListener listener)
 			{
@@ -96,8 +95,6 @@ namespace AndroidX.AppCompat.App
 				dialog.ListView.SetItemChecked (checkedItem, true);
 				return this;
 			}
-
-			public AlertDialog Create () => dialog;
 
 			public AlertDialog Show ()
 			{

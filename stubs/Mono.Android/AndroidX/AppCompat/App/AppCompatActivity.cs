@@ -17,14 +17,11 @@ namespace AndroidX.AppCompat.App
 		ActionBar actionBar;
 
 		public AppCompatActivity () { }
-		protected AppCompatActivity (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
 		// The theme's action bar, or the toolbar set with SetSupportActionBar.
 		public ActionBar SupportActionBar => actionBar ??= new StandInActionBar (this, null);
 
 		public void SetSupportActionBar (Toolbar toolbar) => actionBar = new StandInActionBar (this, toolbar);
-
-		public virtual bool OnSupportNavigateUp () => false;
 
 		sealed class StandInActionBar : ActionBar
 		{
@@ -50,19 +47,10 @@ namespace AndroidX.AppCompat.App
 	public abstract partial class ActionBar : Java.Lang.Object
 	{
 		public abstract string Title { get; set; }
-		public string Subtitle { get; set; }
-		public bool IsShowing { get; private set; } = true;
 		// Stand-in extra: whether the up/drawer button ("home") shows.
 		public bool HomeAsUpEnabled { get; private set; }
 
-		public void SetTitle (int resId) => Title = Android.App.Application.Context.GetString (resId);
 		public void SetDisplayHomeAsUpEnabled (bool showHomeAsUp) => HomeAsUpEnabled = showHomeAsUp;
-		public void SetHomeButtonEnabled (bool enabled) { }
-		public void SetDisplayShowHomeEnabled (bool showHome) { }
-		public void SetDisplayShowTitleEnabled (bool showTitle) { }
-		public void SetHomeAsUpIndicator (int resId) { }
-		public void Show () => IsShowing = true;
-		public void Hide () => IsShowing = false;
 	}
 
 	// Opens and closes the drawer when the action bar's home button is tapped.
@@ -71,19 +59,11 @@ namespace AndroidX.AppCompat.App
 	{
 		readonly DrawerLayout drawer;
 
-		public ActionBarDrawerToggle (Activity activity, DrawerLayout drawerLayout, int openDrawerContentDescRes, int closeDrawerContentDescRes)
-			: this (activity, drawerLayout, null, openDrawerContentDescRes, closeDrawerContentDescRes) { }
-
 		public ActionBarDrawerToggle (Activity activity, DrawerLayout drawerLayout, Toolbar toolbar, int openDrawerContentDescRes, int closeDrawerContentDescRes)
 		{
 			drawer = drawerLayout;
-			if (activity is AppCompatActivity a && toolbar == null)
-				a.SupportActionBar.SetDisplayHomeAsUpEnabled (true);
-			if (toolbar != null)
-				(activity as AppCompatActivity)?.SupportActionBar.SetDisplayHomeAsUpEnabled (true);
+			(activity as AppCompatActivity)?.SupportActionBar.SetDisplayHomeAsUpEnabled (true);
 		}
-
-		protected ActionBarDrawerToggle (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
 		public bool DrawerIndicatorEnabled { get; set; } = true;
 
@@ -103,14 +83,11 @@ namespace AndroidX.AppCompat.App
 
 		public virtual void OnDrawerOpened (View drawerView) { }
 		public virtual void OnDrawerClosed (View drawerView) { }
-		public virtual void OnDrawerSlide (View drawerView, float slideOffset) { }
-		public virtual void OnDrawerStateChanged (int newState) { }
 	}
 
 	[Register ("androidx/appcompat/app/AppCompatDialog", DoNotGenerateAcw = true)]
 	public partial class AppCompatDialog : Android.App.Dialog
 	{
 		public AppCompatDialog (Android.Content.Context context) : base (context) { }
-		public AppCompatDialog (Android.Content.Context context, int theme) : base (context, theme) { }
 	}
 }

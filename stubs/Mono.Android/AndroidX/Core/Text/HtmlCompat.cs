@@ -7,7 +7,6 @@ namespace AndroidX.Core.Text
 {
 	public partial class HtmlCompat : Java.Lang.Object
 	{
-		public const int FromHtmlModeLegacy = 0;
 		public const int FromHtmlModeCompact = 63;
 
 		HtmlCompat () { }

@@ -4,6 +4,5 @@ namespace AndroidX.Core.View
 	public sealed partial class GravityCompat
 	{
 		public const int Start = 8388611;
-		public const int End = 8388613;
 	}
 }

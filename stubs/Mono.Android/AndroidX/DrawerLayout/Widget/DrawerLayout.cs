@@ -62,7 +62,6 @@ namespace AndroidX.DrawerLayout.Widget
 		public void CloseDrawers () => CloseDrawer (Drawer);
 
 		public bool IsDrawerOpen (int drawerGravity) => open;
-		public bool IsDrawerOpen (View drawer) => open && drawer == Drawer;
 
 		public void SetDrawerLockMode (int lockMode)
 		{
@@ -79,8 +78,6 @@ namespace AndroidX.DrawerLayout.Widget
 		{
 			void OnDrawerClosed (View drawerView);
 			void OnDrawerOpened (View drawerView);
-			void OnDrawerSlide (View drawerView, float slideOffset);
-			void OnDrawerStateChanged (int newState);
 		}
 	}
 }

@@ -20,7 +20,6 @@ namespace AndroidX.Fragment.App
 		readonly List<Fragment> active = new List<Fragment> ();
 		readonly List<FragmentTransaction> backStack = new List<FragmentTransaction> ();
 		readonly List<Func<bool>> pending = new List<Func<bool>> ();
-		readonly List<IOnBackStackChangedListener> backStackListeners = new List<IOnBackStackChangedListener> ();
 		St state;
 		bool executing, posted;
 		int nextIndex;
@@ -30,21 +29,12 @@ namespace AndroidX.Fragment.App
 
 		internal FragmentActivity HostActivity => activity ?? ParentFragment?.Activity;
 
-		public IList<Fragment> Fragments => added.ToList ();
 		public int BackStackEntryCount => backStack.Count;
-		public IBackStackEntry GetBackStackEntryAt (int index) => backStack [index];
-		public bool IsDestroyed => state == St.Initial && (activity?.IsDestroyed ?? ParentFragment?.State == St.Initial);
 
 		public FragmentTransaction BeginTransaction () => new FragmentTransaction (this);
 
-		public Fragment FindFragmentById (int id)
-			=> added.LastOrDefault (f => f.ContainerId == id) ?? active.LastOrDefault (f => f.ContainerId == id);
-
 		public Fragment FindFragmentByTag (string tag)
 			=> tag == null ? null : added.LastOrDefault (f => f.FragmentTag == tag) ?? active.LastOrDefault (f => f.FragmentTag == tag);
-
-		public void AddOnBackStackChangedListener (IOnBackStackChangedListener listener) => backStackListeners.Add (listener);
-		public void RemoveOnBackStackChangedListener (IOnBackStackChangedListener listener) => backStackListeners.Remove (listener);
 
 		public void PopBackStack () => Enqueue (() => Pop (null, 0));
 		public void PopBackStack (string name, int flags) => Enqueue (() => Pop (name, flags));
@@ -53,12 +43,6 @@ namespace AndroidX.Fragment.App
 		{
 			ExecutePendingTransactions ();
 			return Run (() => Pop (null, 0));
-		}
-
-		public bool PopBackStackImmediate (string name, int flags)
-		{
-			ExecutePendingTransactions ();
-			return Run (() => Pop (name, flags));
 		}
 
 		// Commits and pops run later on the looper, all together, as on Android.
@@ -103,7 +87,7 @@ namespace AndroidX.Fragment.App
 			return changed;
 		}
 
-		List<Fragment> MenuFragments () => added.Where (f => f.HasOptionsMenu && !f.Hidden).ToList ();
+		List<Fragment> MenuFragments () => added.Where (f => f.HasOptionsMenu).ToList ();
 
 		internal int Commit (FragmentTransaction t, bool now)
 		{
@@ -128,8 +112,6 @@ namespace AndroidX.Fragment.App
 					Add (op.Fragment, op.ContainerId, op.Tag);
 					break;
 				case FragmentTransaction.Cmd.Remove: Remove (op.Fragment); break;
-				case FragmentTransaction.Cmd.Hide: SetHidden (op.Fragment, true); break;
-				case FragmentTransaction.Cmd.Show: SetHidden (op.Fragment, false); break;
 				case FragmentTransaction.Cmd.Detach:
 					op.Fragment.Detached = true; added.Remove (op.Fragment); op.Fragment.IsAddedToManager = false;
 					// Without reordering each op moves its fragment at once, so detach then attach rebuilds the view.
@@ -138,10 +120,8 @@ namespace AndroidX.Fragment.App
 				case FragmentTransaction.Cmd.Attach: Attach (op.Fragment); break;
 				case FragmentTransaction.Cmd.MaxLifecycle: op.Fragment.MaxLifecycle = op.Max; break;
 				}
-			if (t.AddToBackStackRequested) {
+			if (t.AddToBackStackRequested)
 				backStack.Add (t);
-				BackStackChanged ();
-			}
 			return true;
 		}
 
@@ -172,20 +152,11 @@ namespace AndroidX.Fragment.App
 							Add (f, f.ContainerId, f.FragmentTag);
 						break;
 					case FragmentTransaction.Cmd.Remove: Add (op.Fragment, op.ContainerId == 0 ? op.Fragment.ContainerId : op.ContainerId, op.Fragment.FragmentTag); break;
-					case FragmentTransaction.Cmd.Hide: SetHidden (op.Fragment, false); break;
-					case FragmentTransaction.Cmd.Show: SetHidden (op.Fragment, true); break;
 					case FragmentTransaction.Cmd.Detach: Attach (op.Fragment); break;
 					case FragmentTransaction.Cmd.Attach: op.Fragment.Detached = true; added.Remove (op.Fragment); op.Fragment.IsAddedToManager = false; break;
 					}
 			}
-			BackStackChanged ();
 			return true;
-		}
-
-		void BackStackChanged ()
-		{
-			foreach (var l in backStackListeners.ToArray ())
-				l.OnBackStackChanged ();
 		}
 
 		void Add (Fragment f, int containerId, string tag)
@@ -217,16 +188,6 @@ namespace AndroidX.Fragment.App
 			f.IsAddedToManager = true;
 			if (!added.Contains (f))
 				added.Add (f);
-		}
-
-		void SetHidden (Fragment f, bool hidden)
-		{
-			if (f.Hidden == hidden)
-				return;
-			f.Hidden = hidden;
-			if (f.View != null)
-				f.View.Visibility = hidden ? ViewStates.Gone : ViewStates.Visible;
-			f.OnHiddenChanged (hidden);
 		}
 
 		internal void DispatchState (St newState)
@@ -308,7 +269,6 @@ namespace AndroidX.Fragment.App
 					break;
 				case St.ViewCreated:
 					f.ChildManagerIfAny?.DispatchState (St.Created);
-					f.OnDestroyView ();
 					if (f.View?.Parent is ViewGroup container)
 						container.RemoveView (f.View);
 					f.View = null;
@@ -320,7 +280,6 @@ namespace AndroidX.Fragment.App
 					f.State = St.Attached;
 					break;
 				case St.Attached:
-					f.OnDetach ();
 					f.State = St.Initial;
 					f.DropChildManager ();
 					break;
@@ -342,18 +301,13 @@ namespace AndroidX.Fragment.App
 				view.Offscreen = f.Offscreen;
 				if (container != null && view.Parent == null)
 					container.AddView (view);
-				if (f.Hidden)
-					view.Visibility = ViewStates.Gone;
-				f.OnViewCreated (view, null);
 			}
-			f.OnActivityCreated (null);
-			f.OnViewStateRestored (null);
 		}
 
 		// Options menus: shown, menu-visible fragments with HasOptionsMenu, then their children.
 		internal void DispatchCreateOptionsMenu (IMenu menu, MenuInflater inflater)
 		{
-			foreach (var f in added.ToArray ().Where (f => !f.Hidden && f.State >= St.Created)) {
+			foreach (var f in added.ToArray ().Where (f => f.State >= St.Created)) {
 				if (f.HasOptionsMenu && f.MenuVisibility)
 					f.OnCreateOptionsMenu (menu, inflater);
 				f.ChildManagerIfAny?.DispatchCreateOptionsMenu (menu, inflater);
@@ -362,7 +316,7 @@ namespace AndroidX.Fragment.App
 
 		internal void DispatchPrepareOptionsMenu (IMenu menu)
 		{
-			foreach (var f in added.ToArray ().Where (f => !f.Hidden && f.State >= St.Created)) {
+			foreach (var f in added.ToArray ().Where (f => f.State >= St.Created)) {
 				if (f.HasOptionsMenu && f.MenuVisibility)
 					f.OnPrepareOptionsMenu (menu);
 				f.ChildManagerIfAny?.DispatchPrepareOptionsMenu (menu);
@@ -371,7 +325,7 @@ namespace AndroidX.Fragment.App
 
 		internal bool DispatchOptionsItemSelected (IMenuItem item)
 		{
-			foreach (var f in added.ToArray ().Where (f => !f.Hidden && f.State >= St.Created)) {
+			foreach (var f in added.ToArray ().Where (f => f.State >= St.Created)) {
 				if (f.HasOptionsMenu && f.MenuVisibility && f.OnOptionsItemSelected (item))
 					return true;
 				if (f.ChildManagerIfAny?.DispatchOptionsItemSelected (item) == true)
@@ -379,25 +333,12 @@ namespace AndroidX.Fragment.App
 			}
 			return false;
 		}
-
-		[Register ("androidx/fragment/app/FragmentManager$BackStackEntry", DoNotGenerateAcw = true)]
-		public partial interface IBackStackEntry : IJavaObject, Java.Interop.IJavaPeerable
-		{
-			int Id { get; }
-			string Name { get; }
-		}
-
-		[Register ("androidx/fragment/app/FragmentManager$OnBackStackChangedListener", DoNotGenerateAcw = true)]
-		public partial interface IOnBackStackChangedListener : IJavaObject, Java.Interop.IJavaPeerable
-		{
-			void OnBackStackChanged ();
-		}
 	}
 
 	[Register ("androidx/fragment/app/FragmentTransaction", DoNotGenerateAcw = true)]
-	public partial class FragmentTransaction : Java.Lang.Object, FragmentManager.IBackStackEntry
+	public partial class FragmentTransaction : Java.Lang.Object
 	{
-		internal enum Cmd { Add, Replace, Remove, Hide, Show, Detach, Attach, MaxLifecycle }
+		internal enum Cmd { Add, Replace, Remove, Detach, Attach, MaxLifecycle }
 
 		internal sealed class Op
 		{
@@ -413,9 +354,7 @@ namespace AndroidX.Fragment.App
 
 		internal FragmentTransaction (FragmentManager manager) => this.manager = manager;
 
-		public int Id => Index;
 		public string Name { get; private set; }
-		public bool IsEmpty => Ops.Count == 0;
 
 		FragmentTransaction Do (Cmd cmd, Fragment f, int containerId = 0, string tag = null)
 		{
@@ -423,14 +362,10 @@ namespace AndroidX.Fragment.App
 			return this;
 		}
 
-		public FragmentTransaction Add (Fragment fragment, string tag) => Do (Cmd.Add, fragment, 0, tag);
 		public FragmentTransaction Add (int containerViewId, Fragment fragment) => Do (Cmd.Add, fragment, containerViewId);
 		public FragmentTransaction Add (int containerViewId, Fragment fragment, string tag) => Do (Cmd.Add, fragment, containerViewId, tag);
 		public FragmentTransaction Replace (int containerViewId, Fragment fragment) => Do (Cmd.Replace, fragment, containerViewId);
-		public FragmentTransaction Replace (int containerViewId, Fragment fragment, string tag) => Do (Cmd.Replace, fragment, containerViewId, tag);
 		public FragmentTransaction Remove (Fragment fragment) => Do (Cmd.Remove, fragment);
-		public FragmentTransaction Hide (Fragment fragment) => Do (Cmd.Hide, fragment);
-		public FragmentTransaction Show (Fragment fragment) => Do (Cmd.Show, fragment);
 		public FragmentTransaction Detach (Fragment fragment) => Do (Cmd.Detach, fragment);
 		public FragmentTransaction Attach (Fragment fragment) => Do (Cmd.Attach, fragment);
 
@@ -448,14 +383,7 @@ namespace AndroidX.Fragment.App
 			return this;
 		}
 
-		public FragmentTransaction SetReorderingAllowed (bool reorderingAllowed) => this;
-		public FragmentTransaction SetTransition (int transit) => this;
-		public FragmentTransaction SetCustomAnimations (int enter, int exit) => this;
-		public FragmentTransaction SetCustomAnimations (int enter, int exit, int popEnter, int popExit) => this;
-
 		public int Commit () => DoCommit (false);
-		public int CommitAllowingStateLoss () => DoCommit (false);
-		public void CommitNow () => DoCommit (true);
 		public void CommitNowAllowingStateLoss () => DoCommit (true);
 
 		int DoCommit (bool now)

@@ -11,16 +11,14 @@ namespace AndroidX.RecyclerView.Widget
 	public partial class RecyclerView : ViewGroup
 	{
 		Adapter adapter;
-		LayoutManager layoutManager;
 		readonly List<ViewHolder> holders = new List<ViewHolder> (); // one per item, bound at each draw
 
 		public RecyclerView (Context context) : base (context) { }
 		public RecyclerView (Context context, IAttributeSet attrs) : base (context, attrs) { }
-		protected RecyclerView (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
 		public virtual void SetAdapter (Adapter adapter) => this.adapter = adapter;
 
-		public virtual void SetLayoutManager (LayoutManager layout) => layoutManager = layout;
+		public virtual void SetLayoutManager (LayoutManager layout) { }
 
 		public ViewHolder FindViewHolderForAdapterPosition (int position)
 		{
@@ -33,7 +31,6 @@ namespace AndroidX.RecyclerView.Widget
 			holders.Clear ();
 			for (int i = 0; adapter != null && i < adapter.ItemCount; i++) {
 				var holder = adapter.OnCreateViewHolder (this, adapter.GetItemViewType (i));
-				holder.AdapterPosition = i;
 				adapter.OnBindViewHolder (holder, i);
 				holders.Add (holder);
 			}
@@ -65,7 +62,6 @@ namespace AndroidX.RecyclerView.Widget
 			protected ViewHolder (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
 			public View ItemView { get; set; }
-			public int AdapterPosition { get; internal set; } = -1;
 		}
 
 		public abstract partial class LayoutManager : Java.Lang.Object
@@ -77,10 +73,7 @@ namespace AndroidX.RecyclerView.Widget
 	public partial class LinearLayoutManager : RecyclerView.LayoutManager
 	{
 		public const int Horizontal = 0;
-		public const int Vertical = 1;
 
-		public LinearLayoutManager (Context context, int orientation, bool reverseLayout) => Orientation = orientation;
-
-		public int Orientation { get; set; }
+		public LinearLayoutManager (Context context, int orientation, bool reverseLayout) { }
 	}
 }

@@ -17,8 +17,6 @@ namespace AndroidX.SwipeRefreshLayout.Widget
 
 		public bool Refreshing { get; set; }
 
-		public event EventHandler Refresh;
-
 		public void SetOnRefreshListener (IOnRefreshListener listener) => this.listener = listener;
 
 		// Stand-in extra: what the user's pull-down does (shows the spinner, then tells the listener).
@@ -26,7 +24,6 @@ namespace AndroidX.SwipeRefreshLayout.Widget
 		{
 			Refreshing = true;
 			listener?.OnRefresh ();
-			Refresh?.Invoke (this, EventArgs.Empty);
 		}
 
 		public override string ScreenText => Refreshing ? "[refreshing]" : null;

@@ -13,7 +13,6 @@ namespace AndroidX.ViewPager.Widget
 		public const int PositionNone = -2;
 
 		public PagerAdapter () { }
-		protected PagerAdapter (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
 		public abstract int Count { get; }
 		public abstract bool IsViewFromObject (View view, Java.Lang.Object @object);

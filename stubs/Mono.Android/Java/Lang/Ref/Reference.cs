@@ -29,8 +29,5 @@ namespace Java.Lang.Ref
 	}
 
 	[Register ("java/lang/ref/ReferenceQueue", DoNotGenerateAcw = true)]
-	public partial class ReferenceQueue : Object
-	{
-		public ReferenceQueue () { }
-	}
+	public partial class ReferenceQueue : Object { }
 }

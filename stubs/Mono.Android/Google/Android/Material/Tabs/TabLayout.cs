@@ -14,14 +14,13 @@ namespace Google.Android.Material.Tabs
 	{
 		readonly List<Tab> tabs = new List<Tab> ();
 		ViewPager pager;
-		int selectedIndicatorColor;
 
 		public TabLayout (Context context) : base (context) { }
 		public TabLayout (Context context, IAttributeSet attrs) : base (context, attrs) { }
 
 		public void SetupWithViewPager (ViewPager viewPager) => pager = viewPager;
 
-		public void SetSelectedTabIndicatorColor (int color) => selectedIndicatorColor = color;
+		public void SetSelectedTabIndicatorColor (int color) { }
 
 		// Nested in a ViewPager (a decor child) the layout follows that pager without a setup call.
 		ViewPager Pager => pager ?? Parent as ViewPager;

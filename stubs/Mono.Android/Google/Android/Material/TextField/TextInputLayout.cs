@@ -1,4 +1,4 @@
-// Stand-in of the Android platform (no Android runs here): TextInputLayout (a labelled EditText with an error line) and TextInputEditText.
+// Stand-in of the Android platform (no Android runs here): TextInputLayout (a labelled EditText with an error line).
 using Android.Content;
 using Android.Util;
 using Android.Views;
@@ -36,11 +36,5 @@ namespace Google.Android.Material.TextField
 				return string.IsNullOrEmpty (Error) ? label : (label + " [error: " + Error + "]").Trim ();
 			}
 		}
-	}
-
-	public partial class TextInputEditText : EditText
-	{
-		public TextInputEditText (Context context) : base (context) { }
-		public TextInputEditText (Context context, IAttributeSet attrs) : base (context, attrs) { }
 	}
 }
