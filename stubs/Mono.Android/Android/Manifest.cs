@@ -9,7 +9,6 @@ namespace Android
 			public const string Bluetooth = "android.permission.BLUETOOTH";
 			public const string BluetoothAdmin = "android.permission.BLUETOOTH_ADMIN";
 			public const string BluetoothScan = "android.permission.BLUETOOTH_SCAN";
-			public const string Internet = "android.permission.INTERNET";
 			public const string ReadCalendar = "android.permission.READ_CALENDAR";
 			public const string WriteCalendar = "android.permission.WRITE_CALENDAR";
 		}

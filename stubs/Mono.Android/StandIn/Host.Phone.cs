@@ -29,12 +29,10 @@ namespace StandIn
 	{
 		// Permissions granted at install (normal ones); runtime ones join when the user allows them.
 		public static HashSet<string> GrantedPermissions { get; } = new HashSet<string> {
-			Android.Manifest.Permission.Internet, Android.Manifest.Permission.Bluetooth, Android.Manifest.Permission.BluetoothAdmin,
+			Android.Manifest.Permission.Bluetooth, Android.Manifest.Permission.BluetoothAdmin,
 		};
 		static readonly HashSet<string> denied = new HashSet<string> ();
 
-		// Answers requests at once when set (true = allow); null leaves them pending for AnswerPermissions.
-		public static Func<string [], bool> PermissionAnswer { get; set; }
 		public static PermissionRequest PendingPermissionRequest { get; private set; }
 		// A StartActivityForResult the app cannot serve itself (camera, gallery...), waiting for AnswerActivityResult.
 		public static ActivityResultRequest PendingActivityResult { get; private set; }
@@ -47,10 +45,7 @@ namespace StandIn
 			var request = new PermissionRequest (activity, permissions, requestCode);
 			if (permissions.All (IsGranted))
 				Post (() => Deliver (request, true));
-			else if (PermissionAnswer != null) {
-				var grant = PermissionAnswer (permissions);
-				Post (() => Deliver (request, grant));
-			} else
+			else
 				PendingPermissionRequest = request;
 		}
 
@@ -76,13 +71,10 @@ namespace StandIn
 				r.Activity.OnRequestPermissionsResult (r.RequestCode, r.Permissions, results);
 		}
 
-		// Intents no app activity serves: ACTION_VIEW of a web address opens the browser; a request for a result waits for the device.
+		// Intents no app activity serves: a request for a result waits for the device.
 		static Type ExternalIntent (Activity from, Intent intent, int requestCode)
 		{
-			if (intent.Action == Intent.ActionView && intent.Data != null)
-				lock (OpenedUrls)
-					OpenedUrls.Add (intent.Data.ToString ());
-			else if (requestCode >= 0 && from != null)
+			if (requestCode >= 0 && from != null)
 				PendingActivityResult = new ActivityResultRequest (from, intent, requestCode);
 			return null;
 		}

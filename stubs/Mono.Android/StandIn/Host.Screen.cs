@@ -21,7 +21,7 @@ namespace StandIn
 
 		public static List<string> Toasts { get; } = new List<string> ();
 		public static List<(string Title, string Text)> Notifications { get; } = new List<(string, string)> ();
-		// Addresses handed to the browser (Browser.OpenAsync, ACTION_VIEW intents), newest last.
+		// Addresses handed to the browser (Browser.OpenAsync), newest last.
 		public static List<string> OpenedUrls { get; } = new List<string> ();
 		static int urlsShown;
 

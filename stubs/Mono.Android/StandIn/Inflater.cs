@@ -132,7 +132,7 @@ namespace StandIn
 				view.Tag = Host.ResolveString (tag);
 			var bg = attrs.GetAttributeValue (XmlAttributeSet.AndroidNs, "background");
 			if (bg != null && Host.ParseReference (bg) is { } r && r.kind == "Drawable")
-				view.Background = new ResourceDrawable (Host.ResourceId ("Drawable", r.name));
+				view.Background = new ResourceDrawable ();
 		}
 
 		// TextView -> Android.Widget/Views/Webkit; androidx.a.b.C -> AndroidX.A.B.C; com.google.android.material.x.Y ->

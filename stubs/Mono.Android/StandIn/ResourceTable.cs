@@ -18,7 +18,7 @@ namespace StandIn
 		static Dictionary<(string kind, string name), object> values;
 		static int nextDynamicId = 0x7f200000;
 
-		// Id names of views and menu items ("loginButton"); null for an unknown id.
+		// Id names of views and menu items (the name after "@+id/"); null for an unknown id.
 		public static string IdName (int id) => ResourceName ("Id", id);
 		// The designer id of a name; a name the designer lacks (e.g. "@+id/x" only in XML) gets an id of its own.
 		public static int IdOf (string name) => ResourceId ("Id", name, true);

@@ -18,11 +18,7 @@ namespace Android.Content
 		void OnClick (IDialogInterface dialog, int which);
 	}
 
-	public partial class DialogClickEventArgs : EventArgs
-	{
-		public DialogClickEventArgs (int which) => Which = which;
-		public int Which { get; }
-	}
+	public partial class DialogClickEventArgs : EventArgs { }
 
 	[Register ("android/content/SharedPreferences", DoNotGenerateAcw = true)]
 	public partial interface ISharedPreferences : IJavaObject, IJavaPeerable

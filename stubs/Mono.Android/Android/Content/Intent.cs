@@ -8,7 +8,6 @@ namespace Android.Content
 	[Register ("android/content/Intent", DoNotGenerateAcw = true)]
 	public partial class Intent : Java.Lang.Object, IParcelable
 	{
-		public const string ActionView = "android.intent.action.VIEW";
 		public const string ActionGetContent = "android.intent.action.GET_CONTENT";
 
 		public Intent () { }

@@ -11,15 +11,9 @@ namespace Android.Text
 	[Register ("android/text/Spanned", DoNotGenerateAcw = true)]
 	public partial interface ISpanned : ICharSequence { }
 
-	[Register ("android/text/Spannable", DoNotGenerateAcw = true)]
-	public partial interface ISpannable : ISpanned
-	{
-		void SetSpan (Java.Lang.Object what, int start, int end, SpanTypes flags);
-	}
-
 	// The text only: spans are checked but not kept (the text screen shows only the text).
 	[Register ("android/text/SpannableString", DoNotGenerateAcw = true)]
-	public partial class SpannableString : Java.Lang.Object, ISpannable
+	public partial class SpannableString : Java.Lang.Object, ISpanned
 	{
 		readonly string text;
 
@@ -59,11 +53,8 @@ namespace Android.Text.Method
 
 namespace Android.Text.Style
 {
-	[Register ("android/text/style/CharacterStyle", DoNotGenerateAcw = true)]
-	public abstract partial class CharacterStyle : Java.Lang.Object { }
-
 	[Register ("android/text/style/ForegroundColorSpan", DoNotGenerateAcw = true)]
-	public partial class ForegroundColorSpan : CharacterStyle
+	public partial class ForegroundColorSpan : Java.Lang.Object
 	{
 		public ForegroundColorSpan (Android.Graphics.Color color) { }
 	}

@@ -26,8 +26,6 @@ namespace Android.Views
 		bool IsEnabled { get; }
 		IMenuItem SetVisible (bool visible);
 		IMenuItem SetEnabled (bool enabled);
-		IMenuItem SetCheckable (bool checkable);
-		IMenuItem SetChecked (bool @checked);
 	}
 
 	[Register ("android/view/MenuInflater", DoNotGenerateAcw = true)]
@@ -35,7 +33,7 @@ namespace Android.Views
 	{
 		public MenuInflater (Context context) { }
 
-		// Items of <ResourcesDir>/menu/<name>.xml (groups and sub-menus flattened): id, title, visible, enabled, checkable, checked.
+		// Items of <ResourcesDir>/menu/<name>.xml (groups and sub-menus flattened): id, title, visible, enabled.
 		public virtual void Inflate (int menuRes, IMenu menu)
 		{
 			var name = StandIn.Host.ResourceName ("Menu", menuRes);
@@ -60,9 +58,7 @@ namespace Android.Views
 				if (e.Name.LocalName != "item")
 					continue;
 				var item = menu.Add (groupId, id < 0 ? 0 : id, attrs.GetAttributeIntValue (ns, "orderInCategory", 0), StandIn.Host.ResolveString (attrs.GetAttributeValue (ns, "title")))
-					.SetVisible (visible).SetEnabled (enabled)
-					.SetCheckable (attrs.GetAttributeBooleanValue (ns, "checkable", false))
-					.SetChecked (attrs.GetAttributeBooleanValue (ns, "checked", false));
+					.SetVisible (visible).SetEnabled (enabled);
 				foreach (var sub in e.Elements ().Where (s => s.Name.LocalName == "menu"))
 					Add (sub, menu, groupId, visible, enabled);
 			}
@@ -99,15 +95,11 @@ namespace StandIn
 		public Java.Lang.ICharSequence TitleFormatted => Title == null ? null : new Java.Lang.String (Title);
 		public bool IsVisible { get; private set; } = true;
 		public bool IsEnabled { get; private set; } = true;
-		public bool IsCheckable { get; private set; }
-		public bool IsChecked { get; private set; }
 
 		public Android.Views.IMenuItem SetVisible (bool visible) { IsVisible = visible; return this; }
 		public Android.Views.IMenuItem SetEnabled (bool enabled) { IsEnabled = enabled; return this; }
-		public Android.Views.IMenuItem SetCheckable (bool checkable) { IsCheckable = checkable; return this; }
-		public Android.Views.IMenuItem SetChecked (bool @checked) { IsChecked = @checked; return this; }
 
 		public override string ToString () => (Host.IdName (ItemId) ?? ItemId.ToString ()) + (Title != null ? " \"" + Title + "\"" : "")
-			+ (IsCheckable ? (IsChecked ? " [x]" : " [ ]") : "") + (IsEnabled ? "" : " [disabled]");
+			+ (IsEnabled ? "" : " [disabled]");
 	}
 }

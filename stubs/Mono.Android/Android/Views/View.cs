@@ -54,7 +54,6 @@ namespace Android.Views
 		public virtual ViewGroup.LayoutParams LayoutParameters { get; set; }
 		public bool SaveEnabled { get; set; } = true;
 		public bool KeepScreenOn { get; set; }
-		public virtual bool Clickable { get; set; }
 
 		// Nothing takes focus on the text screen.
 		public bool RequestFocus () => false;
@@ -68,7 +67,7 @@ namespace Android.Views
 
 		// Clicks: SetOnClickListener replaces the Click event's listener and the other way round, as in Xamarin.
 		public event EventHandler Click {
-			add { if (clickListener != null) { clickListener = null; click = null; } click += value; Clickable = true; }
+			add { if (clickListener != null) { clickListener = null; click = null; } click += value; }
 			remove => click -= value;
 		}
 
@@ -76,7 +75,6 @@ namespace Android.Views
 		{
 			clickListener = l;
 			click = null;
-			Clickable |= l != null;
 		}
 
 		public virtual bool PerformClick ()
@@ -94,14 +92,7 @@ namespace Android.Views
 
 		public virtual bool DispatchTouchEvent (MotionEvent e) => OnTouchEvent (e);
 
-		public virtual bool OnTouchEvent (MotionEvent e)
-		{
-			if (!Clickable || !Enabled)
-				return false;
-			if (e.Action == MotionEventActions.Up)
-				PerformClick ();
-			return true;
-		}
+		public virtual bool OnTouchEvent (MotionEvent e) => false;
 
 		// Measure and layout: every view fills its parent (no real geometry); the host runs a pass after changes.
 		public int Left { get; private set; }
@@ -148,8 +139,7 @@ namespace Android.Views
 			StandIn.Host.ScheduleTraversal ();
 		}
 
-		// Nothing is drawn on screen; Draw runs OnDraw for a caller that hands in its own canvas.
-		public virtual void Draw (Canvas canvas) => OnDraw (canvas);
+		// Nothing is drawn on screen.
 		protected virtual void OnDraw (Canvas canvas) { }
 
 		public static partial class MeasureSpec

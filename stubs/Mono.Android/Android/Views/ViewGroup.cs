@@ -2,7 +2,6 @@
 using System;
 using System.Collections.Generic;
 using Android.Content;
-using Android.Graphics;
 using Android.Runtime;
 using Android.Util;
 using Java.Interop;
@@ -94,19 +93,6 @@ namespace Android.Views
 			foreach (var c in children.ToArray ())
 				if (c.Visibility != ViewStates.Gone)
 					c.Layout (0, 0, c.MeasuredWidth > 0 ? c.MeasuredWidth : r - l, c.MeasuredHeight > 0 ? c.MeasuredHeight : b - t);
-		}
-
-		public override void Draw (Canvas canvas)
-		{
-			base.Draw (canvas);
-			DispatchDraw (canvas);
-		}
-
-		protected virtual void DispatchDraw (Canvas canvas)
-		{
-			foreach (var c in children.ToArray ())
-				if (c.Visibility == ViewStates.Visible)
-					c.Draw (canvas);
 		}
 
 		// Sizes are not kept: every child fills its group on the stand-in screen.

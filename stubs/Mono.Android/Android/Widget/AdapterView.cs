@@ -71,7 +71,7 @@ namespace Android.Widget
 				handled = true;
 			}
 			if (ItemClick != null) {
-				ItemClick (this, new ItemClickEventArgs (this, view, position, id));
+				ItemClick (this, new ItemClickEventArgs (position));
 				handled = true;
 			}
 			return handled;
@@ -99,18 +99,9 @@ namespace Android.Widget
 
 		public partial class ItemClickEventArgs : EventArgs
 		{
-			public ItemClickEventArgs (AdapterView parent, View view, int position, long id)
-			{
-				Parent = parent;
-				View = view;
-				Position = position;
-				Id = id;
-			}
+			public ItemClickEventArgs (int position) => Position = position;
 
-			public AdapterView Parent { get; }
-			public View View { get; }
 			public int Position { get; }
-			public long Id { get; }
 		}
 	}
 }

@@ -9,9 +9,9 @@ namespace Java.IO
 	public partial interface ISerializable : IJavaObject, IJavaPeerable { }
 
 	[Register ("java/io/Closeable", DoNotGenerateAcw = true)]
-	public partial interface ICloseable : Java.Lang.IAutoCloseable
+	public partial interface ICloseable : IJavaObject, IJavaPeerable
 	{
-		new void Close ();
+		void Close ();
 	}
 
 	[Register ("java/io/Flushable", DoNotGenerateAcw = true)]

@@ -41,12 +41,6 @@ namespace Java.Lang
 		void Run ();
 	}
 
-	[Register ("java/lang/AutoCloseable", DoNotGenerateAcw = true)]
-	public partial interface IAutoCloseable : IJavaObject, IJavaPeerable
-	{
-		void Close ();
-	}
-
 	[Register ("java/lang/Cloneable", DoNotGenerateAcw = true)]
 	public partial interface ICloneable : IJavaObject, IJavaPeerable { }
 

@@ -8,11 +8,8 @@ namespace Java.Security
 	[Register ("java/security/Principal", DoNotGenerateAcw = true)]
 	public partial interface IPrincipal : IJavaObject, IJavaPeerable { }
 
-	[Register ("java/security/Key", DoNotGenerateAcw = true)]
-	public partial interface IKey : Java.IO.ISerializable { }
-
 	[Register ("java/security/PrivateKey", DoNotGenerateAcw = true)]
-	public partial interface IPrivateKey : IKey { }
+	public partial interface IPrivateKey : Java.IO.ISerializable { }
 }
 
 namespace Java.Security.Cert

@@ -28,7 +28,7 @@ namespace Android.Content.Res
 			if (StandIn.Host.Value ("Color", id) is int argb)
 				return new Android.Graphics.Drawables.ColorDrawable (new Android.Graphics.Color (argb));
 			return StandIn.Host.ResourceName ("Drawable", id) != null || id >= 0x01080000 && id < 0x01090000
-				? new StandIn.ResourceDrawable (id)
+				? new StandIn.ResourceDrawable ()
 				: throw NotFound (id);
 		}
 

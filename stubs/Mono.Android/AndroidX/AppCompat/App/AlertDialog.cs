@@ -12,8 +12,8 @@ namespace AndroidX.AppCompat.App
 		string message;
 		string [] items;
 		IDialogInterfaceOnClickListener itemsListener;
-		readonly Dictionary<string, (string Text, EventHandler<DialogClickEventArgs> Handler, int Which)> buttons =
-			new Dictionary<string, (string, EventHandler<DialogClickEventArgs>, int)> ();
+		readonly Dictionary<string, (string Text, EventHandler<DialogClickEventArgs> Handler)> buttons =
+			new Dictionary<string, (string, EventHandler<DialogClickEventArgs>)> ();
 
 		protected AlertDialog (Context context) : base (context) { }
 
@@ -50,7 +50,7 @@ namespace AndroidX.AppCompat.App
 			}
 			if (!buttons.TryGetValue (which, out var button))
 				throw new ArgumentException ("The dialog has no " + which + " button");
-			button.Handler?.Invoke (this, new DialogClickEventArgs (button.Which));
+			button.Handler?.Invoke (this, new DialogClickEventArgs ());
 			Dismiss ();
 		}
 
@@ -78,14 +78,14 @@ namespace AndroidX.AppCompat.App
 				return this;
 			}
 
-			Builder SetButton (string which, int code, string text, EventHandler<DialogClickEventArgs> handler)
+			Builder SetButton (string which, string text, EventHandler<DialogClickEventArgs> handler)
 			{
-				dialog.buttons [which] = (text, handler, code);
+				dialog.buttons [which] = (text, handler);
 				return this;
 			}
 
-			public Builder SetPositiveButton (string text, EventHandler<DialogClickEventArgs> handler) => SetButton ("positive", -1, text, handler);
-			public Builder SetNegativeButton (string text, EventHandler<DialogClickEventArgs> handler) => SetButton ("negative", -2, text, handler);
+			public Builder SetPositiveButton (string text, EventHandler<DialogClickEventArgs> handler) => SetButton ("positive", text, handler);
+			public Builder SetNegativeButton (string text, EventHandler<DialogClickEventArgs> handler) => SetButton ("negative", text, handler);
 
 			public Builder SetSingleChoiceItems (string [] items, int checkedItem, IDialogInterfaceOnClickListener listener)
 			{

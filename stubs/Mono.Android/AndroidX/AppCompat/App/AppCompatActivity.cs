@@ -74,7 +74,7 @@ namespace AndroidX.AppCompat.App
 			if (item == null || item.ItemId != Android.Resource.Id.Home || !DrawerIndicatorEnabled)
 				return false;
 			var mode = drawer.GetDrawerLockMode (GravityCompat.Start);
-			if (drawer.IsDrawerOpen (GravityCompat.Start) && mode != DrawerLayout.LockModeLockedOpen)
+			if (drawer.IsDrawerOpen (GravityCompat.Start))
 				drawer.CloseDrawer (GravityCompat.Start);
 			else if (mode != DrawerLayout.LockModeLockedClosed)
 				drawer.OpenDrawer (GravityCompat.Start);

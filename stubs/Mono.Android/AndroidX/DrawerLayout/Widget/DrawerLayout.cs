@@ -13,7 +13,6 @@ namespace AndroidX.DrawerLayout.Widget
 	{
 		public const int LockModeUnlocked = 0;
 		public const int LockModeLockedClosed = 1;
-		public const int LockModeLockedOpen = 2;
 
 		readonly List<IDrawerListener> listeners = new List<IDrawerListener> ();
 		int lockMode;
@@ -68,8 +67,6 @@ namespace AndroidX.DrawerLayout.Widget
 			this.lockMode = lockMode;
 			if (lockMode == LockModeLockedClosed)
 				CloseDrawers ();
-			else if (lockMode == LockModeLockedOpen)
-				OpenDrawer (Drawer);
 		}
 
 		public int GetDrawerLockMode (int edgeGravity) => lockMode;

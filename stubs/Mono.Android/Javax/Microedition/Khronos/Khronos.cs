@@ -5,11 +5,8 @@ using Java.Interop;
 
 namespace Javax.Microedition.Khronos.Egl
 {
-	[Register ("javax/microedition/khronos/egl/EGL", DoNotGenerateAcw = true)]
-	public partial interface IEGL : IJavaObject, IJavaPeerable { }
-
 	[Register ("javax/microedition/khronos/egl/EGL10", DoNotGenerateAcw = true)]
-	public partial interface IEGL10 : IEGL { }
+	public partial interface IEGL10 : IJavaObject, IJavaPeerable { }
 
 	[Register ("javax/microedition/khronos/egl/EGLConfig", DoNotGenerateAcw = true)]
 	public abstract partial class EGLConfig : Java.Lang.Object
