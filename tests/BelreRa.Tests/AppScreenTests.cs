@@ -96,8 +96,13 @@ public class AppScreenTests
         SignedIn("student", "menu Timetable", "pick asOfSpinner Winter Term -", "tap timetable_pager Thursday"));
 
     [Fact]
-    public void TimetableAsyncPage() => Assert.Contains("GNED1201 - Film and Society | Online",
-        SignedIn("student", "menu Timetable", "tap timetable_pager Online"));
+    public void TimetableAsyncPage()
+    {
+        Assert.Contains("GNED1201 - Film and Society | Online", SignedIn("student", "menu Timetable", "tap timetable_pager Online"));
+        string screen = Do("pick asOfSpinner Winter Term -");
+        Assert.Contains("GNED1302 - Psychology of Everyday Life | Online", screen);
+        Assert.DoesNotContain("GNED1201", screen);
+    }
 
     [Fact]
     public void TimetableCalendarExport()

@@ -250,7 +250,7 @@ public class ServerRulesTests
         await With(Student, "student/timetables/dates", """
             [{"term":{"termCode":"A"},"asOfDate":"$day-20d","endDate":"$day-1d"},
              {"term":{"termCode":"B"},"asOfDate":"$day-10d","endDate":"$day"},
-             {"term":{"termCode":"C"},"asOfDate":"$day-2d","endDate":"$day+30d"},
+             {"term":{"termCode":"C"},"asOfDate":"$day-2d","endDate":null},
              {"term":{"termCode":"D"},"asOfDate":"$day+5d","endDate":"$day+60d"}]
             """, async () =>
         {

@@ -49,14 +49,9 @@ namespace BrinoTor.Droid.Adapters
         /// </summary>
         public override int GetItemPosition(Java.Lang.Object @object)
         {
-            // Day pages return PositionNone so NotifyDataSetChanged rebuilds them. The async page
-            // keeps its position.
-            if (@object is TimetableDayFragment)
-            {
-                return PositionNone;
-            }
-
-            return PositionUnchanged;
+            // Every page, the async page too, returns PositionNone so NotifyDataSetChanged rebuilds
+            // it.
+            return PositionNone;
         }
 
         public override Java.Lang.ICharSequence GetPageTitleFormatted(int position) => new Java.Lang.String(daysOfTheWeek[position]);

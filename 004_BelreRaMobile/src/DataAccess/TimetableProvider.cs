@@ -49,9 +49,9 @@ namespace BelreRa.Mobile.DataAccess
             dates = await ApiCommunicator.Instance.GetModelData<IList<TimetableDate>>(APIPaths.GetStudentTimetableDates(), AppUser.Instance.Token).ConfigureAwait(false);
             if (dates != null)
             {
-                // Compared with midnight today, so a date whose EndDate is today is still kept. An
-                // empty result still counts as success.
-                TimetableDates = dates.Where(date => date.EndDate >= DateTime.Now.Date).ToList();
+                // Compared with midnight today, so a date whose EndDate is today is still kept; a
+                // null EndDate is open-ended. An empty result still counts as success.
+                TimetableDates = dates.Where(date => date.EndDate == null || date.EndDate >= DateTime.Now.Date).ToList();
             }
 
             return TimetableDates != null;
