@@ -66,7 +66,9 @@ namespace BrinoTor.Droid
             {
                 // The image bytes are decoded again on every draw.
                 Bitmap bitmap = Utility.BytesToBitmap(LabStatMap.Image);
-                canvas.DrawBitmap(bitmap, Matrix.IdentityMatrix, p);
+                var matrix = new Matrix();
+                matrix.PreScale(scaleX, scaleY);
+                canvas.DrawBitmap(bitmap, matrix, p);
             }
 
             foreach (var station in Stations)

@@ -1,4 +1,5 @@
 using Android.Content;
+using Android.Graphics;
 using Android.Graphics.Drawables;
 using Android.Provider;
 using Android.Views;
@@ -6,9 +7,11 @@ using Android.Widget;
 using BelreRa.Api.Model;
 using BelreRa.Api.Model.Internal;
 using BelreRa.Api.Model.Views;
+using BelreRa.MobileApi.Model;
 using BrinoTor.Droid;
 using BrinoTor.Droid.Adapters;
 using Google.Android.Material.TextField;
+using SkiaSharp;
 using StandIn;
 using Xunit;
 using Calendar = BrinoTor.Droid.Calendar;
@@ -187,5 +190,19 @@ public class AppRulesTests
         var adapter = new FinalGradesTermAdapter(App) { FinalGradeTerms = new List<FinalGradeTerm> { term } };
         Assert.Equal("Enrolled", adapter.GetChildView(0, 0, true, null, Parent).FindViewById<TextView>(Resource.Id.GradeTextItem).Text);
         Assert.Equal(0, new FinalGradesTermAdapter(App).GetChildrenCount(0));
+    }
+
+    [Fact]
+    public void LabStatMap_PictureTakesTheDotsScale()
+    {
+        using var picture = new SKBitmap(64, 40);
+        picture.Erase(SKColors.Blue);
+        var view = new LabStatMapView(App, null) { LabStatMap = new LabStatMap { Width = 64, Height = 40, Image = picture.Encode(SKEncodedImageFormat.Png, 100).ToArray() } };
+        Bitmap drawn = Bitmap.CreateBitmap(128, 80, Bitmap.Config.Argb8888);
+        view.Draw(new Canvas(drawn));
+        var jpeg = new MemoryStream();
+        drawn.Compress(Bitmap.CompressFormat.Jpeg, 100, jpeg);
+        // The picture's far corner lands on the canvas's far corner.
+        Assert.True(SKBitmap.Decode(jpeg.ToArray()).GetPixel(124, 76).Blue > 200);
     }
 }

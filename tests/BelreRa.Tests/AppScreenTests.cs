@@ -196,6 +196,7 @@ public class AppScreenTests
         string screen = Do("type numGuestsTextField 3", "tap submit_button");
         Assert.Contains("toast: RSVP submitted successfully", screen);
         Assert.Contains("successfulSubmitTextField TextView: Submitted", screen);
+        Assert.Equal("CONV-0123X", (string)_server.Data.Accounts["student"]["student/convocations"]["convocationRSVP"]["rsvpId"]);
     }
 
     [Fact]

@@ -121,10 +121,11 @@ namespace BrinoTor.Droid.Fragments
                 return;
             }
 
-            // Create a new ConvocationRSVP object from attending field, number of guests, and student's emplId
+            // Create a new ConvocationRSVP object from attending field, number of guests, student's emplId and the ceremony's RsvpId
             var data = new ConvocationRSVP
             {
                 EMPLID = AppUser.Instance.User.EmplId,
+                RsvpId = convocationProvider.Convocation.RsvpId,
                 IsAttending = RootView.FindViewById<CheckBox>(Resource.Id.isAttending).Checked,
                 NumberOfGuests = numberOfGuests
             };
