@@ -197,12 +197,18 @@ public class AppRulesTests
     {
         using var picture = new SKBitmap(64, 40);
         picture.Erase(SKColors.Blue);
-        var view = new LabStatMapView(App, null) { LabStatMap = new LabStatMap { Width = 64, Height = 40, Image = picture.Encode(SKEncodedImageFormat.Png, 100).ToArray() } };
+        var view = new DrawnLabStatMap { LabStatMap = new LabStatMap { Width = 64, Height = 40, Image = picture.Encode(SKEncodedImageFormat.Png, 100).ToArray() } };
         Bitmap drawn = Bitmap.CreateBitmap(128, 80, Bitmap.Config.Argb8888);
-        view.Draw(new Canvas(drawn));
+        view.DrawOn(new Canvas(drawn));
         var jpeg = new MemoryStream();
         drawn.Compress(Bitmap.CompressFormat.Jpeg, 100, jpeg);
         // The picture's far corner lands on the canvas's far corner.
         Assert.True(SKBitmap.Decode(jpeg.ToArray()).GetPixel(124, 76).Blue > 200);
+    }
+
+    // The view as the platform draws it: OnDraw into a canvas the caller hands in.
+    private sealed class DrawnLabStatMap() : LabStatMapView(App, null)
+    {
+        public void DrawOn(Canvas canvas) => OnDraw(canvas);
     }
 }
