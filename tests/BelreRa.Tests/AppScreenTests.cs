@@ -63,8 +63,31 @@ public class AppScreenTests
         Assert.Contains("text_view_route_name TextView: Route 50 St. Catharines", screen);
         Assert.Contains("text_view_absolute_time TextView: Delayed", screen);
         Assert.Contains("0. Winter term registration opens", screen);
+        JsonObject student = _server.Data.Accounts["student"].AsObject();
+        JsonNode messages = student["student/messages"], transit = _server.Data.Shared["transit"];
+        try
+        {
+            student["student/messages"] = "unreadable";
+            screen = Do("tap swipe_refresh_main");
+            Assert.DoesNotContain("[refreshing]", screen);
+            Assert.Contains("Failed to read API response", screen);
+            student["student/messages"] = new JsonArray();
+            _server.Data.Shared.Remove("transit");
+            screen = Do("dialog positive", "tap swipe_refresh_main");
+            Assert.Contains("no_announcement_text_view TextView: No announcements", screen);
+            Assert.DoesNotContain("Campus closed for snow", screen);
+            Assert.Contains("Cannot connect to transit", screen);
+        }
+        finally
+        {
+            student["student/messages"] = messages.DeepClone();
+            _server.Data.Shared["transit"] = transit.DeepClone();
+        }
         screen = Do("tap swipe_refresh_main");
         Assert.Contains("0. Fees due |", screen);
+        Assert.DoesNotContain("No announcements", screen);
+        Assert.DoesNotContain("Cannot connect to transit", screen);
+        Assert.DoesNotContain("Failed to read API response", screen);
         Assert.DoesNotContain("[refreshing]", screen);
     }
 

@@ -102,6 +102,13 @@ namespace BrinoTor.Droid.Fragments
             }
         }
 
+        protected override void LoadFailed(string message)
+        {
+            base.LoadFailed(message);
+            // A failed reload ends too, so the spinner is cleared here as well.
+            _swipeRefresh.Refreshing = false;
+        }
+
         
         private void LoadUIReferences()
         {
@@ -132,7 +139,7 @@ namespace BrinoTor.Droid.Fragments
         {
             _newsAdapter = new NewsAdapter(Context);
             // Adapter changes are applied in batches. UpdateNewsFeedView does Clear then AddAll,
-            // so with auto-notify off the list is not redrawn once per item.
+            // so with auto-notify off the list is not redrawn once per item; it is told once after.
             _newsAdapter.SetNotifyOnChange(false);
             _newsListView.Adapter = _newsAdapter;
         }
@@ -175,6 +182,7 @@ namespace BrinoTor.Droid.Fragments
 
                 _newsAdapter.Clear();
                 _newsAdapter.AddAll(filteredList);
+                _newsAdapter.NotifyDataSetChanged();
 
                 // The list stays hidden behind the progress bar until the first non-empty load.
                 // After that, an empty or failed refresh keeps the old items showing.
@@ -372,11 +380,10 @@ namespace BrinoTor.Droid.Fragments
                 // screen.
                 ProcessTransitSchedules(WellandSchedules);
                 ProcessTransitSchedules(NotlSchedules);
+                RootView.FindViewById(Resource.Id.tv_transit_cannot_connect).Visibility = ViewStates.Gone;
             }
             else
             {
-                // The "cannot connect" text is only ever made visible here. A later refresh that
-                // succeeds does not hide it again.
                 RootView.FindViewById(Resource.Id.tv_transit_cannot_connect).Visibility = ViewStates.Visible;
             }
 
@@ -400,6 +407,8 @@ namespace BrinoTor.Droid.Fragments
             if (_annoucementLogic.Messages?.Count > 0)
             {
                 _annoucementsRecycleView.SetAdapter(new AnnoucementRecycleViewAdapter(_annoucementLogic.Messages));
+                RootView.FindViewById<TextView>(Resource.Id.no_announcement_text_view).Visibility = ViewStates.Gone;
+                _annoucementsRecycleView.Visibility = ViewStates.Visible;
             } else
             {
                 RootView.FindViewById<TextView>(Resource.Id.no_announcement_text_view).Visibility = ViewStates.Visible;
@@ -409,13 +418,16 @@ namespace BrinoTor.Droid.Fragments
 
         private void PopulateImportantAnnoucements()
         {
-            // With no important messages the scroll view is left as it is. It is only ever made
-            // visible here, never hidden.
+            // With no important messages the scroll view is hidden.
             if (_annoucementLogic.ImportantMessages?.Count > 0)
             {
                 RootView.FindViewById(Resource.Id.announcements_low_padding_scrollview).Visibility = ViewStates.Visible;
 
                 _importantAnnoucementsRecycleView.SetAdapter(new AnnoucementRecycleViewAdapter(_annoucementLogic.ImportantMessages));
+            }
+            else
+            {
+                RootView.FindViewById(Resource.Id.announcements_low_padding_scrollview).Visibility = ViewStates.Gone;
             }
         }
         #endregion

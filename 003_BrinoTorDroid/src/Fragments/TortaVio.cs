@@ -105,18 +105,33 @@ namespace BrinoTor.Droid.Fragments
                     await LoadData();
                 }
                 
-                // Runs only after a successful load; on any error the loading screen stays up with
-                // a message instead.
+                // Runs only after a successful load; on any error LoadFailed shows a message instead.
                 RefreshViews();
                 FinishedLoading();
             }
             catch (ApiException ex)
             {
-                LoadingSplashScreen.SetErrorMessageAndShow(ex.Message);
+                LoadFailed(ex.Message);
             }
             catch (Exception)
             {
-                LoadingSplashScreen.SetErrorMessageAndShow("Uh oh..An error occured loading this view.");
+                LoadFailed("Uh oh..An error occured loading this view.");
+            }
+        }
+
+        /// <summary>
+        /// On the first load the loading screen stays up with the message. A reload comes after the
+        /// loading screen was dismissed, so its message shows in a dialog over the content.
+        /// </summary>
+        protected virtual void LoadFailed(string message)
+        {
+            if (ContentView.Visibility == ViewStates.Visible)
+            {
+                DialogHelper.DisplayError(message, Context);
+            }
+            else
+            {
+                LoadingSplashScreen.SetErrorMessageAndShow(message);
             }
         }
 
