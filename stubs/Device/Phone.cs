@@ -64,7 +64,7 @@ namespace BelreRa.Device
                     break;
                 case "back": Host.PressBack(); break;
                 case "screen": break;
-                default: throw new ArgumentException("unknown command " + words[0]);
+                default: throw new MisfitException("unknown command " + words[0]);
             }
             return Screen();
         }
@@ -84,7 +84,7 @@ namespace BelreRa.Device
         }
 
         private static void Press(string which) =>
-            Host.Invoke(() => (Host.OpenDialog ?? throw new ArgumentException("no dialog open")).Press(which));
+            Host.Invoke(() => (Host.OpenDialog ?? throw new MisfitException("no dialog open")).Press(which));
 
         private static void Tap(View view, string arg)
         {
@@ -107,7 +107,7 @@ namespace BelreRa.Device
                 case ViewPager pager: pager.SetCurrentItem(n, false); break;
                 case TabLayout tabs: tabs.GetTabAt(n).Select(); break;
                 case ViewGroup group: group.GetChildAt(n).PerformClick(); break;
-                default: throw new ArgumentException(Host.IdName(view.Id) + " has no items");
+                default: throw new MisfitException(Host.IdName(view.Id) + " has no items");
             }
         }
 
@@ -119,13 +119,13 @@ namespace BelreRa.Device
             else if (view is AndroidX.AppCompat.Widget.SearchView search)
                 search.SetQuery(text, false);
             else
-                throw new ArgumentException(Host.IdName(view.Id) + " takes no text");
+                throw new MisfitException(Host.IdName(view.Id) + " takes no text");
         }
 
         private static void Pick(View view, string arg)
         {
             if (view is not Spinner spinner)
-                throw new ArgumentException(Host.IdName(view.Id) + " is not a spinner");
+                throw new MisfitException(Host.IdName(view.Id) + " is not a spinner");
             spinner.SetSelection(Item(spinner, arg ?? ""));
         }
 
@@ -135,7 +135,7 @@ namespace BelreRa.Device
         /// </summary>
         private static void Menu(string name)
         {
-            Activity activity = Host.CurrentActivity ?? throw new ArgumentException("no activity");
+            Activity activity = Host.CurrentActivity ?? throw new MisfitException("no activity");
             if (Host.PressMenu(name))
                 return;
             IMenuItem item = (activity.OptionsMenu as StandIn.Menu)?.Items.FirstOrDefault(i => i.IsVisible && i.TitleFormatted?.ToString() == name);
@@ -145,8 +145,8 @@ namespace BelreRa.Device
                 return;
             }
             DrawerLayout drawer = Views(activity.Window.DecorView).OfType<DrawerLayout>().FirstOrDefault();
-            View pane = drawer?.GetChildAt(1) ?? throw new ArgumentException("no menu item " + name);
-            AdapterView list = Views(pane).OfType<AdapterView>().FirstOrDefault() ?? throw new ArgumentException("no side menu list");
+            View pane = drawer?.GetChildAt(1) ?? throw new MisfitException("no menu item " + name);
+            AdapterView list = Views(pane).OfType<AdapterView>().FirstOrDefault() ?? throw new MisfitException("no side menu list");
             drawer.OpenDrawer(pane);
             int n = Item(list, name);
             list.PerformItemClick((list as ListView)?.Adapter?.GetView(n, null, list), n, list.GetItemIdAtPosition(n));
@@ -162,14 +162,14 @@ namespace BelreRa.Device
             int n = int.TryParse(arg, out int number) ? number
                 : items.FindIndex(i => i.Contains(arg, StringComparison.OrdinalIgnoreCase));
             if (n < 0 || n >= items.Count)
-                throw new ArgumentException("no item " + arg + " in " + Host.IdName(view.Id));
+                throw new MisfitException("no item " + arg + " in " + Host.IdName(view.Id));
             return n;
         }
 
         private static View Find(string name)
         {
-            View view = Host.FindView(name) ?? throw new ArgumentException("no view " + name + " on the screen");
-            return view.Enabled ? view : throw new ArgumentException(name + " is disabled");
+            View view = Host.FindView(name) ?? throw new MisfitException("no view " + name + " on the screen");
+            return view.Enabled ? view : throw new MisfitException(name + " is disabled");
         }
 
         private static IEnumerable<View> Views(View view)

@@ -1,5 +1,6 @@
 // Stand-in of the phone (no phone runs here): prints the app's screen and reads the user's commands.
 using System;
+using StandIn;
 
 namespace BelreRa.Device
 {
@@ -10,22 +11,22 @@ namespace BelreRa.Device
         /// </summary>
         public static void Main(string[] args)
         {
-            Console.WriteLine(Phone.Start());
-            string line;
-            while ((line = Console.ReadLine()) != null && line.Trim() != "quit")
+            string line = null;
+            do
             {
-                if (line.Trim().Length == 0)
+                if (line?.Trim().Length == 0)
                     continue;
                 try
                 {
-                    Console.WriteLine(Phone.Run(line));
+                    Console.WriteLine(line == null ? Phone.Start() : Phone.Run(line));
                 }
                 catch (Exception e)
                 {
                     // A command that does not fit the screen, else an error the app let escape.
-                    Console.WriteLine((e is ArgumentException || e is InvalidOperationException ? "? " : "! ") + e.Message);
+                    Console.WriteLine((e is MisfitException ? "? " : "! ") + e.Message);
                 }
             }
+            while ((line = Console.ReadLine()) != null && line.Trim() != "quit");
         }
     }
 }

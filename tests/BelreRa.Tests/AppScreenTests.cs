@@ -220,8 +220,14 @@ public class AppScreenTests
     }
 
     [Fact]
-    public void PushShowsNotification() =>
+    public void PushShowsNotification()
+    {
         Assert.Contains("notification: Exam moved - Now in W210", SignedIn("student", "push Exam moved|Now in W210"));
+        // The token Firebase handed the app at its first start was sent once the student signed in.
+        string token = (string)_server.Data.Accounts["student"]["student/messages/notif_token"]?["token"];
+        Assert.NotNull(token);
+        Assert.Equal(BrinoTor.Droid.TorvaNexMessagingService.FirebaseCloudMessagingToken, token);
+    }
 
     [Fact]
     public void SignOut()

@@ -57,7 +57,7 @@ namespace StandIn
 		// The user's answer to the pending permission request.
 		public static void AnswerPermissions (bool grant)
 		{
-			var request = PendingPermissionRequest ?? throw new InvalidOperationException ("No permission request is pending");
+			var request = PendingPermissionRequest ?? throw new MisfitException ("No permission request is pending");
 			PendingPermissionRequest = null;
 			Invoke (() => Deliver (request, grant));
 		}
@@ -91,7 +91,7 @@ namespace StandIn
 		// cache (and to the camera's EXTRA_OUTPUT file if one was given) and returned as a file Uri. Null cancels.
 		public static void AnswerActivityResult (string imagePath)
 		{
-			var request = PendingActivityResult ?? throw new InvalidOperationException ("No activity result is pending");
+			var request = PendingActivityResult ?? throw new MisfitException ("No activity result is pending");
 			PendingActivityResult = null;
 			Intent data = null;
 			if (imagePath != null) {

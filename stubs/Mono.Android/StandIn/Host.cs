@@ -1,4 +1,4 @@
-// Stand-in of the Android platform (no Android runs here): the host - UI thread, posting, waiting for idle, crashes.
+// Stand-in of the Android platform (no Android runs here): the host - UI thread, posting, waiting for idle, crashes, misfits.
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
@@ -8,6 +8,13 @@ using System.Threading.Tasks;
 
 namespace StandIn
 {
+	// The phone refuses a command of the user's that does not fit the screen (no such view, item or button, nothing asked);
+	// any other exception a command meets is one the app let escape.
+	public sealed class MisfitException : Exception
+	{
+		public MisfitException (string message) : base (message) { }
+	}
+
 	public static partial class Host
 	{
 		static UiLoop loop;
@@ -34,6 +41,9 @@ namespace StandIn
 			Invoke (() => {
 				CloseAll ();
 				ResetScreen ();
+				// The first start in the process is a fresh install's: Firebase hands the app's service a new token.
+				if (Application == null)
+					Post (Push.NewToken);
 				Application ??= new Android.App.Application ();
 			});
 			StartActivity (null, new Android.Content.Intent (Application, launcher), -1);
@@ -80,8 +90,9 @@ namespace StandIn
 
 		public static void Invoke (Action a) => Invoke<object> (() => { a (); return null; });
 
-		// Waits until the looper stays empty for ~100ms, no HTTP request is in flight and no
-		// async void method is pending (the latter only for 2s of otherwise quiet: it may be waiting for the user).
+		// Waits until the looper stays empty for ~100ms, no HTTP request is in flight, no thread-pool work is queued, no
+		// work of the app's runs off the UI thread (e.g. continuations after ConfigureAwait(false)) and no async void
+		// method is pending (the latter only for 2s of otherwise quiet: it may be waiting for the user).
 		// False when the timeout passed first.
 		public static bool WaitIdle (int timeoutMs = 10000)
 		{
@@ -91,7 +102,7 @@ namespace StandIn
 			while (true) {
 				long now = Environment.TickCount64;
 				bool working = loop.Running || loop.HasWork || Volatile.Read (ref httpInFlight) > 0
-					|| ThreadPool.PendingWorkItemCount > 0;
+					|| ThreadPool.PendingWorkItemCount > 0 || Volatile.Read (ref loop.OffThread) > 0;
 				if (working)
 					loop.LastBusy = now;
 				bool asyncWaiting = Volatile.Read (ref loop.AsyncOps) > 0 && now - loop.LastBusy < 2000;

@@ -14,6 +14,9 @@ namespace StandIn
 		public static void Deliver (string title, string body) =>
 			Host.Invoke (() => Service ().OnMessageReceived (new RemoteMessage (new RemoteMessage.Notification (title, body))));
 
+		// A new token, as Firebase hands the app's service one when the app first starts after install; made up per process.
+		internal static void NewToken () => Service ().OnNewToken ("standin-" + Guid.NewGuid ().ToString ("N"));
+
 		// The app's [Service] class deriving FirebaseMessagingService, created and started (OnCreate) once.
 		static FirebaseMessagingService Service ()
 		{

@@ -14,9 +14,17 @@ namespace StandIn
 		internal volatile bool Running;
 		internal int AsyncOps;
 		internal long LastBusy = Environment.TickCount64;
+		// Threads running work of the app's off this one (continuations, tasks, threads it started): the execution
+		// context flows from here with this marker, so each switch of a thread into or out of it is counted.
+		internal int OffThread;
+		readonly AsyncLocal<UiLoop> marker;
 
 		internal UiLoop ()
 		{
+			marker = new AsyncLocal<UiLoop> (e => {
+				if (e.ThreadContextChanged && !OnThread)
+					Interlocked.Add (ref OffThread, e.CurrentValue != null ? 1 : -1);
+			});
 			Thread = new Thread (Loop) { IsBackground = true, Name = "main" };
 			Thread.Start ();
 		}
@@ -36,6 +44,7 @@ namespace StandIn
 		void Loop ()
 		{
 			SetSynchronizationContext (this);
+			marker.Value = this;
 			while (true) {
 				Action next;
 				lock (gate) {

@@ -61,7 +61,7 @@ namespace Android.App
 		public virtual void Press (string which)
 		{
 			if (which != "cancel")
-				throw new ArgumentException ("This dialog has no button \"" + which + "\"");
+				throw new StandIn.MisfitException ("This dialog has no button \"" + which + "\"");
 			if (Cancelable)
 				Cancel ();
 		}

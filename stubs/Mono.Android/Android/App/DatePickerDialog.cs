@@ -35,7 +35,7 @@ namespace Android.App
 				var date = DateTime.ParseExact (which.Substring (5), "yyyy-MM-dd", CultureInfo.InvariantCulture);
 				DatePicker.UpdateDate (date.Year, date.Month - 1, date.Day);
 			} else if (which != "positive" && which != "negative")
-				throw new ArgumentException ("The date picker has no " + which + " button");
+				throw new StandIn.MisfitException ("The date picker has no " + which + " button");
 			if (which != "negative")
 				listener?.OnDateSet (DatePicker, DatePicker.Year, DatePicker.Month, DatePicker.DayOfMonth);
 			Dismiss ();

@@ -43,13 +43,13 @@ namespace AndroidX.AppCompat.App
 			}
 			if (int.TryParse (which, out var index)) {
 				if (items == null || index < 0 || index >= items.Length)
-					throw new ArgumentException ("The dialog has no item " + which);
+					throw new StandIn.MisfitException ("The dialog has no item " + which);
 				ListView.SetItemChecked (index, true);
 				itemsListener?.OnClick (this, index);
 				return;
 			}
 			if (!buttons.TryGetValue (which, out var button))
-				throw new ArgumentException ("The dialog has no " + which + " button");
+				throw new StandIn.MisfitException ("The dialog has no " + which + " button");
 			button.Handler?.Invoke (this, new DialogClickEventArgs (button.Which));
 			Dismiss ();
 		}
