@@ -201,6 +201,22 @@ public class AppScreenTests
         Assert.Contains("1. Inbox [current]", Do("dialog positive"));
         Assert.Contains("Would you like to download this report?", Do("tap reportsListView T2202A"));
         Assert.Matches("browser: https://.*token=", Do("dialog positive"));
+        JsonObject student = _server.Data.Accounts["student"].AsObject();
+        JsonNode inbox = student["reports/inbox"];
+        try
+        {
+            student["reports/inbox"] = "unreadable";
+            screen = Do("tap swipe_refresh");
+            Assert.Contains("Failed to read API response", screen);
+            Assert.DoesNotContain("[refreshing]", screen);
+        }
+        finally
+        {
+            student["reports/inbox"] = inbox.DeepClone();
+        }
+        screen = Do("dialog positive", "tap swipe_refresh");
+        Assert.Contains("0. T4A - 2023 |", screen);
+        Assert.DoesNotContain("[refreshing]", screen);
     }
 
     [Fact]

@@ -59,6 +59,12 @@ namespace BrinoTor.Droid.Fragments
 			}
 		}
 
+		protected override void LoadFailed(string message)
+		{
+			base.LoadFailed(message);
+			_swipeRefresh.Refreshing = false;
+		}
+
 		private void SetupInboxListViewAdapter()
 		{
 			_inboxAdapter = new ReportsInboxAdapter(Context);
