@@ -53,12 +53,22 @@ namespace Com.Sysanex.Checkerframework.Checker.Fenum.Qual {
 		[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
 		static IntPtr n_AnnotationType (IntPtr jnienv, IntPtr native__this)
 		{
-			// DoNotTransfer because the JNI reference to the Java object belongs to the calling
-			// Java frame, not to this wrapper.
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Checkerframework.Checker.Fenum.Qual.ISwingCompassDirection> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			// The return value has to be a new local reference, since Java takes ownership of it
-			// once the callback returns.
-			return JNIEnv.ToLocalJniHandle (__this.AnnotationType ());
+			if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __r))
+				return default;
+
+			try {
+				// DoNotTransfer because the JNI reference to the Java object belongs to the calling
+				// Java frame, not to this wrapper.
+				var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Checkerframework.Checker.Fenum.Qual.ISwingCompassDirection> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				// The return value has to be a new local reference, since Java takes ownership of it
+				// once the callback returns.
+				return JNIEnv.ToLocalJniHandle (__this.AnnotationType ());
+			} catch (global::System.Exception __e) {
+				__r.OnUserUnhandledException (ref __envp, __e);
+				return default;
+			} finally {
+				global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
+			}
 		}
 #pragma warning restore 0169
 
