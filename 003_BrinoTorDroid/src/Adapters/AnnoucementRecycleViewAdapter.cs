@@ -46,11 +46,12 @@ namespace BrinoTor.Droid.Adapters
                 if (!string.IsNullOrWhiteSpace(message.Subject))
                 {
                     _titleTextView.Text = message.Subject;
+                    _titleTextView.Visibility = ViewStates.Visible;
                 }
                 else 
                 {
-                    // Recycled holders are never set back to visible, so a row with a subject that
-                    // reuses a hidden title stays hidden.
+                    // Hidden when there is no subject; a recycled holder shows it again above when
+                    // its new row has a subject.
                     _titleTextView.Visibility = ViewStates.Gone;
                 }
 
