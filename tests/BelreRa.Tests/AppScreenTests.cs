@@ -122,9 +122,19 @@ public class AppScreenTests
     public void TimetableAsyncPage()
     {
         Assert.Contains("GNED1201 - Film and Society | Online", SignedIn("student", "menu Timetable", "tap timetable_pager Online"));
-        string screen = Do("pick asOfSpinner Winter Term -");
-        Assert.Contains("GNED1302 - Psychology of Everyday Life | Online", screen);
-        Assert.DoesNotContain("GNED1201", screen);
+        JsonNode course = _server.Data.Accounts["student"]["student/timetables/async/2261"][0];
+        JsonNode endDate = course["endDate"];
+        try
+        {
+            course["endDate"] = null;
+            string screen = Do("pick asOfSpinner Winter Term -");
+            Assert.Contains("GNED1302 - Psychology of Everyday Life | Online", screen);
+            Assert.DoesNotContain("GNED1201", screen);
+        }
+        finally
+        {
+            course["endDate"] = endDate.DeepClone();
+        }
     }
 
     [Fact]

@@ -38,8 +38,8 @@ namespace BrinoTor.Droid.Adapters
         /// </summary>
         private string dateFormatter(TimetableAsyncCourse timetableAsyncCourse)
         {
-            // EndDate is nullable and read with .Value, so a course with no end date throws here.
-            return timetableAsyncCourse.StartDate.ToShortDateString() + " - " + timetableAsyncCourse.EndDate.Value.ToShortDateString();
+            // EndDate is nullable, so a course with no end date shows only its start date.
+            return timetableAsyncCourse.StartDate.ToShortDateString() + (timetableAsyncCourse.EndDate.HasValue ? " - " + timetableAsyncCourse.EndDate.Value.ToShortDateString() : string.Empty);
         }
 
         /// <summary>
