@@ -69,15 +69,18 @@ namespace BrinoTor.Droid
    int bottom)
         {
             base.OnLayout(changed, left, top, right, bottom);
-            // Every layout pass rebuilds the rectangle, so any relayout drops the user's crop.
-            Init();
+            // The rectangle is built on the first layout pass only, so a relayout keeps the user's crop.
+            if (_croppingRect == null)
+            {
+                Init();
+            }
         }
 
         private void Init()
         {
-            // Leaves a 50 px inset. The right edge uses Right, which is in the parent's
-            // coordinates, while the bottom uses Height, which is in the view's own.
-            _croppingRect = new Rect(50, 50, Right - 50, Height - 50);
+            // Leaves a 50 px inset. The right edge uses Width and the bottom uses Height, both in
+            // the view's own coordinates.
+            _croppingRect = new Rect(50, 50, Width - 50, Height - 50);
 
             _anchors[0] = new Circle(_croppingRect.Left, _croppingRect.Top, 30);
             _anchors[1] = new Circle(_croppingRect.Right, _croppingRect.Top, 30);
@@ -118,16 +121,16 @@ namespace BrinoTor.Droid
                     var x = e.GetX();
                     var y = e.GetY();
 
-                    // The change is measured from the previous move event, not from the first
-                    // touch, so each step adds to the last.
-                    var dx = x - _lastTouchX;
-                    var dy = y - _lastTouchY;
+                    // The change is measured in whole pixels from the last position applied, so
+                    // a fraction left over counts towards the next move event.
+                    var dx = (float)Math.Truncate(x - _lastTouchX);
+                    var dy = (float)Math.Truncate(y - _lastTouchY);
 
                     UpdateCroppingRectSize(_selectedAnchorLocation.Value, dx, dy);
                     UpdateAnchorLocations();
 
-                    this._lastTouchX = x;
-                    this._lastTouchY = y;
+                    this._lastTouchX += dx;
+                    this._lastTouchY += dy;
 
                     invalidate = true;
                 }
@@ -181,8 +184,7 @@ namespace BrinoTor.Droid
             switch (anchorLocation)
             {
                 case AnchorLocation.TOP_LEFT:
-                    // Math.Floor rounds toward negative infinity, so -0.5 becomes -1 and leftward
-                    // or upward drags lose no fraction.
+                    // dx and dy are whole pixels here.
                     left += (int)Math.Floor(dx);
                     top += (int)Math.Floor(dy);
                     break;
@@ -222,16 +224,16 @@ namespace BrinoTor.Droid
                 this._croppingRect.Bottom = bottom;
             }
 
-            // Clamps to the view's bounds. Left and Right are parent coordinates, while Top and
+            // Clamps to the view's bounds. Left and Right use 0 and Width, while Top and
             // Bottom use 0 and Height.
-            if (this._croppingRect.Left < Left)
+            if (this._croppingRect.Left < 0)
             {
-                this._croppingRect.Left = Left;
+                this._croppingRect.Left = 0;
             }
 
-            if (this._croppingRect.Right > Right)
+            if (this._croppingRect.Right > Width)
             {
-                this._croppingRect.Right = Right;
+                this._croppingRect.Right = Width;
             }
 
             if (this._croppingRect.Top < 0)
