@@ -50,9 +50,10 @@ namespace BrinoTor.Droid.Fragments
                 adapter.FinalGradeTerms = _finalGradeTerms;
                 adapter.NotifyDataSetChanged();
 
-                // Expands the first term. This assumes the list has at least one term; an empty
-                // list reaching here would have no group 0.
-                listView.ExpandGroup(0);
+                // Expands the first term. Only done when the list has at least one term; an empty
+                // list has no group 0.
+                if (_finalGradeTerms.Count > 0)
+                    listView.ExpandGroup(0);
             }
             else
             {
