@@ -41,7 +41,7 @@ namespace BrinoTor.Droid.Fragments
         {
             titleTextView.Text = newsItem.Title;
             // The item's HTML is loaded as-is with UTF-8 encoding.
-            webView.LoadData(newsItem.Content, "text/html", "UTF-8");
+            webView.LoadDataWithBaseURL(null, newsItem.Content, "text/html", "UTF-8", null);
         }
     }
 }

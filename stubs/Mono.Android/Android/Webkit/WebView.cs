@@ -15,6 +15,8 @@ namespace Android.Webkit
 
 		public void LoadData (string data, string mimeType, string encoding) => Html = data;
 
+		public void LoadDataWithBaseURL (string baseUrl, string data, string mimeType, string encoding, string historyUrl) => Html = data;
+
 		// The page's text: scripts and styles dropped, tags removed, entities decoded, blanks collapsed.
 		public override string ScreenText {
 			get {
