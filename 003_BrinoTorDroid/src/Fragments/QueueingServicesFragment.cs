@@ -54,6 +54,7 @@ namespace BrinoTor.Droid.Fragments
 		{
 			_servicesAdapter = new StackedTwoTextArrayAdapter(Context);
 			_servicesListView.Adapter = _servicesAdapter;
+			_servicesListView.OnItemClickListener = this;
 		}
 
 		private static List<ServiceModelDataItem> CreateServiceDataItemsFrom(IEnumerable<ServiceModel> serviceModels)
