@@ -108,7 +108,7 @@ namespace BrinoTor.Droid.Fragments
                         {
                             await SubmitTranscriptRequest();
                         }
-                        catch (ApiException ex)
+                        catch (Exception ex)
                         {
                             DialogHelper.DisplayError("Error submitting request: " + ex.Message, Context);
                         }
@@ -187,7 +187,18 @@ namespace BrinoTor.Droid.Fragments
 
                 var request = CreateTranscriptRequest();
 
-                var success = await requestTranscriptProvider.SubmitTranscriptRequest(request);
+                bool success;
+                try
+                {
+                    success = await requestTranscriptProvider.SubmitTranscriptRequest(request);
+                }
+                catch
+                {
+                    ToggleFormControls(true);
+                    ShowProgressBar(false);
+                    submitMenuButton.SetEnabled(true);
+                    throw;
+                }
 
                 if (success)
                 {
