@@ -399,9 +399,16 @@ namespace BrinoTor.Droid.Fragments
 
             _directionsDestinationPlacemark = pendingPlacemark;
 
-            // This uses the map's last user location with no null check, unlike the other paths,
-            // which request a location when none is known.
-            StartDirections(_mapView.UserLocation);
+            // Like the other paths, this requests a location when the map has no known user
+            // location.
+            if (_mapView.UserLocation == null)
+            {
+                RequestCurrentLocationForDirections();
+            }
+            else
+            {
+                StartDirections(_mapView.UserLocation);
+            }
         }
 
         public void OnEnableBluetoothRequest()
@@ -438,13 +445,24 @@ namespace BrinoTor.Droid.Fragments
 
         public void OnResult(MeridianLocation p0)
         {
-            // Every one-off location result moves the map, whether or not a route is waiting on
-            // it.
-            _mapView.UpdateForLocation(p0);
+            // Every one-off location result that carries a location moves the map, whether or not
+            // a route is waiting on it.
+            if(p0 != null)
+            {
+                _mapView.UpdateForLocation(p0);
+            }
 
             if(_waitingForLocationForDirections)
             {
-                StartDirections(p0);
+                if(p0 != null)
+                {
+                    StartDirections(p0);
+                }
+                else
+                {
+                    _directionsDestinationPlacemark = null;
+                    DialogHelper.DisplayError("Unable to determine location", Context);
+                }
                 _waitingForLocationForDirections = false;
             }
         }
