@@ -24,7 +24,7 @@ namespace BrinoTor.Droid
             if (placemark.TypeName.Contains("Unisex"))
             {
                 // The rename runs before the marker is built, so the marker shows the rewritten
-                // text. Every field passed in must be non-null, or Replace throws.
+                // text. Null fields are left as null.
                 placemark.Description = PCifyRestroomNames(placemark.Description);
                 placemark.Type = PCifyRestroomNames(placemark.Type);
                 placemark.TypeCategory = PCifyRestroomNames(placemark.TypeCategory);
@@ -64,7 +64,7 @@ namespace BrinoTor.Droid
         /// </summary>
         string PCifyRestroomNames(string originalName)
         {
-            return originalName.Replace("Unisex", "Gender Neutral");
+            return originalName?.Replace("Unisex", "Gender Neutral");
         }
     }
 }
