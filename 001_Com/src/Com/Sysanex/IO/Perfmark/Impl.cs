@@ -92,13 +92,22 @@ namespace Com.Sysanex.IO.Perfmark {
 		[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
 		static void n_AttachTag_Lcom_sysanex_io_perfmark_Tag_ (IntPtr jnienv, IntPtr native__this, IntPtr native_tag)
 		{
-			// Callbacks borrow the Java references (DoNotTransfer), because the JNI frame owns
-			// them and frees them when the native method returns.
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.IO.Perfmark.Impl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			// The null-forgiving operator only silences the compiler; if Java passes null, tag is
-			// null and the override receives null.
-			var tag = global::Java.Lang.Object.GetObject<global::Com.Sysanex.IO.Perfmark.Tag> (native_tag, JniHandleOwnership.DoNotTransfer)!;
-			__this.AttachTag (tag);
+			if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __r))
+				return;
+
+			try {
+				// Callbacks borrow the Java references (DoNotTransfer), because the JNI frame owns
+				// them and frees them when the native method returns.
+				var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.IO.Perfmark.Impl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				// The null-forgiving operator only silences the compiler; if Java passes null, tag is
+				// null and the override receives null.
+				var tag = global::Java.Lang.Object.GetObject<global::Com.Sysanex.IO.Perfmark.Tag> (native_tag, JniHandleOwnership.DoNotTransfer)!;
+				__this.AttachTag (tag);
+			} catch (global::System.Exception __e) {
+				__r.OnUserUnhandledException (ref __envp, __e);
+			} finally {
+				global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
+			}
 		}
 #pragma warning restore CS0169
 
@@ -126,12 +135,21 @@ namespace Com.Sysanex.IO.Perfmark {
 		[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
 		static void n_AttachTag_Ljava_lang_String_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_tagName, IntPtr native_tagValue)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.IO.Perfmark.Impl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			var tagName = global::Android.Runtime.JNIEnv.GetString (native_tagName, JniHandleOwnership.DoNotTransfer)!;
-			// tagValue has no null-forgiving operator, unlike tagName, so a null from Java reaches
-			// the override as a null string.
-			var tagValue = global::Android.Runtime.JNIEnv.GetString (native_tagValue, JniHandleOwnership.DoNotTransfer);
-			__this.AttachTag (tagName, tagValue);
+			if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __r))
+				return;
+
+			try {
+				var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.IO.Perfmark.Impl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				var tagName = global::Android.Runtime.JNIEnv.GetString (native_tagName, JniHandleOwnership.DoNotTransfer)!;
+				// tagValue has no null-forgiving operator, unlike tagName, so a null from Java reaches
+				// the override as a null string.
+				var tagValue = global::Android.Runtime.JNIEnv.GetString (native_tagValue, JniHandleOwnership.DoNotTransfer);
+				__this.AttachTag (tagName, tagValue);
+			} catch (global::System.Exception __e) {
+				__r.OnUserUnhandledException (ref __envp, __e);
+			} finally {
+				global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
+			}
 		}
 #pragma warning restore CS0169
 
@@ -167,9 +185,18 @@ namespace Com.Sysanex.IO.Perfmark {
 		[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
 		static void n_AttachTag_Ljava_lang_String_J (IntPtr jnienv, IntPtr native__this, IntPtr native_tagName, long tagValue)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.IO.Perfmark.Impl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			var tagName = global::Android.Runtime.JNIEnv.GetString (native_tagName, JniHandleOwnership.DoNotTransfer)!;
-			__this.AttachTag (tagName, tagValue);
+			if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __r))
+				return;
+
+			try {
+				var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.IO.Perfmark.Impl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				var tagName = global::Android.Runtime.JNIEnv.GetString (native_tagName, JniHandleOwnership.DoNotTransfer)!;
+				__this.AttachTag (tagName, tagValue);
+			} catch (global::System.Exception __e) {
+				__r.OnUserUnhandledException (ref __envp, __e);
+			} finally {
+				global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
+			}
 		}
 #pragma warning restore CS0169
 
@@ -201,9 +228,18 @@ namespace Com.Sysanex.IO.Perfmark {
 		[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
 		static void n_AttachTag_Ljava_lang_String_JJ (IntPtr jnienv, IntPtr native__this, IntPtr native_tagName, long tagValue0, long tagValue1)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.IO.Perfmark.Impl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			var tagName = global::Android.Runtime.JNIEnv.GetString (native_tagName, JniHandleOwnership.DoNotTransfer)!;
-			__this.AttachTag (tagName, tagValue0, tagValue1);
+			if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __r))
+				return;
+
+			try {
+				var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.IO.Perfmark.Impl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				var tagName = global::Android.Runtime.JNIEnv.GetString (native_tagName, JniHandleOwnership.DoNotTransfer)!;
+				__this.AttachTag (tagName, tagValue0, tagValue1);
+			} catch (global::System.Exception __e) {
+				__r.OnUserUnhandledException (ref __envp, __e);
+			} finally {
+				global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
+			}
 		}
 #pragma warning restore CS0169
 
@@ -234,11 +270,20 @@ namespace Com.Sysanex.IO.Perfmark {
 		[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
 		static void n_AttachTag_Ljava_lang_String_Ljava_lang_Object_Lcom_sysanex_io_perfmark_StringFunction_ (IntPtr jnienv, IntPtr native__this, IntPtr native_tagName, IntPtr native_tagObject, IntPtr native_stringFunction)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.IO.Perfmark.Impl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			var tagName = global::Android.Runtime.JNIEnv.GetString (native_tagName, JniHandleOwnership.DoNotTransfer)!;
-			var tagObject = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_tagObject, JniHandleOwnership.DoNotTransfer)!;
-			var stringFunction = global::Java.Lang.Object.GetObject<global::Com.Sysanex.IO.Perfmark.IStringFunction> (native_stringFunction, JniHandleOwnership.DoNotTransfer)!;
-			__this.AttachTag (tagName, tagObject, stringFunction);
+			if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __r))
+				return;
+
+			try {
+				var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.IO.Perfmark.Impl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				var tagName = global::Android.Runtime.JNIEnv.GetString (native_tagName, JniHandleOwnership.DoNotTransfer)!;
+				var tagObject = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_tagObject, JniHandleOwnership.DoNotTransfer)!;
+				var stringFunction = global::Java.Lang.Object.GetObject<global::Com.Sysanex.IO.Perfmark.IStringFunction> (native_stringFunction, JniHandleOwnership.DoNotTransfer)!;
+				__this.AttachTag (tagName, tagObject, stringFunction);
+			} catch (global::System.Exception __e) {
+				__r.OnUserUnhandledException (ref __envp, __e);
+			} finally {
+				global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
+			}
 		}
 #pragma warning restore CS0169
 
@@ -279,12 +324,22 @@ namespace Com.Sysanex.IO.Perfmark {
 		[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
 		static IntPtr n_CreateTag_Ljava_lang_String_J (IntPtr jnienv, IntPtr native__this, IntPtr native_tagName, long tagId)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.IO.Perfmark.Impl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			var tagName = global::Android.Runtime.JNIEnv.GetString (native_tagName, JniHandleOwnership.DoNotTransfer)!;
-			var __ret = __this.CreateTag (tagName, tagId);
-			// The returned Tag goes back to Java as a new local reference, which the JNI caller
-			// then owns; a null Tag becomes a null handle.
-			return JNIEnv.ToLocalJniHandle (__ret);
+			if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __r))
+				return default;
+
+			try {
+				var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.IO.Perfmark.Impl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				var tagName = global::Android.Runtime.JNIEnv.GetString (native_tagName, JniHandleOwnership.DoNotTransfer)!;
+				var __ret = __this.CreateTag (tagName, tagId);
+				// The returned Tag goes back to Java as a new local reference, which the JNI caller
+				// then owns; a null Tag becomes a null handle.
+				return JNIEnv.ToLocalJniHandle (__ret);
+			} catch (global::System.Exception __e) {
+				__r.OnUserUnhandledException (ref __envp, __e);
+				return default;
+			} finally {
+				global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
+			}
 		}
 #pragma warning restore CS0169
 
@@ -317,9 +372,18 @@ namespace Com.Sysanex.IO.Perfmark {
 		[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
 		static void n_Event_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_eventName)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.IO.Perfmark.Impl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			var eventName = global::Android.Runtime.JNIEnv.GetString (native_eventName, JniHandleOwnership.DoNotTransfer)!;
-			__this.Event (eventName);
+			if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __r))
+				return;
+
+			try {
+				var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.IO.Perfmark.Impl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				var eventName = global::Android.Runtime.JNIEnv.GetString (native_eventName, JniHandleOwnership.DoNotTransfer)!;
+				__this.Event (eventName);
+			} catch (global::System.Exception __e) {
+				__r.OnUserUnhandledException (ref __envp, __e);
+			} finally {
+				global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
+			}
 		}
 #pragma warning restore CS0169
 
@@ -352,10 +416,19 @@ namespace Com.Sysanex.IO.Perfmark {
 		[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
 		static void n_Event_Ljava_lang_String_Lcom_sysanex_io_perfmark_Tag_ (IntPtr jnienv, IntPtr native__this, IntPtr native_eventName, IntPtr native_tag)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.IO.Perfmark.Impl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			var eventName = global::Android.Runtime.JNIEnv.GetString (native_eventName, JniHandleOwnership.DoNotTransfer)!;
-			var tag = global::Java.Lang.Object.GetObject<global::Com.Sysanex.IO.Perfmark.Tag> (native_tag, JniHandleOwnership.DoNotTransfer)!;
-			__this.Event (eventName, tag);
+			if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __r))
+				return;
+
+			try {
+				var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.IO.Perfmark.Impl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				var eventName = global::Android.Runtime.JNIEnv.GetString (native_eventName, JniHandleOwnership.DoNotTransfer)!;
+				var tag = global::Java.Lang.Object.GetObject<global::Com.Sysanex.IO.Perfmark.Tag> (native_tag, JniHandleOwnership.DoNotTransfer)!;
+				__this.Event (eventName, tag);
+			} catch (global::System.Exception __e) {
+				__r.OnUserUnhandledException (ref __envp, __e);
+			} finally {
+				global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
+			}
 		}
 #pragma warning restore CS0169
 
@@ -386,10 +459,19 @@ namespace Com.Sysanex.IO.Perfmark {
 		[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
 		static void n_Event_Ljava_lang_String_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_eventName, IntPtr native_subEventName)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.IO.Perfmark.Impl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			var eventName = global::Android.Runtime.JNIEnv.GetString (native_eventName, JniHandleOwnership.DoNotTransfer)!;
-			var subEventName = global::Android.Runtime.JNIEnv.GetString (native_subEventName, JniHandleOwnership.DoNotTransfer)!;
-			__this.Event (eventName, subEventName);
+			if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __r))
+				return;
+
+			try {
+				var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.IO.Perfmark.Impl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				var eventName = global::Android.Runtime.JNIEnv.GetString (native_eventName, JniHandleOwnership.DoNotTransfer)!;
+				var subEventName = global::Android.Runtime.JNIEnv.GetString (native_subEventName, JniHandleOwnership.DoNotTransfer)!;
+				__this.Event (eventName, subEventName);
+			} catch (global::System.Exception __e) {
+				__r.OnUserUnhandledException (ref __envp, __e);
+			} finally {
+				global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
+			}
 		}
 #pragma warning restore CS0169
 
@@ -421,9 +503,18 @@ namespace Com.Sysanex.IO.Perfmark {
 		[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
 		static void n_LinkIn_Lcom_sysanex_io_perfmark_Link_ (IntPtr jnienv, IntPtr native__this, IntPtr native_link)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.IO.Perfmark.Impl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			var link = global::Java.Lang.Object.GetObject<global::Com.Sysanex.IO.Perfmark.Link> (native_link, JniHandleOwnership.DoNotTransfer)!;
-			__this.LinkIn (link);
+			if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __r))
+				return;
+
+			try {
+				var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.IO.Perfmark.Impl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				var link = global::Java.Lang.Object.GetObject<global::Com.Sysanex.IO.Perfmark.Link> (native_link, JniHandleOwnership.DoNotTransfer)!;
+				__this.LinkIn (link);
+			} catch (global::System.Exception __e) {
+				__r.OnUserUnhandledException (ref __envp, __e);
+			} finally {
+				global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
+			}
 		}
 #pragma warning restore CS0169
 
@@ -451,9 +542,19 @@ namespace Com.Sysanex.IO.Perfmark {
 		[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
 		static IntPtr n_LinkOut (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.Sysanex.IO.Perfmark.Impl __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.IO.Perfmark.Impl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			var __ret = __this.LinkOut ();
-			return JNIEnv.ToLocalJniHandle (__ret);
+			if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __r))
+				return default;
+
+			try {
+				global::Com.Sysanex.IO.Perfmark.Impl __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.IO.Perfmark.Impl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				var __ret = __this.LinkOut ();
+				return JNIEnv.ToLocalJniHandle (__ret);
+			} catch (global::System.Exception __e) {
+				__r.OnUserUnhandledException (ref __envp, __e);
+				return default;
+			} finally {
+				global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
+			}
 		}
 #pragma warning restore CS0169
 
@@ -504,10 +605,19 @@ namespace Com.Sysanex.IO.Perfmark {
 		[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
 		static void n_SetEnabled_Z (IntPtr jnienv, IntPtr native__this, sbyte native_value)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.IO.Perfmark.Impl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			// JNI booleans arrive as bytes; any nonzero value counts as true, not only 1.
-			bool value = native_value != 0;
-			__this.SetEnabled (value);
+			if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __r))
+				return;
+
+			try {
+				var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.IO.Perfmark.Impl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				// JNI booleans arrive as bytes; any nonzero value counts as true, not only 1.
+				bool value = native_value != 0;
+				__this.SetEnabled (value);
+			} catch (global::System.Exception __e) {
+				__r.OnUserUnhandledException (ref __envp, __e);
+			} finally {
+				global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
+			}
 		}
 #pragma warning restore CS0169
 
@@ -531,11 +641,21 @@ namespace Com.Sysanex.IO.Perfmark {
 		[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
 		static sbyte n_SetEnabled_ZZ (IntPtr jnienv, IntPtr native__this, sbyte native_value, sbyte native_overload)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.IO.Perfmark.Impl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			bool value = native_value != 0;
-			bool overload = native_overload != 0;
-			bool __ret = __this.SetEnabled (value, overload);
-			return __ret ? (sbyte) 1 : (sbyte) 0;
+			if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __r))
+				return default;
+
+			try {
+				var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.IO.Perfmark.Impl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				bool value = native_value != 0;
+				bool overload = native_overload != 0;
+				bool __ret = __this.SetEnabled (value, overload);
+				return __ret ? (sbyte) 1 : (sbyte) 0;
+			} catch (global::System.Exception __e) {
+				__r.OnUserUnhandledException (ref __envp, __e);
+				return default;
+			} finally {
+				global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
+			}
 		}
 #pragma warning restore CS0169
 
@@ -561,9 +681,18 @@ namespace Com.Sysanex.IO.Perfmark {
 		[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
 		static void n_StartTask_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_taskName)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.IO.Perfmark.Impl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			var taskName = global::Android.Runtime.JNIEnv.GetString (native_taskName, JniHandleOwnership.DoNotTransfer)!;
-			__this.StartTask (taskName);
+			if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __r))
+				return;
+
+			try {
+				var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.IO.Perfmark.Impl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				var taskName = global::Android.Runtime.JNIEnv.GetString (native_taskName, JniHandleOwnership.DoNotTransfer)!;
+				__this.StartTask (taskName);
+			} catch (global::System.Exception __e) {
+				__r.OnUserUnhandledException (ref __envp, __e);
+			} finally {
+				global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
+			}
 		}
 #pragma warning restore CS0169
 
@@ -592,10 +721,19 @@ namespace Com.Sysanex.IO.Perfmark {
 		[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
 		static void n_StartTask_Ljava_lang_String_Lcom_sysanex_io_perfmark_Tag_ (IntPtr jnienv, IntPtr native__this, IntPtr native_taskName, IntPtr native_tag)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.IO.Perfmark.Impl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			var taskName = global::Android.Runtime.JNIEnv.GetString (native_taskName, JniHandleOwnership.DoNotTransfer)!;
-			var tag = global::Java.Lang.Object.GetObject<global::Com.Sysanex.IO.Perfmark.Tag> (native_tag, JniHandleOwnership.DoNotTransfer)!;
-			__this.StartTask (taskName, tag);
+			if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __r))
+				return;
+
+			try {
+				var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.IO.Perfmark.Impl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				var taskName = global::Android.Runtime.JNIEnv.GetString (native_taskName, JniHandleOwnership.DoNotTransfer)!;
+				var tag = global::Java.Lang.Object.GetObject<global::Com.Sysanex.IO.Perfmark.Tag> (native_tag, JniHandleOwnership.DoNotTransfer)!;
+				__this.StartTask (taskName, tag);
+			} catch (global::System.Exception __e) {
+				__r.OnUserUnhandledException (ref __envp, __e);
+			} finally {
+				global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
+			}
 		}
 #pragma warning restore CS0169
 
@@ -626,10 +764,19 @@ namespace Com.Sysanex.IO.Perfmark {
 		[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
 		static void n_StartTask_Ljava_lang_String_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_taskName, IntPtr native_subTaskName)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.IO.Perfmark.Impl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			var taskName = global::Android.Runtime.JNIEnv.GetString (native_taskName, JniHandleOwnership.DoNotTransfer)!;
-			var subTaskName = global::Android.Runtime.JNIEnv.GetString (native_subTaskName, JniHandleOwnership.DoNotTransfer)!;
-			__this.StartTask (taskName, subTaskName);
+			if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __r))
+				return;
+
+			try {
+				var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.IO.Perfmark.Impl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				var taskName = global::Android.Runtime.JNIEnv.GetString (native_taskName, JniHandleOwnership.DoNotTransfer)!;
+				var subTaskName = global::Android.Runtime.JNIEnv.GetString (native_subTaskName, JniHandleOwnership.DoNotTransfer)!;
+				__this.StartTask (taskName, subTaskName);
+			} catch (global::System.Exception __e) {
+				__r.OnUserUnhandledException (ref __envp, __e);
+			} finally {
+				global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
+			}
 		}
 #pragma warning restore CS0169
 
@@ -661,12 +808,21 @@ namespace Com.Sysanex.IO.Perfmark {
 		[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
 		static void n_StartTask_Ljava_lang_Object_Lcom_sysanex_io_perfmark_StringFunction_ (IntPtr jnienv, IntPtr native__this, IntPtr native_taskNameObject, IntPtr native_taskNameFunc)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.IO.Perfmark.Impl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			// The bang only silences the compiler; a null object from Java still reaches StartTask
-			// as null.
-			var taskNameObject = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_taskNameObject, JniHandleOwnership.DoNotTransfer)!;
-			var taskNameFunc = global::Java.Lang.Object.GetObject<global::Com.Sysanex.IO.Perfmark.IStringFunction> (native_taskNameFunc, JniHandleOwnership.DoNotTransfer)!;
-			__this.StartTask (taskNameObject, taskNameFunc);
+			if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __r))
+				return;
+
+			try {
+				var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.IO.Perfmark.Impl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				// The bang only silences the compiler; a null object from Java still reaches StartTask
+				// as null.
+				var taskNameObject = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_taskNameObject, JniHandleOwnership.DoNotTransfer)!;
+				var taskNameFunc = global::Java.Lang.Object.GetObject<global::Com.Sysanex.IO.Perfmark.IStringFunction> (native_taskNameFunc, JniHandleOwnership.DoNotTransfer)!;
+				__this.StartTask (taskNameObject, taskNameFunc);
+			} catch (global::System.Exception __e) {
+				__r.OnUserUnhandledException (ref __envp, __e);
+			} finally {
+				global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
+			}
 		}
 #pragma warning restore CS0169
 
@@ -701,8 +857,17 @@ namespace Com.Sysanex.IO.Perfmark {
 		[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
 		static void n_StopTask (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.IO.Perfmark.Impl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			__this.StopTask ();
+			if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __r))
+				return;
+
+			try {
+				var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.IO.Perfmark.Impl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				__this.StopTask ();
+			} catch (global::System.Exception __e) {
+				__r.OnUserUnhandledException (ref __envp, __e);
+			} finally {
+				global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
+			}
 		}
 #pragma warning restore CS0169
 
@@ -726,9 +891,18 @@ namespace Com.Sysanex.IO.Perfmark {
 		[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
 		static void n_StopTask_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_taskName)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.IO.Perfmark.Impl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			var taskName = global::Android.Runtime.JNIEnv.GetString (native_taskName, JniHandleOwnership.DoNotTransfer)!;
-			__this.StopTask (taskName);
+			if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __r))
+				return;
+
+			try {
+				var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.IO.Perfmark.Impl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				var taskName = global::Android.Runtime.JNIEnv.GetString (native_taskName, JniHandleOwnership.DoNotTransfer)!;
+				__this.StopTask (taskName);
+			} catch (global::System.Exception __e) {
+				__r.OnUserUnhandledException (ref __envp, __e);
+			} finally {
+				global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
+			}
 		}
 #pragma warning restore CS0169
 
@@ -757,10 +931,19 @@ namespace Com.Sysanex.IO.Perfmark {
 		[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
 		static void n_StopTask_Ljava_lang_String_Lcom_sysanex_io_perfmark_Tag_ (IntPtr jnienv, IntPtr native__this, IntPtr native_taskName, IntPtr native_tag)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.IO.Perfmark.Impl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			var taskName = global::Android.Runtime.JNIEnv.GetString (native_taskName, JniHandleOwnership.DoNotTransfer)!;
-			var tag = global::Java.Lang.Object.GetObject<global::Com.Sysanex.IO.Perfmark.Tag> (native_tag, JniHandleOwnership.DoNotTransfer)!;
-			__this.StopTask (taskName, tag);
+			if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __r))
+				return;
+
+			try {
+				var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.IO.Perfmark.Impl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				var taskName = global::Android.Runtime.JNIEnv.GetString (native_taskName, JniHandleOwnership.DoNotTransfer)!;
+				var tag = global::Java.Lang.Object.GetObject<global::Com.Sysanex.IO.Perfmark.Tag> (native_tag, JniHandleOwnership.DoNotTransfer)!;
+				__this.StopTask (taskName, tag);
+			} catch (global::System.Exception __e) {
+				__r.OnUserUnhandledException (ref __envp, __e);
+			} finally {
+				global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
+			}
 		}
 #pragma warning restore CS0169
 
@@ -791,10 +974,19 @@ namespace Com.Sysanex.IO.Perfmark {
 		[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
 		static void n_StopTask_Ljava_lang_String_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_taskName, IntPtr native_subTaskName)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.IO.Perfmark.Impl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			var taskName = global::Android.Runtime.JNIEnv.GetString (native_taskName, JniHandleOwnership.DoNotTransfer)!;
-			var subTaskName = global::Android.Runtime.JNIEnv.GetString (native_subTaskName, JniHandleOwnership.DoNotTransfer)!;
-			__this.StopTask (taskName, subTaskName);
+			if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __r))
+				return;
+
+			try {
+				var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.IO.Perfmark.Impl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				var taskName = global::Android.Runtime.JNIEnv.GetString (native_taskName, JniHandleOwnership.DoNotTransfer)!;
+				var subTaskName = global::Android.Runtime.JNIEnv.GetString (native_subTaskName, JniHandleOwnership.DoNotTransfer)!;
+				__this.StopTask (taskName, subTaskName);
+			} catch (global::System.Exception __e) {
+				__r.OnUserUnhandledException (ref __envp, __e);
+			} finally {
+				global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
+			}
 		}
 #pragma warning restore CS0169
 

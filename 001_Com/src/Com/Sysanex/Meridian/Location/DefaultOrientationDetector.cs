@@ -85,15 +85,24 @@ namespace Com.Sysanex.Meridian.Location {
 		[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
 		static void n_CheckOrientation_Lcom_sysanex_meridian_location_MeridianLocation_Lcom_sysanex_meridian_location_MeridianOrientation_Lcom_sysanex_meridian_maps_directions_RouteStep_ (IntPtr jnienv, IntPtr native__this, IntPtr native_userLocation, IntPtr native_userOrientation, IntPtr native_currentRouteStep)
 		{
-			// This method runs when Java calls checkOrientation on an instance whose managed type
-			// overrides it. The references belong to the Java caller, hence DoNotTransfer.
-			global::Com.Sysanex.Meridian.Location.DefaultOrientationDetector __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Meridian.Location.DefaultOrientationDetector> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			// A null Java argument comes through as null despite the suppression operator.
-			global::Com.Sysanex.Meridian.Location.MeridianLocation? userLocation = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Meridian.Location.MeridianLocation> (native_userLocation, JniHandleOwnership.DoNotTransfer)!;
-			global::Com.Sysanex.Meridian.Location.MeridianOrientation? userOrientation = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Meridian.Location.MeridianOrientation> (native_userOrientation, JniHandleOwnership.DoNotTransfer)!;
-			global::Com.Sysanex.Meridian.Maps.Directions.RouteStep? currentRouteStep = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Meridian.Maps.Directions.RouteStep> (native_currentRouteStep, JniHandleOwnership.DoNotTransfer)!;
-			// Virtual dispatch reaches the managed override.
-			__this.CheckOrientation (userLocation, userOrientation, currentRouteStep);
+			if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __r))
+				return;
+
+			try {
+				// This method runs when Java calls checkOrientation on an instance whose managed type
+				// overrides it. The references belong to the Java caller, hence DoNotTransfer.
+				global::Com.Sysanex.Meridian.Location.DefaultOrientationDetector __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Meridian.Location.DefaultOrientationDetector> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				// A null Java argument comes through as null despite the suppression operator.
+				global::Com.Sysanex.Meridian.Location.MeridianLocation? userLocation = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Meridian.Location.MeridianLocation> (native_userLocation, JniHandleOwnership.DoNotTransfer)!;
+				global::Com.Sysanex.Meridian.Location.MeridianOrientation? userOrientation = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Meridian.Location.MeridianOrientation> (native_userOrientation, JniHandleOwnership.DoNotTransfer)!;
+				global::Com.Sysanex.Meridian.Maps.Directions.RouteStep? currentRouteStep = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Meridian.Maps.Directions.RouteStep> (native_currentRouteStep, JniHandleOwnership.DoNotTransfer)!;
+				// Virtual dispatch reaches the managed override.
+				__this.CheckOrientation (userLocation, userOrientation, currentRouteStep);
+			} catch (global::System.Exception __e) {
+				__r.OnUserUnhandledException (ref __envp, __e);
+			} finally {
+				global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
+			}
 		}
 #pragma warning disable 0169
 		static Delegate GetResetHandler ()
@@ -106,8 +115,17 @@ namespace Com.Sysanex.Meridian.Location {
 		[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
 		static void n_Reset (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.Sysanex.Meridian.Location.DefaultOrientationDetector __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Meridian.Location.DefaultOrientationDetector> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			__this.Reset ();
+			if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __r))
+				return;
+
+			try {
+				global::Com.Sysanex.Meridian.Location.DefaultOrientationDetector __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Meridian.Location.DefaultOrientationDetector> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				__this.Reset ();
+			} catch (global::System.Exception __e) {
+				__r.OnUserUnhandledException (ref __envp, __e);
+			} finally {
+				global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
+			}
 		}
 #pragma warning restore 0169
 
@@ -121,10 +139,19 @@ namespace Com.Sysanex.Meridian.Location {
 		[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
 		static void n_SetListener_Lcom_sysanex_meridian_location_OrientationDetector_Listener_ (IntPtr jnienv, IntPtr native__this, IntPtr native_listener)
 		{
-			global::Com.Sysanex.Meridian.Location.DefaultOrientationDetector __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Meridian.Location.DefaultOrientationDetector> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			// The listener is wrapped without taking ownership of the Java reference.
-			global::Com.Sysanex.Meridian.Location.IOrientationDetector.IListener? listener = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Meridian.Location.IOrientationDetector.IListener> (native_listener, JniHandleOwnership.DoNotTransfer)!;
-			__this.SetListener (listener);
+			if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __r))
+				return;
+
+			try {
+				global::Com.Sysanex.Meridian.Location.DefaultOrientationDetector __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Meridian.Location.DefaultOrientationDetector> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				// The listener is wrapped without taking ownership of the Java reference.
+				global::Com.Sysanex.Meridian.Location.IOrientationDetector.IListener? listener = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Meridian.Location.IOrientationDetector.IListener> (native_listener, JniHandleOwnership.DoNotTransfer)!;
+				__this.SetListener (listener);
+			} catch (global::System.Exception __e) {
+				__r.OnUserUnhandledException (ref __envp, __e);
+			} finally {
+				global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
+			}
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.sysanex.meridian.location']/class[@name='DefaultOrientationDetector']/method[@name='checkOrientation' and count(parameter)=3 and parameter[1][@type='com.sysanex.meridian.location.MeridianLocation'] and parameter[2][@type='com.sysanex.meridian.location.MeridianOrientation'] and parameter[3][@type='com.sysanex.meridian.maps.directions.RouteStep']]"

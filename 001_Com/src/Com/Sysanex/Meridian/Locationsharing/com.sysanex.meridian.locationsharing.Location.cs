@@ -20,134 +20,286 @@ namespace Com.Sysanex.Meridian.Locationsharing {
 		[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
 		static IntPtr n_GetDebug (IntPtr jnienv, IntPtr native__this)
 		{
-			// DoNotTransfer leaves the JNI reference owned by the calling Java frame. The !
-			// assumes a managed peer exists for the Java object.
-			var __this = global::Java.Lang.Object.GetObject<Location> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			// The new local reference is handed back to Java as the return value. A null string
-			// yields a zero handle, which Java sees as null.
-			return JNIEnv.NewString (__this.Debug);
+			if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __r))
+				return default;
+
+			try {
+				// DoNotTransfer leaves the JNI reference owned by the calling Java frame. The !
+				// assumes a managed peer exists for the Java object.
+				var __this = global::Java.Lang.Object.GetObject<Location> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				// The new local reference is handed back to Java as the return value. A null string
+				// yields a zero handle, which Java sees as null.
+				return JNIEnv.NewString (__this.Debug);
+			} catch (global::System.Exception __e) {
+				__r.OnUserUnhandledException (ref __envp, __e);
+				return default;
+			} finally {
+				global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
+			}
 		}
 
 		[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
 		static void n_SetDebug_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_debug)
 		{
-			var __this = global::Java.Lang.Object.GetObject<Location> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			// The string is copied out without deleting the caller's reference. A Java null
-			// arrives as a null string.
-			var debug = JNIEnv.GetString (native_debug, JniHandleOwnership.DoNotTransfer);
-			__this.Debug = debug;
+			if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __r))
+				return;
+
+			try {
+				var __this = global::Java.Lang.Object.GetObject<Location> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				// The string is copied out without deleting the caller's reference. A Java null
+				// arrives as a null string.
+				var debug = JNIEnv.GetString (native_debug, JniHandleOwnership.DoNotTransfer);
+				__this.Debug = debug;
+			} catch (global::System.Exception __e) {
+				__r.OnUserUnhandledException (ref __envp, __e);
+			} finally {
+				global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
+			}
 		}
 
 		[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
 		static IntPtr n_GetDistance (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<Location> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			return JNIEnv.NewString (__this.Distance);
+			if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __r))
+				return default;
+
+			try {
+				var __this = global::Java.Lang.Object.GetObject<Location> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				return JNIEnv.NewString (__this.Distance);
+			} catch (global::System.Exception __e) {
+				__r.OnUserUnhandledException (ref __envp, __e);
+				return default;
+			} finally {
+				global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
+			}
 		}
 
 		[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
 		static void n_SetDistance_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_distance)
 		{
-			var __this = global::Java.Lang.Object.GetObject<Location> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			var distance = JNIEnv.GetString (native_distance, JniHandleOwnership.DoNotTransfer);
-			__this.Distance = distance;
+			if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __r))
+				return;
+
+			try {
+				var __this = global::Java.Lang.Object.GetObject<Location> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				var distance = JNIEnv.GetString (native_distance, JniHandleOwnership.DoNotTransfer);
+				__this.Distance = distance;
+			} catch (global::System.Exception __e) {
+				__r.OnUserUnhandledException (ref __envp, __e);
+			} finally {
+				global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
+			}
 		}
 
 		[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
 		static IntPtr n_GetMapKey (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<Location> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			// ToLocalJniHandle creates a fresh local reference for the return value. What Java
-			// receives then does not depend on how long the managed wrapper lives.
-			return JNIEnv.ToLocalJniHandle (__this.MapKey);
+			if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __r))
+				return default;
+
+			try {
+				var __this = global::Java.Lang.Object.GetObject<Location> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				// ToLocalJniHandle creates a fresh local reference for the return value. What Java
+				// receives then does not depend on how long the managed wrapper lives.
+				return JNIEnv.ToLocalJniHandle (__this.MapKey);
+			} catch (global::System.Exception __e) {
+				__r.OnUserUnhandledException (ref __envp, __e);
+				return default;
+			} finally {
+				global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
+			}
 		}
 
 		[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
 		static void n_SetMapKey_Lcom_sysanex_meridian_editor_EditorKey_ (IntPtr jnienv, IntPtr native__this, IntPtr native_mapKey)
 		{
-			var __this = global::Java.Lang.Object.GetObject<Location> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			// A Java null arrives here as a null key, and the setter stores it as null.
-			var mapKey = global::Java.Lang.Object.GetObject<Com.Sysanex.Meridian.Editor.EditorKey> (native_mapKey, JniHandleOwnership.DoNotTransfer);
-			__this.MapKey = mapKey;
+			if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __r))
+				return;
+
+			try {
+				var __this = global::Java.Lang.Object.GetObject<Location> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				// A Java null arrives here as a null key, and the setter stores it as null.
+				var mapKey = global::Java.Lang.Object.GetObject<Com.Sysanex.Meridian.Editor.EditorKey> (native_mapKey, JniHandleOwnership.DoNotTransfer);
+				__this.MapKey = mapKey;
+			} catch (global::System.Exception __e) {
+				__r.OnUserUnhandledException (ref __envp, __e);
+			} finally {
+				global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
+			}
 		}
 
 		[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
 		static IntPtr n_GetSharing (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<Location> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			return JNIEnv.ToLocalJniHandle (__this.Sharing);
+			if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __r))
+				return default;
+
+			try {
+				var __this = global::Java.Lang.Object.GetObject<Location> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				return JNIEnv.ToLocalJniHandle (__this.Sharing);
+			} catch (global::System.Exception __e) {
+				__r.OnUserUnhandledException (ref __envp, __e);
+				return default;
+			} finally {
+				global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
+			}
 		}
 
 		[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
 		static void n_SetSharing_Ljava_lang_Boolean_ (IntPtr jnienv, IntPtr native__this, IntPtr native_sharing)
 		{
-			var __this = global::Java.Lang.Object.GetObject<Location> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			// A boxed Java Boolean, so Java null means unset rather than false.
-			var sharing = global::Java.Lang.Object.GetObject<Java.Lang.Boolean> (native_sharing, JniHandleOwnership.DoNotTransfer);
-			__this.Sharing = sharing;
+			if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __r))
+				return;
+
+			try {
+				var __this = global::Java.Lang.Object.GetObject<Location> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				// A boxed Java Boolean, so Java null means unset rather than false.
+				var sharing = global::Java.Lang.Object.GetObject<Java.Lang.Boolean> (native_sharing, JniHandleOwnership.DoNotTransfer);
+				__this.Sharing = sharing;
+			} catch (global::System.Exception __e) {
+				__r.OnUserUnhandledException (ref __envp, __e);
+			} finally {
+				global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
+			}
 		}
 
 		[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
 		static IntPtr n_GetTime (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<Location> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			return JNIEnv.NewString (__this.Time);
+			if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __r))
+				return default;
+
+			try {
+				var __this = global::Java.Lang.Object.GetObject<Location> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				return JNIEnv.NewString (__this.Time);
+			} catch (global::System.Exception __e) {
+				__r.OnUserUnhandledException (ref __envp, __e);
+				return default;
+			} finally {
+				global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
+			}
 		}
 
 		[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
 		static void n_SetTime_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_time)
 		{
-			var __this = global::Java.Lang.Object.GetObject<Location> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			var time = JNIEnv.GetString (native_time, JniHandleOwnership.DoNotTransfer);
-			__this.Time = time;
+			if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __r))
+				return;
+
+			try {
+				var __this = global::Java.Lang.Object.GetObject<Location> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				var time = JNIEnv.GetString (native_time, JniHandleOwnership.DoNotTransfer);
+				__this.Time = time;
+			} catch (global::System.Exception __e) {
+				__r.OnUserUnhandledException (ref __envp, __e);
+			} finally {
+				global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
+			}
 		}
 
 		[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
 		static IntPtr n_GetTimestamp (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<Location> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			return JNIEnv.ToLocalJniHandle (__this.Timestamp);
+			if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __r))
+				return default;
+
+			try {
+				var __this = global::Java.Lang.Object.GetObject<Location> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				return JNIEnv.ToLocalJniHandle (__this.Timestamp);
+			} catch (global::System.Exception __e) {
+				__r.OnUserUnhandledException (ref __envp, __e);
+				return default;
+			} finally {
+				global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
+			}
 		}
 
 		[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
 		static void n_SetTimestamp_Ljava_util_Date_ (IntPtr jnienv, IntPtr native__this, IntPtr native_timestamp)
 		{
-			var __this = global::Java.Lang.Object.GetObject<Location> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			// A Java null timestamp reaches the setter as null.
-			var timestamp = global::Java.Lang.Object.GetObject<Java.Util.Date> (native_timestamp, JniHandleOwnership.DoNotTransfer);
-			__this.Timestamp = timestamp;
+			if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __r))
+				return;
+
+			try {
+				var __this = global::Java.Lang.Object.GetObject<Location> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				// A Java null timestamp reaches the setter as null.
+				var timestamp = global::Java.Lang.Object.GetObject<Java.Util.Date> (native_timestamp, JniHandleOwnership.DoNotTransfer);
+				__this.Timestamp = timestamp;
+			} catch (global::System.Exception __e) {
+				__r.OnUserUnhandledException (ref __envp, __e);
+			} finally {
+				global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
+			}
 		}
 
 		[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
 		static IntPtr n_GetX (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<Location> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			return JNIEnv.ToLocalJniHandle (__this.GetX ());
+			if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __r))
+				return default;
+
+			try {
+				var __this = global::Java.Lang.Object.GetObject<Location> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				return JNIEnv.ToLocalJniHandle (__this.GetX ());
+			} catch (global::System.Exception __e) {
+				__r.OnUserUnhandledException (ref __envp, __e);
+				return default;
+			} finally {
+				global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
+			}
 		}
 
 		[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
 		static IntPtr n_GetY (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<Location> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			return JNIEnv.ToLocalJniHandle (__this.GetY ());
+			if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __r))
+				return default;
+
+			try {
+				var __this = global::Java.Lang.Object.GetObject<Location> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				return JNIEnv.ToLocalJniHandle (__this.GetY ());
+			} catch (global::System.Exception __e) {
+				__r.OnUserUnhandledException (ref __envp, __e);
+				return default;
+			} finally {
+				global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
+			}
 		}
 
 		[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
 		static void n_SetX_Ljava_lang_Integer_ (IntPtr jnienv, IntPtr native__this, IntPtr native_x)
 		{
-			var __this = global::Java.Lang.Object.GetObject<Location> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			var x = global::Java.Lang.Object.GetObject<Java.Lang.Integer> (native_x, JniHandleOwnership.DoNotTransfer);
-			// X is set through SetX rather than a property, so override SetX to intercept Java
-			// calls to setX.
-			__this.SetX (x);
+			if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __r))
+				return;
+
+			try {
+				var __this = global::Java.Lang.Object.GetObject<Location> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				var x = global::Java.Lang.Object.GetObject<Java.Lang.Integer> (native_x, JniHandleOwnership.DoNotTransfer);
+				// X is set through SetX rather than a property, so override SetX to intercept Java
+				// calls to setX.
+				__this.SetX (x);
+			} catch (global::System.Exception __e) {
+				__r.OnUserUnhandledException (ref __envp, __e);
+			} finally {
+				global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
+			}
 		}
 
 		[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
 		static void n_SetY_Ljava_lang_Integer_ (IntPtr jnienv, IntPtr native__this, IntPtr native_y)
 		{
-			var __this = global::Java.Lang.Object.GetObject<Location> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			var y = global::Java.Lang.Object.GetObject<Java.Lang.Integer> (native_y, JniHandleOwnership.DoNotTransfer);
-			__this.SetY (y);
+			if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __r))
+				return;
+
+			try {
+				var __this = global::Java.Lang.Object.GetObject<Location> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				var y = global::Java.Lang.Object.GetObject<Java.Lang.Integer> (native_y, JniHandleOwnership.DoNotTransfer);
+				__this.SetY (y);
+			} catch (global::System.Exception __e) {
+				__r.OnUserUnhandledException (ref __envp, __e);
+			} finally {
+				global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
+			}
 		}
 
 		/// <summary>

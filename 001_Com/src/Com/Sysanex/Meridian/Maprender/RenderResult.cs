@@ -88,11 +88,20 @@ namespace Com.Sysanex.Meridian.Maprender {
 		[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
 		static void n_Cache (IntPtr jnienv, IntPtr native__this)
 		{
-			// DoNotTransfer because the reference belongs to the JNI frame of the callback.
-			var __this = global::Java.Lang.Object.GetObject<Com.Sysanex.Meridian.Maprender.RenderResult> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			// Called when Java invokes cache() on an object whose managed subclass overrides
-			// Cache.
-			__this.Cache ();
+			if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __r))
+				return;
+
+			try {
+				// DoNotTransfer because the reference belongs to the JNI frame of the callback.
+				var __this = global::Java.Lang.Object.GetObject<Com.Sysanex.Meridian.Maprender.RenderResult> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				// Called when Java invokes cache() on an object whose managed subclass overrides
+				// Cache.
+				__this.Cache ();
+			} catch (global::System.Exception __e) {
+				__r.OnUserUnhandledException (ref __envp, __e);
+			} finally {
+				global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
+			}
 		}
 #pragma warning restore 0169
 
@@ -107,12 +116,22 @@ namespace Com.Sysanex.Meridian.Maprender {
 		[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
 		static int n_Compare_Lcom_sysanex_meridian_maprender_RenderResult_ (IntPtr jnienv, IntPtr native__this, IntPtr native_res)
 		{
-			var __this = global::Java.Lang.Object.GetObject<Com.Sysanex.Meridian.Maprender.RenderResult> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			// A null res from Java gives a zero handle; the null-forgiving operator only silences
-			// the compiler, so Compare may still get null.
-			var res = global::Java.Lang.Object.GetObject<Com.Sysanex.Meridian.Maprender.RenderResult> (native_res, JniHandleOwnership.DoNotTransfer)!;
-			int __ret = __this.Compare (res);
-			return __ret;
+			if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __r))
+				return default;
+
+			try {
+				var __this = global::Java.Lang.Object.GetObject<Com.Sysanex.Meridian.Maprender.RenderResult> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				// A null res from Java gives a zero handle; the null-forgiving operator only silences
+				// the compiler, so Compare may still get null.
+				var res = global::Java.Lang.Object.GetObject<Com.Sysanex.Meridian.Maprender.RenderResult> (native_res, JniHandleOwnership.DoNotTransfer)!;
+				int __ret = __this.Compare (res);
+				return __ret;
+			} catch (global::System.Exception __e) {
+				__r.OnUserUnhandledException (ref __envp, __e);
+				return default;
+			} finally {
+				global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
+			}
 		}
 #pragma warning restore 0169
 
@@ -127,9 +146,19 @@ namespace Com.Sysanex.Meridian.Maprender {
 		[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
 		static int n_CompareWithCache (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<Com.Sysanex.Meridian.Maprender.RenderResult> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			int __ret = __this.CompareWithCache ();
-			return __ret;
+			if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __r))
+				return default;
+
+			try {
+				var __this = global::Java.Lang.Object.GetObject<Com.Sysanex.Meridian.Maprender.RenderResult> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				int __ret = __this.CompareWithCache ();
+				return __ret;
+			} catch (global::System.Exception __e) {
+				__r.OnUserUnhandledException (ref __envp, __e);
+				return default;
+			} finally {
+				global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
+			}
 		}
 #pragma warning restore 0169
 
@@ -149,10 +178,20 @@ namespace Com.Sysanex.Meridian.Maprender {
 		[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
 		static IntPtr n__parse (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<Com.Sysanex.Meridian.Maprender.RenderResult> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			// The list returned by the override is turned into a new local reference that Java
-			// then owns.
-			return global::Android.Runtime.JavaList<global::System.Collections.Generic.IList<global::Java.Lang.Integer?>?>.ToLocalJniHandle (__this._parse ());
+			if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __r))
+				return default;
+
+			try {
+				var __this = global::Java.Lang.Object.GetObject<Com.Sysanex.Meridian.Maprender.RenderResult> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				// The list returned by the override is turned into a new local reference that Java
+				// then owns.
+				return global::Android.Runtime.JavaList<global::System.Collections.Generic.IList<global::Java.Lang.Integer?>?>.ToLocalJniHandle (__this._parse ());
+			} catch (global::System.Exception __e) {
+				__r.OnUserUnhandledException (ref __envp, __e);
+				return default;
+			} finally {
+				global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
+			}
 		}
 #pragma warning restore 0169
 

@@ -32,14 +32,23 @@ namespace Com.Sysanex.Meridian.Maps {
 		[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
 		static void n_OnRenderFriendsEvent_Lcom_sysanex_meridian_maps_mapSheet_BaseEvent_ (IntPtr jnienv, IntPtr native__this, IntPtr native_ev)
 		{
-			// DoNotTransfer is used because the JNI reference belongs to the calling frame; taking
-			// ownership here would release a reference that Java still expects to be valid after
-			// the call returns.
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Meridian.Maps.MapSheetFragment> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			// The null-forgiving operator only silences the compiler; if Java passes null, ev is
-			// null and the managed override receives null.
-			var ev = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Meridian.Maps.MapSheet.BaseEvent> (native_ev, JniHandleOwnership.DoNotTransfer)!;
-			__this.OnRenderFriendsEvent (ev);
+			if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __r))
+				return;
+
+			try {
+				// DoNotTransfer is used because the JNI reference belongs to the calling frame; taking
+				// ownership here would release a reference that Java still expects to be valid after
+				// the call returns.
+				var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Meridian.Maps.MapSheetFragment> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				// The null-forgiving operator only silences the compiler; if Java passes null, ev is
+				// null and the managed override receives null.
+				var ev = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Meridian.Maps.MapSheet.BaseEvent> (native_ev, JniHandleOwnership.DoNotTransfer)!;
+				__this.OnRenderFriendsEvent (ev);
+			} catch (global::System.Exception __e) {
+				__r.OnUserUnhandledException (ref __envp, __e);
+			} finally {
+				global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
+			}
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.sysanex.meridian.maps']/class[@name='MapSheetFragment']/method[@name='onRenderFriendsEvent' and count(parameter)=1 and parameter[1][@type='com.sysanex.meridian.maps.mapSheet.BaseEvent']]"
@@ -74,11 +83,21 @@ namespace Com.Sysanex.Meridian.Maps {
 		[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
 		static sbyte n_OnRouteStepIndexChange_I (IntPtr jnienv, IntPtr native__this, int index)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Meridian.Maps.MapSheetFragment> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			// The override's bool is narrowed to 1 or 0 because JNI jboolean is a single byte;
-			// returning other widths would not match the native signature.
-			bool __ret = __this.OnRouteStepIndexChange (index);
-			return __ret ? (sbyte) 1 : (sbyte) 0;
+			if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __r))
+				return default;
+
+			try {
+				var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Meridian.Maps.MapSheetFragment> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				// The override's bool is narrowed to 1 or 0 because JNI jboolean is a single byte;
+				// returning other widths would not match the native signature.
+				bool __ret = __this.OnRouteStepIndexChange (index);
+				return __ret ? (sbyte) 1 : (sbyte) 0;
+			} catch (global::System.Exception __e) {
+				__r.OnUserUnhandledException (ref __envp, __e);
+				return default;
+			} finally {
+				global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
+			}
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.sysanex.meridian.maps']/class[@name='MapSheetFragment']/method[@name='onRouteStepIndexChange' and count(parameter)=1 and parameter[1][@type='int']]"
@@ -106,8 +125,17 @@ namespace Com.Sysanex.Meridian.Maps {
 		[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
 		static void n_OnSearchCanceled (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Meridian.Maps.MapSheetFragment> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			__this.OnSearchCanceled ();
+			if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __r))
+				return;
+
+			try {
+				var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Meridian.Maps.MapSheetFragment> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				__this.OnSearchCanceled ();
+			} catch (global::System.Exception __e) {
+				__r.OnUserUnhandledException (ref __envp, __e);
+			} finally {
+				global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
+			}
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.sysanex.meridian.maps']/class[@name='MapSheetFragment']/method[@name='onSearchCanceled' and count(parameter)=0]"
@@ -128,12 +156,21 @@ namespace Com.Sysanex.Meridian.Maps {
 		[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
 		static void n_OnSearchResultSelected_Lcom_sysanex_meridian_maps_directions_DirectionsDestination_Lcom_sysanex_meridian_search_DirectionsStartSearchResult_ (IntPtr jnienv, IntPtr native__this, IntPtr native_destination, IntPtr native_result)
 		{
-			// Each reference is wrapped independently; either destination or result may come
-			// through as null from Java.
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Meridian.Maps.MapSheetFragment> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			var destination = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Meridian.Maps.Directions.DirectionsDestination> (native_destination, JniHandleOwnership.DoNotTransfer)!;
-			var result = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Meridian.Search.DirectionsStartSearchResult> (native_result, JniHandleOwnership.DoNotTransfer)!;
-			__this.OnSearchResultSelected (destination, result);
+			if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __r))
+				return;
+
+			try {
+				// Each reference is wrapped independently; either destination or result may come
+				// through as null from Java.
+				var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Meridian.Maps.MapSheetFragment> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				var destination = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Meridian.Maps.Directions.DirectionsDestination> (native_destination, JniHandleOwnership.DoNotTransfer)!;
+				var result = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Meridian.Search.DirectionsStartSearchResult> (native_result, JniHandleOwnership.DoNotTransfer)!;
+				__this.OnSearchResultSelected (destination, result);
+			} catch (global::System.Exception __e) {
+				__r.OnUserUnhandledException (ref __envp, __e);
+			} finally {
+				global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
+			}
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.sysanex.meridian.maps']/class[@name='MapSheetFragment']/method[@name='onSearchResultSelected' and count(parameter)=2 and parameter[1][@type='com.sysanex.meridian.maps.directions.DirectionsDestination'] and parameter[2][@type='com.sysanex.meridian.search.DirectionsStartSearchResult']]"
@@ -168,10 +205,19 @@ namespace Com.Sysanex.Meridian.Maps {
 		[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
 		static void n_OnSourceResult_Lcom_sysanex_meridian_maps_directions_DirectionsDestination_Lcom_sysanex_meridian_maps_directions_DirectionsSource_ (IntPtr jnienv, IntPtr native__this, IntPtr native_destination, IntPtr native_source)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Meridian.Maps.MapSheetFragment> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			var destination = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Meridian.Maps.Directions.DirectionsDestination> (native_destination, JniHandleOwnership.DoNotTransfer)!;
-			var source = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Meridian.Maps.Directions.DirectionsSource> (native_source, JniHandleOwnership.DoNotTransfer)!;
-			__this.OnSourceResult (destination, source);
+			if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __r))
+				return;
+
+			try {
+				var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Meridian.Maps.MapSheetFragment> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				var destination = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Meridian.Maps.Directions.DirectionsDestination> (native_destination, JniHandleOwnership.DoNotTransfer)!;
+				var source = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Meridian.Maps.Directions.DirectionsSource> (native_source, JniHandleOwnership.DoNotTransfer)!;
+				__this.OnSourceResult (destination, source);
+			} catch (global::System.Exception __e) {
+				__r.OnUserUnhandledException (ref __envp, __e);
+			} finally {
+				global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
+			}
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.sysanex.meridian.maps']/class[@name='MapSheetFragment']/method[@name='onSourceResult' and count(parameter)=2 and parameter[1][@type='com.sysanex.meridian.maps.directions.DirectionsDestination'] and parameter[2][@type='com.sysanex.meridian.maps.directions.DirectionsSource']]"
@@ -206,11 +252,20 @@ namespace Com.Sysanex.Meridian.Maps {
 		[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
 		static void n_OnTagsRemoved_Ljava_util_List_ (IntPtr jnienv, IntPtr native__this, IntPtr native_tags)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Meridian.Maps.MapSheetFragment> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			// Wraps the Java list without copying ownership of the reference; the wrapper reads
-			// the Java list the caller passed in.
-			var tags = global::Android.Runtime.JavaList<global::Com.Sysanex.Meridian.Tags.TagBeacon>.FromJniHandle (native_tags, JniHandleOwnership.DoNotTransfer)!;
-			__this.OnTagsRemoved (tags);
+			if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __r))
+				return;
+
+			try {
+				var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Meridian.Maps.MapSheetFragment> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				// Wraps the Java list without copying ownership of the reference; the wrapper reads
+				// the Java list the caller passed in.
+				var tags = global::Android.Runtime.JavaList<global::Com.Sysanex.Meridian.Tags.TagBeacon>.FromJniHandle (native_tags, JniHandleOwnership.DoNotTransfer)!;
+				__this.OnTagsRemoved (tags);
+			} catch (global::System.Exception __e) {
+				__r.OnUserUnhandledException (ref __envp, __e);
+			} finally {
+				global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
+			}
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.sysanex.meridian.maps']/class[@name='MapSheetFragment']/method[@name='onTagsRemoved' and count(parameter)=1 and parameter[1][@type='java.util.List&lt;com.sysanex.meridian.tags.TagBeacon&gt;']]"
@@ -241,11 +296,20 @@ namespace Com.Sysanex.Meridian.Maps {
 		[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
 		static void n_OnTagsUpdated_Ljava_util_List_ (IntPtr jnienv, IntPtr native__this, IntPtr native_tags)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Meridian.Maps.MapSheetFragment> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			// Same wrapping as for removed tags; the element type TagBeacon is assumed, not
-			// checked, when the items are read.
-			var tags = global::Android.Runtime.JavaList<global::Com.Sysanex.Meridian.Tags.TagBeacon>.FromJniHandle (native_tags, JniHandleOwnership.DoNotTransfer)!;
-			__this.OnTagsUpdated (tags);
+			if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __r))
+				return;
+
+			try {
+				var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Meridian.Maps.MapSheetFragment> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				// Same wrapping as for removed tags; the element type TagBeacon is assumed, not
+				// checked, when the items are read.
+				var tags = global::Android.Runtime.JavaList<global::Com.Sysanex.Meridian.Tags.TagBeacon>.FromJniHandle (native_tags, JniHandleOwnership.DoNotTransfer)!;
+				__this.OnTagsUpdated (tags);
+			} catch (global::System.Exception __e) {
+				__r.OnUserUnhandledException (ref __envp, __e);
+			} finally {
+				global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
+			}
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.sysanex.meridian.maps']/class[@name='MapSheetFragment']/method[@name='onTagsUpdated' and count(parameter)=1 and parameter[1][@type='java.util.List&lt;com.sysanex.meridian.tags.TagBeacon&gt;']]"
@@ -274,9 +338,18 @@ namespace Com.Sysanex.Meridian.Maps {
 		[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
 		static void n_OnUpdateTagLocationEvent_Lcom_sysanex_meridian_maps_mapSheet_TagBottomSheet_UpdateTagLocationEvent_ (IntPtr jnienv, IntPtr native__this, IntPtr native_ev)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Meridian.Maps.MapSheetFragment> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			var ev = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Meridian.Maps.MapSheet.TagBottomSheet.UpdateTagLocationEvent> (native_ev, JniHandleOwnership.DoNotTransfer)!;
-			__this.OnUpdateTagLocationEvent (ev);
+			if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __r))
+				return;
+
+			try {
+				var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Meridian.Maps.MapSheetFragment> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				var ev = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Meridian.Maps.MapSheet.TagBottomSheet.UpdateTagLocationEvent> (native_ev, JniHandleOwnership.DoNotTransfer)!;
+				__this.OnUpdateTagLocationEvent (ev);
+			} catch (global::System.Exception __e) {
+				__r.OnUserUnhandledException (ref __envp, __e);
+			} finally {
+				global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
+			}
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.sysanex.meridian.maps']/class[@name='MapSheetFragment']/method[@name='onUpdateTagLocationEvent' and count(parameter)=1 and parameter[1][@type='com.sysanex.meridian.maps.mapSheet.TagBottomSheet.UpdateTagLocationEvent']]"
@@ -305,8 +378,17 @@ namespace Com.Sysanex.Meridian.Maps {
 		[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
 		static void n_OnUseAccessiblePathsChange (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Meridian.Maps.MapSheetFragment> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			__this.OnUseAccessiblePathsChange ();
+			if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __r))
+				return;
+
+			try {
+				var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Meridian.Maps.MapSheetFragment> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				__this.OnUseAccessiblePathsChange ();
+			} catch (global::System.Exception __e) {
+				__r.OnUserUnhandledException (ref __envp, __e);
+			} finally {
+				global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
+			}
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.sysanex.meridian.maps']/class[@name='MapSheetFragment']/method[@name='onUseAccessiblePathsChange' and count(parameter)=0]"
@@ -325,11 +407,20 @@ namespace Com.Sysanex.Meridian.Maps {
 		[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
 		static void n_SetDirectionsEventListener_Lcom_sysanex_meridian_maps_MapView_DirectionsEventListener_ (IntPtr jnienv, IntPtr native__this, IntPtr native_listener)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Meridian.Maps.MapSheetFragment> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			// No null-forgiving operator is used here, so a null listener from Java is passed
-			// through as null and can clear the current listener.
-			var listener = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Meridian.Maps.MapView.IDirectionsEventListener> (native_listener, JniHandleOwnership.DoNotTransfer);
-			__this.SetDirectionsEventListener (listener);
+			if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __r))
+				return;
+
+			try {
+				var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Meridian.Maps.MapSheetFragment> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				// No null-forgiving operator is used here, so a null listener from Java is passed
+				// through as null and can clear the current listener.
+				var listener = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Meridian.Maps.MapView.IDirectionsEventListener> (native_listener, JniHandleOwnership.DoNotTransfer);
+				__this.SetDirectionsEventListener (listener);
+			} catch (global::System.Exception __e) {
+				__r.OnUserUnhandledException (ref __envp, __e);
+			} finally {
+				global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
+			}
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.sysanex.meridian.maps']/class[@name='MapSheetFragment']/method[@name='setDirectionsEventListener' and count(parameter)=1 and parameter[1][@type='com.sysanex.meridian.maps.MapView.DirectionsEventListener']]"
@@ -356,9 +447,18 @@ namespace Com.Sysanex.Meridian.Maps {
 		[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
 		static void n_SetMapClickEventListener_Lcom_sysanex_meridian_maps_MapView_MapClickEventListener_ (IntPtr jnienv, IntPtr native__this, IntPtr native_listener)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Meridian.Maps.MapSheetFragment> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			var listener = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Meridian.Maps.MapView.IMapClickEventListener> (native_listener, JniHandleOwnership.DoNotTransfer);
-			__this.SetMapClickEventListener (listener);
+			if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __r))
+				return;
+
+			try {
+				var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Meridian.Maps.MapSheetFragment> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				var listener = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Meridian.Maps.MapView.IMapClickEventListener> (native_listener, JniHandleOwnership.DoNotTransfer);
+				__this.SetMapClickEventListener (listener);
+			} catch (global::System.Exception __e) {
+				__r.OnUserUnhandledException (ref __envp, __e);
+			} finally {
+				global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
+			}
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.sysanex.meridian.maps']/class[@name='MapSheetFragment']/method[@name='setMapClickEventListener' and count(parameter)=1 and parameter[1][@type='com.sysanex.meridian.maps.MapView.MapClickEventListener']]"
@@ -385,11 +485,20 @@ namespace Com.Sysanex.Meridian.Maps {
 		[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
 		static void n_SetMapEventListener_Lcom_sysanex_meridian_maps_MapView_MapEventListener_ (IntPtr jnienv, IntPtr native__this, IntPtr native_listener)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Meridian.Maps.MapSheetFragment> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			// The listener is looked up by interface type, so a Java object with no managed peer
-			// is wrapped in an invoker for that interface.
-			var listener = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Meridian.Maps.MapView.IMapEventListener> (native_listener, JniHandleOwnership.DoNotTransfer);
-			__this.SetMapEventListener (listener);
+			if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __r))
+				return;
+
+			try {
+				var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Meridian.Maps.MapSheetFragment> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				// The listener is looked up by interface type, so a Java object with no managed peer
+				// is wrapped in an invoker for that interface.
+				var listener = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Meridian.Maps.MapView.IMapEventListener> (native_listener, JniHandleOwnership.DoNotTransfer);
+				__this.SetMapEventListener (listener);
+			} catch (global::System.Exception __e) {
+				__r.OnUserUnhandledException (ref __envp, __e);
+			} finally {
+				global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
+			}
 		}
 
 	}

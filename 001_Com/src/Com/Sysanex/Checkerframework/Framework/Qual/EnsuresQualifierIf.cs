@@ -77,12 +77,22 @@ namespace Com.Sysanex.Checkerframework.Framework.Qual {
 
 			static IntPtr n_Value (IntPtr jnienv, IntPtr native__this)
 			{
-				// DoNotTransfer because the JNI runtime owns native__this for the duration of the
-				// callback; taking ownership would delete a reference the caller still uses.
-				var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Checkerframework.Framework.Qual.IEnsuresQualifierIf.IList> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-				// NewArray returns a new local reference that becomes the JNI return value, so the
-				// Java caller takes ownership of it.
-				return JNIEnv.NewArray (__this.Value ());
+				if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __r))
+					return default;
+
+				try {
+					// DoNotTransfer because the JNI runtime owns native__this for the duration of the
+					// callback; taking ownership would delete a reference the caller still uses.
+					var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Checkerframework.Framework.Qual.IEnsuresQualifierIf.IList> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+					// NewArray returns a new local reference that becomes the JNI return value, so the
+					// Java caller takes ownership of it.
+					return JNIEnv.NewArray (__this.Value ());
+				} catch (global::System.Exception __e) {
+					__r.OnUserUnhandledException (ref __envp, __e);
+					return default;
+				} finally {
+					global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
+				}
 			}
 
 			public unsafe global::Com.Sysanex.Checkerframework.Framework.Qual.IEnsuresQualifierIf[] Value ()
@@ -101,8 +111,18 @@ namespace Com.Sysanex.Checkerframework.Framework.Qual {
 
 			static IntPtr n_AnnotationType (IntPtr jnienv, IntPtr native__this)
 			{
-				var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Checkerframework.Framework.Qual.IEnsuresQualifierIf.IList> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-				return JNIEnv.ToLocalJniHandle (__this.AnnotationType ());
+				if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __r))
+					return default;
+
+				try {
+					var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Checkerframework.Framework.Qual.IEnsuresQualifierIf.IList> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+					return JNIEnv.ToLocalJniHandle (__this.AnnotationType ());
+				} catch (global::System.Exception __e) {
+					__r.OnUserUnhandledException (ref __envp, __e);
+					return default;
+				} finally {
+					global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
+				}
 			}
 
 			public unsafe global::Java.Lang.Class AnnotationType ()
@@ -120,10 +140,20 @@ namespace Com.Sysanex.Checkerframework.Framework.Qual {
 
 			static sbyte n_Equals_Ljava_lang_Object_ (IntPtr jnienv, IntPtr native__this, IntPtr native_obj)
 			{
-				var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Checkerframework.Framework.Qual.IEnsuresQualifierIf.IList> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-				var obj = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_obj, JniHandleOwnership.DoNotTransfer);
-				// JNI booleans are returned as a byte, so true maps to 1 and false to 0.
-				return __this.Equals (obj) ? (sbyte) 1 : (sbyte) 0;
+				if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __r))
+					return default;
+
+				try {
+					var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Checkerframework.Framework.Qual.IEnsuresQualifierIf.IList> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+					var obj = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_obj, JniHandleOwnership.DoNotTransfer);
+					// JNI booleans are returned as a byte, so true maps to 1 and false to 0.
+					return __this.Equals (obj) ? (sbyte) 1 : (sbyte) 0;
+				} catch (global::System.Exception __e) {
+					__r.OnUserUnhandledException (ref __envp, __e);
+					return default;
+				} finally {
+					global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
+				}
 			}
 
 			public unsafe bool Equals (global::Java.Lang.Object obj)
@@ -151,8 +181,18 @@ namespace Com.Sysanex.Checkerframework.Framework.Qual {
 
 			static int n_GetHashCode (IntPtr jnienv, IntPtr native__this)
 			{
-				var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Checkerframework.Framework.Qual.IEnsuresQualifierIf.IList> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-				return __this.GetHashCode ();
+				if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __r))
+					return default;
+
+				try {
+					var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Checkerframework.Framework.Qual.IEnsuresQualifierIf.IList> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+					return __this.GetHashCode ();
+				} catch (global::System.Exception __e) {
+					__r.OnUserUnhandledException (ref __envp, __e);
+					return default;
+				} finally {
+					global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
+				}
 			}
 
 			/// <summary>
@@ -173,8 +213,18 @@ namespace Com.Sysanex.Checkerframework.Framework.Qual {
 
 			static IntPtr n_ToString (IntPtr jnienv, IntPtr native__this)
 			{
-				var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Checkerframework.Framework.Qual.IEnsuresQualifierIf.IList> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-				return JNIEnv.NewString (__this.ToString ());
+				if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __r))
+					return default;
+
+				try {
+					var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Checkerframework.Framework.Qual.IEnsuresQualifierIf.IList> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+					return JNIEnv.NewString (__this.ToString ());
+				} catch (global::System.Exception __e) {
+					__r.OnUserUnhandledException (ref __envp, __e);
+					return default;
+				} finally {
+					global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
+				}
 			}
 
 			/// <summary>
@@ -260,8 +310,18 @@ namespace Com.Sysanex.Checkerframework.Framework.Qual {
 
 		static IntPtr n_Expression (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Checkerframework.Framework.Qual.IEnsuresQualifier> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			return JNIEnv.NewArray (__this.Expression ());
+			if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __r))
+				return default;
+
+			try {
+				var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Checkerframework.Framework.Qual.IEnsuresQualifier> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				return JNIEnv.NewArray (__this.Expression ());
+			} catch (global::System.Exception __e) {
+				__r.OnUserUnhandledException (ref __envp, __e);
+				return default;
+			} finally {
+				global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
+			}
 		}
 
 		public unsafe string[] Expression ()
@@ -279,10 +339,20 @@ namespace Com.Sysanex.Checkerframework.Framework.Qual {
 
 		static IntPtr n_Qualifier (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Checkerframework.Framework.Qual.IEnsuresQualifier> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			// ToLocalJniHandle makes a fresh local reference for Java to own; the managed Class
-			// object keeps its own reference.
-			return JNIEnv.ToLocalJniHandle (__this.Qualifier ());
+			if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __r))
+				return default;
+
+			try {
+				var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Checkerframework.Framework.Qual.IEnsuresQualifier> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				// ToLocalJniHandle makes a fresh local reference for Java to own; the managed Class
+				// object keeps its own reference.
+				return JNIEnv.ToLocalJniHandle (__this.Qualifier ());
+			} catch (global::System.Exception __e) {
+				__r.OnUserUnhandledException (ref __envp, __e);
+				return default;
+			} finally {
+				global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
+			}
 		}
 
 		public unsafe global::Java.Lang.Class Qualifier ()
@@ -300,10 +370,20 @@ namespace Com.Sysanex.Checkerframework.Framework.Qual {
 
 		static IntPtr n_AnnotationType (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Checkerframework.Framework.Qual.IEnsuresQualifier> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			// The cast selects the IAnnotation member explicitly, so the Java-bound AnnotationType
-			// is called rather than any other overload.
-			return JNIEnv.ToLocalJniHandle (((global::Java.Lang.Annotation.IAnnotation) __this).AnnotationType ());
+			if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __r))
+				return default;
+
+			try {
+				var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Checkerframework.Framework.Qual.IEnsuresQualifier> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				// The cast selects the IAnnotation member explicitly, so the Java-bound AnnotationType
+				// is called rather than any other overload.
+				return JNIEnv.ToLocalJniHandle (((global::Java.Lang.Annotation.IAnnotation) __this).AnnotationType ());
+			} catch (global::System.Exception __e) {
+				__r.OnUserUnhandledException (ref __envp, __e);
+				return default;
+			} finally {
+				global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
+			}
 		}
 
 		public unsafe global::Java.Lang.Class AnnotationType ()
@@ -319,11 +399,21 @@ namespace Com.Sysanex.Checkerframework.Framework.Qual {
 
 		static sbyte n_Equals_Ljava_lang_Object_ (IntPtr jnienv, IntPtr native__this, IntPtr native_obj)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Checkerframework.Framework.Qual.IEnsuresQualifier> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			var obj = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_obj, JniHandleOwnership.DoNotTransfer);
-			// Casting to IAnnotation routes the call to the Java equals binding instead of the
-			// managed Object.Equals.
-			return ((global::Java.Lang.Annotation.IAnnotation) __this).Equals (obj) ? (sbyte) 1 : (sbyte) 0;
+			if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __r))
+				return default;
+
+			try {
+				var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Checkerframework.Framework.Qual.IEnsuresQualifier> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				var obj = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_obj, JniHandleOwnership.DoNotTransfer);
+				// Casting to IAnnotation routes the call to the Java equals binding instead of the
+				// managed Object.Equals.
+				return ((global::Java.Lang.Annotation.IAnnotation) __this).Equals (obj) ? (sbyte) 1 : (sbyte) 0;
+			} catch (global::System.Exception __e) {
+				__r.OnUserUnhandledException (ref __envp, __e);
+				return default;
+			} finally {
+				global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
+			}
 		}
 
 		public unsafe bool Equals (global::Java.Lang.Object obj)
@@ -350,10 +440,20 @@ namespace Com.Sysanex.Checkerframework.Framework.Qual {
 
 		static int n_GetHashCode (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Checkerframework.Framework.Qual.IEnsuresQualifier> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			// The cast routes the call to the Java hashCode binding, so Java callers see the same
-			// hash the Java object reports.
-			return ((global::Java.Lang.Annotation.IAnnotation) __this).GetHashCode ();
+			if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __r))
+				return default;
+
+			try {
+				var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Checkerframework.Framework.Qual.IEnsuresQualifier> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				// The cast routes the call to the Java hashCode binding, so Java callers see the same
+				// hash the Java object reports.
+				return ((global::Java.Lang.Annotation.IAnnotation) __this).GetHashCode ();
+			} catch (global::System.Exception __e) {
+				__r.OnUserUnhandledException (ref __envp, __e);
+				return default;
+			} finally {
+				global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
+			}
 		}
 
 		public unsafe int GetHashCode ()
@@ -370,10 +470,20 @@ namespace Com.Sysanex.Checkerframework.Framework.Qual {
 
 		static IntPtr n_ToString (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Checkerframework.Framework.Qual.IEnsuresQualifier> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			// NewString produces a new local reference that becomes the JNI return value, owned by
-			// the Java caller.
-			return JNIEnv.NewString (((global::Java.Lang.Annotation.IAnnotation) __this).ToString ());
+			if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __r))
+				return default;
+
+			try {
+				var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Checkerframework.Framework.Qual.IEnsuresQualifier> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				// NewString produces a new local reference that becomes the JNI return value, owned by
+				// the Java caller.
+				return JNIEnv.NewString (((global::Java.Lang.Annotation.IAnnotation) __this).ToString ());
+			} catch (global::System.Exception __e) {
+				__r.OnUserUnhandledException (ref __envp, __e);
+				return default;
+			} finally {
+				global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
+			}
 		}
 
 		public unsafe string ToString ()

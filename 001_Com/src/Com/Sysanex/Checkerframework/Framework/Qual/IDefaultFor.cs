@@ -30,13 +30,23 @@ namespace Com.Sysanex.Checkerframework.Framework.Qual {
 		[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
 		static nint n_Names (nint jnienv, nint native__this)
 		{
-			// DoNotTransfer is used because the JNI caller still owns the local reference to
-			// "this". Taking ownership here would release a reference the caller later frees
-			// again.
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Checkerframework.Framework.Qual.IDefaultFor> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			// Copies the managed string array into a new Java array and returns its local
-			// reference to the JNI caller, which then owns it.
-			return JNIEnv.NewArray (__this.Names ());
+			if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __r))
+				return default;
+
+			try {
+				// DoNotTransfer is used because the JNI caller still owns the local reference to
+				// "this". Taking ownership here would release a reference the caller later frees
+				// again.
+				var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Checkerframework.Framework.Qual.IDefaultFor> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				// Copies the managed string array into a new Java array and returns its local
+				// reference to the JNI caller, which then owns it.
+				return JNIEnv.NewArray (__this.Names ());
+			} catch (global::System.Exception __e) {
+				__r.OnUserUnhandledException (ref __envp, __e);
+				return default;
+			} finally {
+				global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
+			}
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.sysanex.checkerframework.framework.qual']/annotation[@name='@DefaultFor']/element[@name='names']"
@@ -69,9 +79,19 @@ namespace Com.Sysanex.Checkerframework.Framework.Qual {
 		[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
 		static nint n_NamesExceptions (nint jnienv, nint native__this)
 		{
-			// The caller keeps ownership of "this", as in the other callbacks.
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Checkerframework.Framework.Qual.IDefaultFor> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			return JNIEnv.NewArray (__this.NamesExceptions ());
+			if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __r))
+				return default;
+
+			try {
+				// The caller keeps ownership of "this", as in the other callbacks.
+				var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Checkerframework.Framework.Qual.IDefaultFor> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				return JNIEnv.NewArray (__this.NamesExceptions ());
+			} catch (global::System.Exception __e) {
+				__r.OnUserUnhandledException (ref __envp, __e);
+				return default;
+			} finally {
+				global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
+			}
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.sysanex.checkerframework.framework.qual']/annotation[@name='@DefaultFor']/element[@name='namesExceptions']"
@@ -98,8 +118,18 @@ namespace Com.Sysanex.Checkerframework.Framework.Qual {
 		[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
 		static nint n_TypeKinds (nint jnienv, nint native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Checkerframework.Framework.Qual.IDefaultFor> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			return JNIEnv.NewArray (__this.TypeKinds ());
+			if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __r))
+				return default;
+
+			try {
+				var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Checkerframework.Framework.Qual.IDefaultFor> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				return JNIEnv.NewArray (__this.TypeKinds ());
+			} catch (global::System.Exception __e) {
+				__r.OnUserUnhandledException (ref __envp, __e);
+				return default;
+			} finally {
+				global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
+			}
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.sysanex.checkerframework.framework.qual']/annotation[@name='@DefaultFor']/element[@name='typeKinds']"
@@ -130,8 +160,18 @@ namespace Com.Sysanex.Checkerframework.Framework.Qual {
 		[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
 		static nint n_Types (nint jnienv, nint native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Checkerframework.Framework.Qual.IDefaultFor> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			return JNIEnv.NewArray (__this.Types ());
+			if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __r))
+				return default;
+
+			try {
+				var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Checkerframework.Framework.Qual.IDefaultFor> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				return JNIEnv.NewArray (__this.Types ());
+			} catch (global::System.Exception __e) {
+				__r.OnUserUnhandledException (ref __envp, __e);
+				return default;
+			} finally {
+				global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
+			}
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.sysanex.checkerframework.framework.qual']/annotation[@name='@DefaultFor']/element[@name='types']"
@@ -158,8 +198,18 @@ namespace Com.Sysanex.Checkerframework.Framework.Qual {
 		[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
 		static nint n_Value (nint jnienv, nint native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Checkerframework.Framework.Qual.IDefaultFor> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			return JNIEnv.NewArray (__this.Value ());
+			if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __r))
+				return default;
+
+			try {
+				var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Checkerframework.Framework.Qual.IDefaultFor> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				return JNIEnv.NewArray (__this.Value ());
+			} catch (global::System.Exception __e) {
+				__r.OnUserUnhandledException (ref __envp, __e);
+				return default;
+			} finally {
+				global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
+			}
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.sysanex.checkerframework.framework.qual']/annotation[@name='@DefaultFor']/element[@name='value']"
@@ -188,10 +238,20 @@ namespace Com.Sysanex.Checkerframework.Framework.Qual {
 		[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
 		static nint n_AnnotationType (nint jnienv, nint native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Checkerframework.Framework.Qual.IDefaultFor> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			// ToLocalJniHandle returns a new local reference for the Java caller, rather than the
-			// wrapper's own reference, so the caller may free it.
-			return JNIEnv.ToLocalJniHandle (__this.AnnotationType ());
+			if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __r))
+				return default;
+
+			try {
+				var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Checkerframework.Framework.Qual.IDefaultFor> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				// ToLocalJniHandle returns a new local reference for the Java caller, rather than the
+				// wrapper's own reference, so the caller may free it.
+				return JNIEnv.ToLocalJniHandle (__this.AnnotationType ());
+			} catch (global::System.Exception __e) {
+				__r.OnUserUnhandledException (ref __envp, __e);
+				return default;
+			} finally {
+				global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
+			}
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.sysanex.checkerframework.framework.qual']/annotation[@name='@DefaultFor']/method[@name='annotationType' and count(parameter)=0]"
@@ -221,12 +281,22 @@ namespace Com.Sysanex.Checkerframework.Framework.Qual {
 		[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
 		static sbyte n_Equals_Ljava_lang_Object_ (nint jnienv, nint native__this, nint native_obj)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Checkerframework.Framework.Qual.IDefaultFor> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			// obj may be a null handle. Unlike "this", it is not asserted non-null.
-			var obj = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_obj, JniHandleOwnership.DoNotTransfer);
-			bool __result = __this.Equals (obj);
-			// JNI booleans are one byte, so true is sent as 1 and false as 0.
-			return __result ? (sbyte) 1 : (sbyte) 0;
+			if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __r))
+				return default;
+
+			try {
+				var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Checkerframework.Framework.Qual.IDefaultFor> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				// obj may be a null handle. Unlike "this", it is not asserted non-null.
+				var obj = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_obj, JniHandleOwnership.DoNotTransfer);
+				bool __result = __this.Equals (obj);
+				// JNI booleans are one byte, so true is sent as 1 and false as 0.
+				return __result ? (sbyte) 1 : (sbyte) 0;
+			} catch (global::System.Exception __e) {
+				__r.OnUserUnhandledException (ref __envp, __e);
+				return default;
+			} finally {
+				global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
+			}
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.sysanex.checkerframework.framework.qual']/annotation[@name='@DefaultFor']/method[@name='equals' and count(parameter)=1 and parameter[1][@type='java.lang.Object']]"
@@ -257,10 +327,20 @@ namespace Com.Sysanex.Checkerframework.Framework.Qual {
 		[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
 		static int n_GetHashCode (nint jnienv, nint native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Checkerframework.Framework.Qual.IDefaultFor> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			// The hash comes from the managed GetHashCode on the wrapper, which forwards to Java
-			// hashCode.
-			return __this.GetHashCode ();
+			if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __r))
+				return default;
+
+			try {
+				var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Checkerframework.Framework.Qual.IDefaultFor> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				// The hash comes from the managed GetHashCode on the wrapper, which forwards to Java
+				// hashCode.
+				return __this.GetHashCode ();
+			} catch (global::System.Exception __e) {
+				__r.OnUserUnhandledException (ref __envp, __e);
+				return default;
+			} finally {
+				global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
+			}
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.sysanex.checkerframework.framework.qual']/annotation[@name='@DefaultFor']/method[@name='hashCode' and count(parameter)=0]"
@@ -284,9 +364,19 @@ namespace Com.Sysanex.Checkerframework.Framework.Qual {
 		[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
 		static nint n_ToString (nint jnienv, nint native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Checkerframework.Framework.Qual.IDefaultFor> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			// NewString creates a Java string whose local reference is handed to the JNI caller.
-			return JNIEnv.NewString (__this.ToString ());
+			if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __r))
+				return default;
+
+			try {
+				var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Checkerframework.Framework.Qual.IDefaultFor> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				// NewString creates a Java string whose local reference is handed to the JNI caller.
+				return JNIEnv.NewString (__this.ToString ());
+			} catch (global::System.Exception __e) {
+				__r.OnUserUnhandledException (ref __envp, __e);
+				return default;
+			} finally {
+				global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
+			}
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.sysanex.checkerframework.framework.qual']/annotation[@name='@DefaultFor']/method[@name='toString' and count(parameter)=0]"

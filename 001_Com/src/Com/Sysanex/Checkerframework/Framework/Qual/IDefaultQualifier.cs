@@ -39,11 +39,21 @@ namespace Com.Sysanex.Checkerframework.Framework.Qual {
 			[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
 			static nint n_Value (nint jnienv, nint native__this)
 			{
-				// Resolves "this" as IList without taking ownership of the caller's reference.
-				var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Checkerframework.Framework.Qual.IDefaultQualifier.IList> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-				// Each DefaultQualifier wrapper in the result is written into a new Java array for
-				// the caller.
-				return JNIEnv.NewArray (__this.Value ());
+				if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __r))
+					return default;
+
+				try {
+					// Resolves "this" as IList without taking ownership of the caller's reference.
+					var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Checkerframework.Framework.Qual.IDefaultQualifier.IList> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+					// Each DefaultQualifier wrapper in the result is written into a new Java array for
+					// the caller.
+					return JNIEnv.NewArray (__this.Value ());
+				} catch (global::System.Exception __e) {
+					__r.OnUserUnhandledException (ref __envp, __e);
+					return default;
+				} finally {
+					global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
+				}
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.sysanex.checkerframework.framework.qual']/annotation[@name='@DefaultQualifier']/element[@name='value']"
@@ -72,10 +82,20 @@ namespace Com.Sysanex.Checkerframework.Framework.Qual {
 			[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
 			static nint n_AnnotationType (nint jnienv, nint native__this)
 			{
-				// The caller keeps ownership of "this", as in every callback here.
-				var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Checkerframework.Framework.Qual.IDefaultQualifier.IList> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-				// Hands the Java caller a fresh local reference that it may free.
-				return JNIEnv.ToLocalJniHandle (__this.AnnotationType ());
+				if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __r))
+					return default;
+
+				try {
+					// The caller keeps ownership of "this", as in every callback here.
+					var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Checkerframework.Framework.Qual.IDefaultQualifier.IList> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+					// Hands the Java caller a fresh local reference that it may free.
+					return JNIEnv.ToLocalJniHandle (__this.AnnotationType ());
+				} catch (global::System.Exception __e) {
+					__r.OnUserUnhandledException (ref __envp, __e);
+					return default;
+				} finally {
+					global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
+				}
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.sysanex.checkerframework.framework.qual']/annotation[@name='@DefaultQualifier']/method[@name='annotationType' and count(parameter)=0]"
@@ -100,12 +120,22 @@ namespace Com.Sysanex.Checkerframework.Framework.Qual {
 			[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
 			static sbyte n_Equals_Ljava_lang_Object_ (nint jnienv, nint native__this, nint native_obj)
 			{
-				var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Checkerframework.Framework.Qual.IDefaultQualifier.IList> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-				// A null argument arrives as a zero handle and is allowed.
-				var obj = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_obj, JniHandleOwnership.DoNotTransfer);
-				bool __result = __this.Equals (obj);
-				// Converts the result to the one-byte JNI boolean.
-				return __result ? (sbyte) 1 : (sbyte) 0;
+				if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __r))
+					return default;
+
+				try {
+					var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Checkerframework.Framework.Qual.IDefaultQualifier.IList> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+					// A null argument arrives as a zero handle and is allowed.
+					var obj = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_obj, JniHandleOwnership.DoNotTransfer);
+					bool __result = __this.Equals (obj);
+					// Converts the result to the one-byte JNI boolean.
+					return __result ? (sbyte) 1 : (sbyte) 0;
+				} catch (global::System.Exception __e) {
+					__r.OnUserUnhandledException (ref __envp, __e);
+					return default;
+				} finally {
+					global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
+				}
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.sysanex.checkerframework.framework.qual']/annotation[@name='@DefaultQualifier']/method[@name='equals' and count(parameter)=1 and parameter[1][@type='java.lang.Object']]"
@@ -136,8 +166,18 @@ namespace Com.Sysanex.Checkerframework.Framework.Qual {
 			[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
 			static int n_GetHashCode (nint jnienv, nint native__this)
 			{
-				var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Checkerframework.Framework.Qual.IDefaultQualifier.IList> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-				return __this.GetHashCode ();
+				if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __r))
+					return default;
+
+				try {
+					var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Checkerframework.Framework.Qual.IDefaultQualifier.IList> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+					return __this.GetHashCode ();
+				} catch (global::System.Exception __e) {
+					__r.OnUserUnhandledException (ref __envp, __e);
+					return default;
+				} finally {
+					global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
+				}
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.sysanex.checkerframework.framework.qual']/annotation[@name='@DefaultQualifier']/method[@name='hashCode' and count(parameter)=0]"
@@ -161,9 +201,19 @@ namespace Com.Sysanex.Checkerframework.Framework.Qual {
 			[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
 			static nint n_ToString (nint jnienv, nint native__this)
 			{
-				var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Checkerframework.Framework.Qual.IDefaultQualifier.IList> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-				// Returns a new Java string that the JNI caller then owns.
-				return JNIEnv.NewString (__this.ToString ());
+				if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __r))
+					return default;
+
+				try {
+					var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Checkerframework.Framework.Qual.IDefaultQualifier.IList> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+					// Returns a new Java string that the JNI caller then owns.
+					return JNIEnv.NewString (__this.ToString ());
+				} catch (global::System.Exception __e) {
+					__r.OnUserUnhandledException (ref __envp, __e);
+					return default;
+				} finally {
+					global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
+				}
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.sysanex.checkerframework.framework.qual']/annotation[@name='@DefaultQualifier']/method[@name='toString' and count(parameter)=0]"

@@ -64,12 +64,22 @@ namespace Com.Sysanex.Javax.Annotation.Meta {
 		[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
 		static IntPtr n_ApplicableTo (IntPtr jnienv, IntPtr native__this)
 		{
-			// DoNotTransfer because the JNI runtime owns this reference for the callback; taking
-			// it over would free a handle Java still holds.
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Javax.Annotation.Meta.ITypeQualifier> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			// Java expects a local reference it owns, so the managed Class is converted into a
-			// fresh local handle here.
-			return global::Android.Runtime.JNIEnv.ToLocalJniHandle( __this.ApplicableTo () );
+			if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __r))
+				return default;
+
+			try {
+				// DoNotTransfer because the JNI runtime owns this reference for the callback; taking
+				// it over would free a handle Java still holds.
+				var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Javax.Annotation.Meta.ITypeQualifier> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				// Java expects a local reference it owns, so the managed Class is converted into a
+				// fresh local handle here.
+				return global::Android.Runtime.JNIEnv.ToLocalJniHandle( __this.ApplicableTo () );
+			} catch (global::System.Exception __e) {
+				__r.OnUserUnhandledException (ref __envp, __e);
+				return default;
+			} finally {
+				global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
+			}
 		}
 #pragma warning restore 0169
 
@@ -91,8 +101,18 @@ namespace Com.Sysanex.Javax.Annotation.Meta {
 		[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
 		static IntPtr n_AnnotationType (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Javax.Annotation.Meta.ITypeQualifier> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			return global::Android.Runtime.JNIEnv.ToLocalJniHandle( __this.AnnotationType () );
+			if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __r))
+				return default;
+
+			try {
+				var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Javax.Annotation.Meta.ITypeQualifier> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				return global::Android.Runtime.JNIEnv.ToLocalJniHandle( __this.AnnotationType () );
+			} catch (global::System.Exception __e) {
+				__r.OnUserUnhandledException (ref __envp, __e);
+				return default;
+			} finally {
+				global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
+			}
 		}
 #pragma warning restore 0169
 
@@ -114,13 +134,23 @@ namespace Com.Sysanex.Javax.Annotation.Meta {
 		[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
 		static sbyte n_Equals_Ljava_lang_Object_ (IntPtr jnienv, IntPtr native__this, IntPtr native_obj)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Javax.Annotation.Meta.ITypeQualifier> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			// A null Java argument yields a null managed object, which Equals then forwards to
-			// Java as null.
-			var obj = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_obj, JniHandleOwnership.DoNotTransfer);
-			bool __ret = __this.Equals (obj);
-			// JNI booleans cross as a byte, so true maps to 1 and false to 0.
-			return __ret ? (sbyte) 1 : (sbyte) 0;
+			if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __r))
+				return default;
+
+			try {
+				var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Javax.Annotation.Meta.ITypeQualifier> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				// A null Java argument yields a null managed object, which Equals then forwards to
+				// Java as null.
+				var obj = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_obj, JniHandleOwnership.DoNotTransfer);
+				bool __ret = __this.Equals (obj);
+				// JNI booleans cross as a byte, so true maps to 1 and false to 0.
+				return __ret ? (sbyte) 1 : (sbyte) 0;
+			} catch (global::System.Exception __e) {
+				__r.OnUserUnhandledException (ref __envp, __e);
+				return default;
+			} finally {
+				global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
+			}
 		}
 #pragma warning restore 0169
 
@@ -153,9 +183,19 @@ namespace Com.Sysanex.Javax.Annotation.Meta {
 		[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
 		static int n_GetHashCode (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Javax.Annotation.Meta.ITypeQualifier> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			int __ret = __this.GetHashCode ();
-			return __ret;
+			if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __r))
+				return default;
+
+			try {
+				var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Javax.Annotation.Meta.ITypeQualifier> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				int __ret = __this.GetHashCode ();
+				return __ret;
+			} catch (global::System.Exception __e) {
+				__r.OnUserUnhandledException (ref __envp, __e);
+				return default;
+			} finally {
+				global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
+			}
 		}
 #pragma warning restore 0169
 
@@ -181,10 +221,20 @@ namespace Com.Sysanex.Javax.Annotation.Meta {
 		[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
 		static IntPtr n_ToString (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Javax.Annotation.Meta.ITypeQualifier> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			// Creates a new Java string for the caller; the managed string cannot be returned
-			// directly across JNI.
-			return global::Android.Runtime.JNIEnv.NewString (__this.ToString ());
+			if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __r))
+				return default;
+
+			try {
+				var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Javax.Annotation.Meta.ITypeQualifier> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				// Creates a new Java string for the caller; the managed string cannot be returned
+				// directly across JNI.
+				return global::Android.Runtime.JNIEnv.NewString (__this.ToString ());
+			} catch (global::System.Exception __e) {
+				__r.OnUserUnhandledException (ref __envp, __e);
+				return default;
+			} finally {
+				global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
+			}
 		}
 #pragma warning restore 0169
 

@@ -56,12 +56,21 @@ namespace Com.Sysanex.Meridian.Internal.Report {
 			[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
 			static void n_OnProgress_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 			{
-				// Java is calling managed code. The listener wrapper is found without taking over
-				// the borrowed reference.
-				global::Com.Sysanex.Meridian.Internal.Report.CollectDeviceInfoTask.IListener __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Meridian.Internal.Report.CollectDeviceInfoTask.IListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-				// The Java string is copied into a managed string. A null reference stays null.
-				string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
-				__this.OnProgress (p0);
+				if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __r))
+					return;
+
+				try {
+					// Java is calling managed code. The listener wrapper is found without taking over
+					// the borrowed reference.
+					global::Com.Sysanex.Meridian.Internal.Report.CollectDeviceInfoTask.IListener __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Meridian.Internal.Report.CollectDeviceInfoTask.IListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+					// The Java string is copied into a managed string. A null reference stays null.
+					string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
+					__this.OnProgress (p0);
+				} catch (global::System.Exception __e) {
+					__r.OnUserUnhandledException (ref __envp, __e);
+				} finally {
+					global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
+				}
 			}
 
 			static Delegate? cb_onProgress_OnProgress_Ljava_lang_String__V;
@@ -111,9 +120,18 @@ namespace Com.Sysanex.Meridian.Internal.Report {
 			[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
 			static void n_OnResult_Lcom_sysanex_meridian_internal_report_Report_Device_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 			{
-				global::Com.Sysanex.Meridian.Internal.Report.CollectDeviceInfoTask.IListener __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Meridian.Internal.Report.CollectDeviceInfoTask.IListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-				global::Com.Sysanex.Meridian.Internal.Report.Report.Device? p0 = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Meridian.Internal.Report.Report.Device> (native_p0, JniHandleOwnership.DoNotTransfer);
-				__this.OnResult (p0);
+				if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __r))
+					return;
+
+				try {
+					global::Com.Sysanex.Meridian.Internal.Report.CollectDeviceInfoTask.IListener __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Meridian.Internal.Report.CollectDeviceInfoTask.IListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+					global::Com.Sysanex.Meridian.Internal.Report.Report.Device? p0 = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Meridian.Internal.Report.Report.Device> (native_p0, JniHandleOwnership.DoNotTransfer);
+					__this.OnResult (p0);
+				} catch (global::System.Exception __e) {
+					__r.OnUserUnhandledException (ref __envp, __e);
+				} finally {
+					global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
+				}
 			}
 
 			static Delegate? cb_onResult_OnResult_Lcom_sysanex_meridian_internal_report_Report_Device__V;

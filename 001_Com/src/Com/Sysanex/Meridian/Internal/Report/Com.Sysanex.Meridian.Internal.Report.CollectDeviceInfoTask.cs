@@ -111,18 +111,28 @@ namespace Com.Sysanex.Meridian.Internal.Report {
 		[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
 		static IntPtr n_DoInBackground_arrayLjava_lang_Void_ (IntPtr jnienv, IntPtr native__this, IntPtr native__params)
 		{
-			// Java is calling managed code here. The managed wrapper is looked up without taking
-			// ownership of the borrowed reference.
-			global::Com.Sysanex.Meridian.Internal.Report.CollectDeviceInfoTask __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Meridian.Internal.Report.CollectDeviceInfoTask> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			// The Java array is copied into a managed array. After the override runs, the elements
-			// are copied back so Java sees any slots the override changed.
-			global::Java.Lang.Void[] p0 = (global::Java.Lang.Void[]?) global::Android.Runtime.JNIEnv.GetArray (native__params, JniHandleOwnership.DoNotTransfer, typeof (global::Java.Lang.Void));
-			// The result goes back to Java as a new local reference, which the Java caller then
-			// owns.
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.DoInBackground (p0));
-			if (p0 != null)
-				global::Android.Runtime.JNIEnv.CopyArray (p0, native__params);
-			return __ret;
+			if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __r))
+				return default;
+
+			try {
+				// Java is calling managed code here. The managed wrapper is looked up without taking
+				// ownership of the borrowed reference.
+				global::Com.Sysanex.Meridian.Internal.Report.CollectDeviceInfoTask __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Meridian.Internal.Report.CollectDeviceInfoTask> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				// The Java array is copied into a managed array. After the override runs, the elements
+				// are copied back so Java sees any slots the override changed.
+				global::Java.Lang.Void[] p0 = (global::Java.Lang.Void[]?) global::Android.Runtime.JNIEnv.GetArray (native__params, JniHandleOwnership.DoNotTransfer, typeof (global::Java.Lang.Void));
+				// The result goes back to Java as a new local reference, which the Java caller then
+				// owns.
+				IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.DoInBackground (p0));
+				if (p0 != null)
+					global::Android.Runtime.JNIEnv.CopyArray (p0, native__params);
+				return __ret;
+			} catch (global::System.Exception __e) {
+				__r.OnUserUnhandledException (ref __envp, __e);
+				return default;
+			} finally {
+				global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
+			}
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.sysanex.meridian.internal.report']/class[@name='CollectDeviceInfoTask']/method[@name='doInBackground' and count(parameter)=1 and parameter[1][@type='java.lang.Void[]']]"
@@ -160,10 +170,19 @@ namespace Com.Sysanex.Meridian.Internal.Report {
 		[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
 		static void n_OnPostExecute_Lcom_sysanex_meridian_internal_report_Report_Device_ (IntPtr jnienv, IntPtr native__this, IntPtr native_device)
 		{
-			global::Com.Sysanex.Meridian.Internal.Report.CollectDeviceInfoTask __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Meridian.Internal.Report.CollectDeviceInfoTask> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			// A null device from Java reaches OnPostExecute as null.
-			global::Com.Sysanex.Meridian.Internal.Report.Report.Device? device = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Meridian.Internal.Report.Report.Device> (native_device, JniHandleOwnership.DoNotTransfer);
-			__this.OnPostExecute (device);
+			if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __r))
+				return;
+
+			try {
+				global::Com.Sysanex.Meridian.Internal.Report.CollectDeviceInfoTask __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Meridian.Internal.Report.CollectDeviceInfoTask> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				// A null device from Java reaches OnPostExecute as null.
+				global::Com.Sysanex.Meridian.Internal.Report.Report.Device? device = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Meridian.Internal.Report.Report.Device> (native_device, JniHandleOwnership.DoNotTransfer);
+				__this.OnPostExecute (device);
+			} catch (global::System.Exception __e) {
+				__r.OnUserUnhandledException (ref __envp, __e);
+			} finally {
+				global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
+			}
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.sysanex.meridian.internal.report']/class[@name='CollectDeviceInfoTask']/method[@name='onPostExecute' and count(parameter)=1 and parameter[1][@type='com.sysanex.meridian.internal.report.Report.Device']]"
@@ -189,13 +208,22 @@ namespace Com.Sysanex.Meridian.Internal.Report {
 		[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
 		static void n_OnProgressUpdate_arrayLjava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_values)
 		{
-			global::Com.Sysanex.Meridian.Internal.Report.CollectDeviceInfoTask __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Meridian.Internal.Report.CollectDeviceInfoTask> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			// The Java strings are copied into a managed array. After the override runs, the
-			// contents are copied back into the Java array.
-			string[]? values = (string[]?) global::Android.Runtime.JNIEnv.GetArray (native_values, JniHandleOwnership.DoNotTransfer, typeof (string));
-			__this.OnProgressUpdate (values!);
-			if (values != null)
-				global::Android.Runtime.JNIEnv.CopyArray (values, native_values);
+			if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __r))
+				return;
+
+			try {
+				global::Com.Sysanex.Meridian.Internal.Report.CollectDeviceInfoTask __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Meridian.Internal.Report.CollectDeviceInfoTask> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				// The Java strings are copied into a managed array. After the override runs, the
+				// contents are copied back into the Java array.
+				string[]? values = (string[]?) global::Android.Runtime.JNIEnv.GetArray (native_values, JniHandleOwnership.DoNotTransfer, typeof (string));
+				__this.OnProgressUpdate (values!);
+				if (values != null)
+					global::Android.Runtime.JNIEnv.CopyArray (values, native_values);
+			} catch (global::System.Exception __e) {
+				__r.OnUserUnhandledException (ref __envp, __e);
+			} finally {
+				global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
+			}
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.sysanex.meridian.internal.report']/class[@name='CollectDeviceInfoTask']/method[@name='onProgressUpdate' and count(parameter)=1 and parameter[1][@type='java.lang.String[]']]"

@@ -73,9 +73,18 @@ namespace Com.Sysanex.Meridian.Internal.Util {
 		/// </summary>
 		static void n_ProcessJSONObject_Lorg_json_JSONObject_ (IntPtr jnienv, IntPtr native__this, IntPtr native_json)
 		{
-			global::Com.Sysanex.Meridian.Internal.Util.Sku? __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Meridian.Internal.Util.Sku> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			global::Org.Json.JSONObject? json = global::Java.Lang.Object.GetObject<global::Org.Json.JSONObject> (native_json, JniHandleOwnership.DoNotTransfer);
-			__this.ProcessJSONObject (json);
+			if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __r))
+				return;
+
+			try {
+				global::Com.Sysanex.Meridian.Internal.Util.Sku? __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Meridian.Internal.Util.Sku> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				global::Org.Json.JSONObject? json = global::Java.Lang.Object.GetObject<global::Org.Json.JSONObject> (native_json, JniHandleOwnership.DoNotTransfer);
+				__this.ProcessJSONObject (json);
+			} catch (global::System.Exception __e) {
+				__r.OnUserUnhandledException (ref __envp, __e);
+			} finally {
+				global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
+			}
 		}
 #pragma warning restore 0169
 
@@ -113,9 +122,18 @@ namespace Com.Sysanex.Meridian.Internal.Util {
 		/// </summary>
 		static void n_SetListener_Lcom_sysanex_meridian_internal_util_Sku_SkuChangedListener_ (IntPtr jnienv, IntPtr native__this, IntPtr native_listener)
 		{
-			global::Com.Sysanex.Meridian.Internal.Util.Sku? __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Meridian.Internal.Util.Sku> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			global::Com.Sysanex.Meridian.Internal.Util.Sku.ISkuChangedListener? listener = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Meridian.Internal.Util.Sku.ISkuChangedListener> (native_listener, JniHandleOwnership.DoNotTransfer);
-			__this.SetListener (listener);
+			if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __r))
+				return;
+
+			try {
+				global::Com.Sysanex.Meridian.Internal.Util.Sku? __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Meridian.Internal.Util.Sku> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				global::Com.Sysanex.Meridian.Internal.Util.Sku.ISkuChangedListener? listener = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Meridian.Internal.Util.Sku.ISkuChangedListener> (native_listener, JniHandleOwnership.DoNotTransfer);
+				__this.SetListener (listener);
+			} catch (global::System.Exception __e) {
+				__r.OnUserUnhandledException (ref __envp, __e);
+			} finally {
+				global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
+			}
 		}
 #pragma warning restore 0169
 
@@ -147,9 +165,19 @@ namespace Com.Sysanex.Meridian.Internal.Util {
 
 		static sbyte n_ShowBlueDot (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.Sysanex.Meridian.Internal.Util.Sku __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Meridian.Internal.Util.Sku> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			// JNI booleans travel as a byte, so the managed result is narrowed to 1 or 0.
-			return __this.ShowBlueDot () ? (sbyte) 1 : (sbyte) 0;
+			if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __r))
+				return default;
+
+			try {
+				global::Com.Sysanex.Meridian.Internal.Util.Sku __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Meridian.Internal.Util.Sku> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				// JNI booleans travel as a byte, so the managed result is narrowed to 1 or 0.
+				return __this.ShowBlueDot () ? (sbyte) 1 : (sbyte) 0;
+			} catch (global::System.Exception __e) {
+				__r.OnUserUnhandledException (ref __envp, __e);
+				return default;
+			} finally {
+				global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
+			}
 		}
 #pragma warning restore 0169
 
@@ -173,8 +201,18 @@ namespace Com.Sysanex.Meridian.Internal.Util {
 
 		static sbyte n_ShowMaps (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.Sysanex.Meridian.Internal.Util.Sku __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Meridian.Internal.Util.Sku> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			return __this.ShowMaps () ? (sbyte) 1 : (sbyte) 0;
+			if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __r))
+				return default;
+
+			try {
+				global::Com.Sysanex.Meridian.Internal.Util.Sku __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Meridian.Internal.Util.Sku> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				return __this.ShowMaps () ? (sbyte) 1 : (sbyte) 0;
+			} catch (global::System.Exception __e) {
+				__r.OnUserUnhandledException (ref __envp, __e);
+				return default;
+			} finally {
+				global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
+			}
 		}
 #pragma warning restore 0169
 
@@ -196,8 +234,18 @@ namespace Com.Sysanex.Meridian.Internal.Util {
 
 		static sbyte n_ShowTags (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.Sysanex.Meridian.Internal.Util.Sku __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Meridian.Internal.Util.Sku> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			return __this.ShowTags () ? (sbyte) 1 : (sbyte) 0;
+			if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __r))
+				return default;
+
+			try {
+				global::Com.Sysanex.Meridian.Internal.Util.Sku __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Meridian.Internal.Util.Sku> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				return __this.ShowTags () ? (sbyte) 1 : (sbyte) 0;
+			} catch (global::System.Exception __e) {
+				__r.OnUserUnhandledException (ref __envp, __e);
+				return default;
+			} finally {
+				global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
+			}
 		}
 #pragma warning restore 0169
 

@@ -42,12 +42,22 @@ namespace Com.Sysanex.Meridian.Maps.Directions {
 		[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
 		static nint n_GetDestinationInfo (nint jnienv, nint native__this)
 		{
-			// DoNotTransfer because the JNI caller still owns native__this; the null-forgiving
-			// operator relies on Java always passing a live instance.
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Meridian.Maps.Directions.Route> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			// Creates a new local reference for the result, which the JNI caller then owns and
-			// releases.
-			return global::Android.Runtime.JNIEnv.ToLocalJniHandle (__this.DestinationInfo);
+			if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __r))
+				return default;
+
+			try {
+				// DoNotTransfer because the JNI caller still owns native__this; the null-forgiving
+				// operator relies on Java always passing a live instance.
+				var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Meridian.Maps.Directions.Route> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				// Creates a new local reference for the result, which the JNI caller then owns and
+				// releases.
+				return global::Android.Runtime.JNIEnv.ToLocalJniHandle (__this.DestinationInfo);
+			} catch (global::System.Exception __e) {
+				__r.OnUserUnhandledException (ref __envp, __e);
+				return default;
+			} finally {
+				global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
+			}
 		}
 
 		static Delegate? cb_getDestinationMap_GetDestinationMap_Lcom_sysanex_meridian_editor_EditorKey_;
@@ -70,8 +80,18 @@ namespace Com.Sysanex.Meridian.Maps.Directions {
 		[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
 		static nint n_GetDestinationMap (nint jnienv, nint native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Meridian.Maps.Directions.Route> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			return global::Android.Runtime.JNIEnv.ToLocalJniHandle (__this.DestinationMap);
+			if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __r))
+				return default;
+
+			try {
+				var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Meridian.Maps.Directions.Route> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				return global::Android.Runtime.JNIEnv.ToLocalJniHandle (__this.DestinationMap);
+			} catch (global::System.Exception __e) {
+				__r.OnUserUnhandledException (ref __envp, __e);
+				return default;
+			} finally {
+				global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
+			}
 		}
 
 		static Delegate? cb_getDistance_GetDistance_F;
@@ -94,9 +114,19 @@ namespace Com.Sysanex.Meridian.Maps.Directions {
 		[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
 		static float n_GetDistance (nint jnienv, nint native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Meridian.Maps.Directions.Route> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			// Primitive results are returned by value, so no handle conversion is needed.
-			return __this.Distance;
+			if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __r))
+				return default;
+
+			try {
+				var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Meridian.Maps.Directions.Route> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				// Primitive results are returned by value, so no handle conversion is needed.
+				return __this.Distance;
+			} catch (global::System.Exception __e) {
+				__r.OnUserUnhandledException (ref __envp, __e);
+				return default;
+			} finally {
+				global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
+			}
 		}
 
 		static Delegate? cb_getExpectedTravelTime_GetExpectedTravelTime_D;
@@ -119,8 +149,18 @@ namespace Com.Sysanex.Meridian.Maps.Directions {
 		[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
 		static double n_GetExpectedTravelTime (nint jnienv, nint native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Meridian.Maps.Directions.Route> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			return __this.ExpectedTravelTime;
+			if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __r))
+				return default;
+
+			try {
+				var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Meridian.Maps.Directions.Route> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				return __this.ExpectedTravelTime;
+			} catch (global::System.Exception __e) {
+				__r.OnUserUnhandledException (ref __envp, __e);
+				return default;
+			} finally {
+				global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
+			}
 		}
 
 		static Delegate? cb_getNearestPlacemarkToDestination_GetNearestPlacemarkToDestination_Lcom_sysanex_meridian_editor_Placemark_;
@@ -143,8 +183,18 @@ namespace Com.Sysanex.Meridian.Maps.Directions {
 		[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
 		static nint n_GetNearestPlacemarkToDestination (nint jnienv, nint native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Meridian.Maps.Directions.Route> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			return global::Android.Runtime.JNIEnv.ToLocalJniHandle (__this.NearestPlacemarkToDestination);
+			if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __r))
+				return default;
+
+			try {
+				var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Meridian.Maps.Directions.Route> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				return global::Android.Runtime.JNIEnv.ToLocalJniHandle (__this.NearestPlacemarkToDestination);
+			} catch (global::System.Exception __e) {
+				__r.OnUserUnhandledException (ref __envp, __e);
+				return default;
+			} finally {
+				global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
+			}
 		}
 
 		static Delegate? cb_getNearestPlacemarkToOrigin_GetNearestPlacemarkToOrigin_Lcom_sysanex_meridian_editor_Placemark_;
@@ -167,8 +217,18 @@ namespace Com.Sysanex.Meridian.Maps.Directions {
 		[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
 		static nint n_GetNearestPlacemarkToOrigin (nint jnienv, nint native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Meridian.Maps.Directions.Route> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			return global::Android.Runtime.JNIEnv.ToLocalJniHandle (__this.NearestPlacemarkToOrigin);
+			if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __r))
+				return default;
+
+			try {
+				var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Meridian.Maps.Directions.Route> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				return global::Android.Runtime.JNIEnv.ToLocalJniHandle (__this.NearestPlacemarkToOrigin);
+			} catch (global::System.Exception __e) {
+				__r.OnUserUnhandledException (ref __envp, __e);
+				return default;
+			} finally {
+				global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
+			}
 		}
 
 		static Delegate? cb_getOriginInfo_GetOriginInfo_Lcom_sysanex_meridian_maps_directions_DirectionsSource_MapPoint_;
@@ -191,8 +251,18 @@ namespace Com.Sysanex.Meridian.Maps.Directions {
 		[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
 		static nint n_GetOriginInfo (nint jnienv, nint native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Meridian.Maps.Directions.Route> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			return global::Android.Runtime.JNIEnv.ToLocalJniHandle (__this.OriginInfo);
+			if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __r))
+				return default;
+
+			try {
+				var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Meridian.Maps.Directions.Route> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				return global::Android.Runtime.JNIEnv.ToLocalJniHandle (__this.OriginInfo);
+			} catch (global::System.Exception __e) {
+				__r.OnUserUnhandledException (ref __envp, __e);
+				return default;
+			} finally {
+				global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
+			}
 		}
 
 		static Delegate? cb_getSourceMap_GetSourceMap_Lcom_sysanex_meridian_editor_EditorKey_;
@@ -215,8 +285,18 @@ namespace Com.Sysanex.Meridian.Maps.Directions {
 		[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
 		static nint n_GetSourceMap (nint jnienv, nint native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Meridian.Maps.Directions.Route> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			return global::Android.Runtime.JNIEnv.ToLocalJniHandle (__this.SourceMap);
+			if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __r))
+				return default;
+
+			try {
+				var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Meridian.Maps.Directions.Route> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				return global::Android.Runtime.JNIEnv.ToLocalJniHandle (__this.SourceMap);
+			} catch (global::System.Exception __e) {
+				__r.OnUserUnhandledException (ref __envp, __e);
+				return default;
+			} finally {
+				global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
+			}
 		}
 
 		static Delegate? cb_getSteps_GetSteps_Ljava_util_List_;
@@ -241,10 +321,20 @@ namespace Com.Sysanex.Meridian.Maps.Directions {
 		[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
 		static nint n_GetSteps (nint jnienv, nint native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Meridian.Maps.Directions.Route> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			// Converts the managed list back to a Java List handle for a Java caller; a list that
-			// already wraps a Java list can be passed through as is.
-			return global::Android.Runtime.JavaList<global::Com.Sysanex.Meridian.Maps.Directions.RouteStep>.ToLocalJniHandle (__this.Steps);
+			if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __r))
+				return default;
+
+			try {
+				var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Meridian.Maps.Directions.Route> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				// Converts the managed list back to a Java List handle for a Java caller; a list that
+				// already wraps a Java list can be passed through as is.
+				return global::Android.Runtime.JavaList<global::Com.Sysanex.Meridian.Maps.Directions.RouteStep>.ToLocalJniHandle (__this.Steps);
+			} catch (global::System.Exception __e) {
+				__r.OnUserUnhandledException (ref __envp, __e);
+				return default;
+			} finally {
+				global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
+			}
 		}
 
 		static Delegate? cb_getTransportType_GetTransportType_Lcom_sysanex_meridian_maps_directions_TransportType_;
@@ -267,8 +357,18 @@ namespace Com.Sysanex.Meridian.Maps.Directions {
 		[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
 		static nint n_GetTransportType (nint jnienv, nint native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Meridian.Maps.Directions.Route> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			return global::Android.Runtime.JNIEnv.ToLocalJniHandle (__this.TransportType);
+			if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __r))
+				return default;
+
+			try {
+				var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Meridian.Maps.Directions.Route> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				return global::Android.Runtime.JNIEnv.ToLocalJniHandle (__this.TransportType);
+			} catch (global::System.Exception __e) {
+				__r.OnUserUnhandledException (ref __envp, __e);
+				return default;
+			} finally {
+				global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
+			}
 		}
 
 		[global::Android.Runtime.Register ("fromJSONObject", "(Lorg/json/JSONObject;Lcom/sysanex/meridian/editor/EditorKey;Lcom/sysanex/meridian/maps/directions/DirectionsSource$MapPoint;Lcom/sysanex/meridian/maps/directions/DirectionsDestination$MapPoint;)Lcom/sysanex/meridian/maps/directions/Route;", "")]
@@ -358,14 +458,24 @@ namespace Com.Sysanex.Meridian.Maps.Directions {
 		[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
 		static nint n_GetAutoAdvanceInfo_Lcom_sysanex_meridian_location_MeridianLocation_Lcom_sysanex_meridian_maps_MapInfo_ (nint jnienv, nint native__this, nint native_location, nint native_currentMap)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Meridian.Maps.Directions.Route> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			// The arguments are borrowed from the JNI caller, so DoNotTransfer; either may be null
-			// and is passed on as null.
-			var location = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Meridian.Location.MeridianLocation> (native_location, JniHandleOwnership.DoNotTransfer);
-			var currentMap = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Meridian.Maps.MapInfo> (native_currentMap, JniHandleOwnership.DoNotTransfer);
-			// Dispatches to the virtual C# method, so a managed override is what the Java caller
-			// runs.
-			return global::Android.Runtime.JNIEnv.ToLocalJniHandle (__this.GetAutoAdvanceInfo (location, currentMap));
+			if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __r))
+				return default;
+
+			try {
+				var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Meridian.Maps.Directions.Route> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				// The arguments are borrowed from the JNI caller, so DoNotTransfer; either may be null
+				// and is passed on as null.
+				var location = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Meridian.Location.MeridianLocation> (native_location, JniHandleOwnership.DoNotTransfer);
+				var currentMap = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Meridian.Maps.MapInfo> (native_currentMap, JniHandleOwnership.DoNotTransfer);
+				// Dispatches to the virtual C# method, so a managed override is what the Java caller
+				// runs.
+				return global::Android.Runtime.JNIEnv.ToLocalJniHandle (__this.GetAutoAdvanceInfo (location, currentMap));
+			} catch (global::System.Exception __e) {
+				__r.OnUserUnhandledException (ref __envp, __e);
+				return default;
+			} finally {
+				global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
+			}
 		}
 
 		static Delegate? cb_getIndexesForStep_GetIndexesForStep_Lcom_sysanex_meridian_maps_directions_RouteStep__arrayI;
@@ -399,13 +509,23 @@ namespace Com.Sysanex.Meridian.Maps.Directions {
 		[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
 		static nint n_GetIndexesForStep_Lcom_sysanex_meridian_maps_directions_RouteStep_ (nint jnienv, nint native__this, nint native_step)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Meridian.Maps.Directions.Route> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			// The step may be null and is passed to the managed method unchanged.
-			var step = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Meridian.Maps.Directions.RouteStep> (native_step, JniHandleOwnership.DoNotTransfer);
-			// Called when Java code calls getIndexesForStep on a managed subclass; the managed
-			// int[] is copied into a new Java array and its local reference is returned to the
-			// caller.
-			return global::Android.Runtime.JNIEnv.NewArray (__this.GetIndexesForStep (step));
+			if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __r))
+				return default;
+
+			try {
+				var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Meridian.Maps.Directions.Route> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				// The step may be null and is passed to the managed method unchanged.
+				var step = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Meridian.Maps.Directions.RouteStep> (native_step, JniHandleOwnership.DoNotTransfer);
+				// Called when Java code calls getIndexesForStep on a managed subclass; the managed
+				// int[] is copied into a new Java array and its local reference is returned to the
+				// caller.
+				return global::Android.Runtime.JNIEnv.NewArray (__this.GetIndexesForStep (step));
+			} catch (global::System.Exception __e) {
+				__r.OnUserUnhandledException (ref __envp, __e);
+				return default;
+			} finally {
+				global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
+			}
 		}
 
 		[global::Android.Runtime.Register ("getIndexesForStepInRoute", "(Lcom/sysanex/meridian/maps/directions/RouteStep;Lcom/sysanex/meridian/maps/directions/Route;)[I", "")]
@@ -458,11 +578,21 @@ namespace Com.Sysanex.Meridian.Maps.Directions {
 		[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
 		static nint n_GetPointsFor_Lcom_sysanex_meridian_editor_EditorKey_ (nint jnienv, nint native__this, nint native_mapKey)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Meridian.Maps.Directions.Route> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			var mapKey = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Meridian.Editor.EditorKey> (native_mapKey, JniHandleOwnership.DoNotTransfer);
-			// Copies the managed float[] back into a new Java float[] so the Java caller receives
-			// a Java array.
-			return global::Android.Runtime.JNIEnv.NewArray (__this.GetPointsFor (mapKey));
+			if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __r))
+				return default;
+
+			try {
+				var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Meridian.Maps.Directions.Route> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				var mapKey = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Meridian.Editor.EditorKey> (native_mapKey, JniHandleOwnership.DoNotTransfer);
+				// Copies the managed float[] back into a new Java float[] so the Java caller receives
+				// a Java array.
+				return global::Android.Runtime.JNIEnv.NewArray (__this.GetPointsFor (mapKey));
+			} catch (global::System.Exception __e) {
+				__r.OnUserUnhandledException (ref __envp, __e);
+				return default;
+			} finally {
+				global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
+			}
 		}
 
 		static Delegate? cb_getSegmentedPointsFor_GetSegmentedPointsFor_Lcom_sysanex_meridian_editor_EditorKey__arrayarrayF;
@@ -495,11 +625,21 @@ namespace Com.Sysanex.Meridian.Maps.Directions {
 		[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
 		static nint n_GetSegmentedPointsFor_Lcom_sysanex_meridian_editor_EditorKey_ (nint jnienv, nint native__this, nint native_mapKey)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Meridian.Maps.Directions.Route> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			var mapKey = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Meridian.Editor.EditorKey> (native_mapKey, JniHandleOwnership.DoNotTransfer);
-			// The generic NewArray overload is needed for the jagged result, so each inner float[]
-			// becomes its own Java float[] inside the outer Java array.
-			return global::Android.Runtime.JNIEnv.NewArray<float[]?> (__this.GetSegmentedPointsFor (mapKey));
+			if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __r))
+				return default;
+
+			try {
+				var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Meridian.Maps.Directions.Route> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				var mapKey = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Meridian.Editor.EditorKey> (native_mapKey, JniHandleOwnership.DoNotTransfer);
+				// The generic NewArray overload is needed for the jagged result, so each inner float[]
+				// becomes its own Java float[] inside the outer Java array.
+				return global::Android.Runtime.JNIEnv.NewArray<float[]?> (__this.GetSegmentedPointsFor (mapKey));
+			} catch (global::System.Exception __e) {
+				__r.OnUserUnhandledException (ref __envp, __e);
+				return default;
+			} finally {
+				global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
+			}
 		}
 
 		static Delegate? cb_getStepsForMapKey_GetStepsForMapKey_Lcom_sysanex_meridian_editor_EditorKey__Ljava_util_List_;
@@ -532,10 +672,20 @@ namespace Com.Sysanex.Meridian.Maps.Directions {
 		[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
 		static nint n_GetStepsForMapKey_Lcom_sysanex_meridian_editor_EditorKey_ (nint jnienv, nint native__this, nint native_mapKey)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Meridian.Maps.Directions.Route> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			var mapKey = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Meridian.Editor.EditorKey> (native_mapKey, JniHandleOwnership.DoNotTransfer);
-			// Turns the managed list of steps back into a Java List for the Java side.
-			return global::Android.Runtime.JavaList<global::Com.Sysanex.Meridian.Maps.Directions.RouteStep>.ToLocalJniHandle (__this.GetStepsForMapKey (mapKey));
+			if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __r))
+				return default;
+
+			try {
+				var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Meridian.Maps.Directions.Route> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				var mapKey = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Meridian.Editor.EditorKey> (native_mapKey, JniHandleOwnership.DoNotTransfer);
+				// Turns the managed list of steps back into a Java List for the Java side.
+				return global::Android.Runtime.JavaList<global::Com.Sysanex.Meridian.Maps.Directions.RouteStep>.ToLocalJniHandle (__this.GetStepsForMapKey (mapKey));
+			} catch (global::System.Exception __e) {
+				__r.OnUserUnhandledException (ref __envp, __e);
+				return default;
+			} finally {
+				global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
+			}
 		}
 
 		/// <summary>
@@ -626,8 +776,18 @@ namespace Com.Sysanex.Meridian.Maps.Directions {
 			[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
 			static int n_GetAutoAdvanceIndex (nint jnienv, nint native__this)
 			{
-				var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Meridian.Maps.Directions.Route.AutoAdvanceInfo> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-				return __this.AutoAdvanceIndex;
+				if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __r))
+					return default;
+
+				try {
+					var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Meridian.Maps.Directions.Route.AutoAdvanceInfo> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+					return __this.AutoAdvanceIndex;
+				} catch (global::System.Exception __e) {
+					__r.OnUserUnhandledException (ref __envp, __e);
+					return default;
+				} finally {
+					global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
+				}
 			}
 
 			static Delegate? cb_getDistanceToStepTransition_GetDistanceToStepTransition_I_D;
@@ -656,9 +816,19 @@ namespace Com.Sysanex.Meridian.Maps.Directions {
 			[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
 			static double n_GetDistanceToStepTransition_I (nint jnienv, nint native__this, int index)
 			{
-				// The int argument arrives as a plain value from JNI and needs no conversion.
-				var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Meridian.Maps.Directions.Route.AutoAdvanceInfo> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-				return __this.GetDistanceToStepTransition (index);
+				if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __r))
+					return default;
+
+				try {
+					// The int argument arrives as a plain value from JNI and needs no conversion.
+					var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Meridian.Maps.Directions.Route.AutoAdvanceInfo> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+					return __this.GetDistanceToStepTransition (index);
+				} catch (global::System.Exception __e) {
+					__r.OnUserUnhandledException (ref __envp, __e);
+					return default;
+				} finally {
+					global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
+				}
 			}
 
 			static Delegate? cb_getPoint_GetPoint_Landroid_graphics_PointF_;
@@ -682,8 +852,18 @@ namespace Com.Sysanex.Meridian.Maps.Directions {
 			[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
 			static nint n_GetPoint (nint jnienv, nint native__this)
 			{
-				var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Meridian.Maps.Directions.Route.AutoAdvanceInfo> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-				return global::Android.Runtime.JNIEnv.ToLocalJniHandle (__this.Point);
+				if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __r))
+					return default;
+
+				try {
+					var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Meridian.Maps.Directions.Route.AutoAdvanceInfo> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+					return global::Android.Runtime.JNIEnv.ToLocalJniHandle (__this.Point);
+				} catch (global::System.Exception __e) {
+					__r.OnUserUnhandledException (ref __envp, __e);
+					return default;
+				} finally {
+					global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
+				}
 			}
 
 			static Delegate? cb_getShouldReroute_GetShouldReroute_Ljava_lang_Boolean_;
@@ -712,8 +892,18 @@ namespace Com.Sysanex.Meridian.Maps.Directions {
 			[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
 			static nint n_GetShouldReroute (nint jnienv, nint native__this)
 			{
-				var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Meridian.Maps.Directions.Route.AutoAdvanceInfo> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-				return global::Android.Runtime.JNIEnv.ToLocalJniHandle (__this.ShouldReroute);
+				if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __r))
+					return default;
+
+				try {
+					var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Meridian.Maps.Directions.Route.AutoAdvanceInfo> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+					return global::Android.Runtime.JNIEnv.ToLocalJniHandle (__this.ShouldReroute);
+				} catch (global::System.Exception __e) {
+					__r.OnUserUnhandledException (ref __envp, __e);
+					return default;
+				} finally {
+					global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
+				}
 			}
 
 			/// <summary>

@@ -97,11 +97,21 @@ namespace Com.Sysanex.Checkerframework.Checker.Fenum.Qual {
 		[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
 		static sbyte n_Equals_Ljava_lang_Object_ (IntPtr jnienv, IntPtr native__this, IntPtr native_obj)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Checkerframework.Checker.Fenum.Qual.ISwingCompassDirection> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			var obj = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_obj, JniHandleOwnership.DoNotTransfer)!;
-			bool __result = __this.Equals (obj);
-			// JNI booleans cross as a byte, with 1 for true and 0 for false.
-			return __result ? (sbyte) 1 : (sbyte) 0;
+			if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __r))
+				return default;
+
+			try {
+				var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Checkerframework.Checker.Fenum.Qual.ISwingCompassDirection> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				var obj = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_obj, JniHandleOwnership.DoNotTransfer)!;
+				bool __result = __this.Equals (obj);
+				// JNI booleans cross as a byte, with 1 for true and 0 for false.
+				return __result ? (sbyte) 1 : (sbyte) 0;
+			} catch (global::System.Exception __e) {
+				__r.OnUserUnhandledException (ref __envp, __e);
+				return default;
+			} finally {
+				global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
+			}
 		}
 #pragma warning restore 0169
 
@@ -135,8 +145,18 @@ namespace Com.Sysanex.Checkerframework.Checker.Fenum.Qual {
 		[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
 		static int n_GetHashCode (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Checkerframework.Checker.Fenum.Qual.ISwingCompassDirection> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			return __this.GetHashCode ();
+			if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __r))
+				return default;
+
+			try {
+				var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Checkerframework.Checker.Fenum.Qual.ISwingCompassDirection> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				return __this.GetHashCode ();
+			} catch (global::System.Exception __e) {
+				__r.OnUserUnhandledException (ref __envp, __e);
+				return default;
+			} finally {
+				global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
+			}
 		}
 #pragma warning restore 0169
 
@@ -160,10 +180,20 @@ namespace Com.Sysanex.Checkerframework.Checker.Fenum.Qual {
 		[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
 		static IntPtr n_ToString (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Checkerframework.Checker.Fenum.Qual.ISwingCompassDirection> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			// A new Java string is created from the managed result and returned to Java as a local
-			// reference.
-			return JNIEnv.NewString (__this.ToString ());
+			if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __r))
+				return default;
+
+			try {
+				var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Checkerframework.Checker.Fenum.Qual.ISwingCompassDirection> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				// A new Java string is created from the managed result and returned to Java as a local
+				// reference.
+				return JNIEnv.NewString (__this.ToString ());
+			} catch (global::System.Exception __e) {
+				__r.OnUserUnhandledException (ref __envp, __e);
+				return default;
+			} finally {
+				global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
+			}
 		}
 #pragma warning restore 0169
 

@@ -60,12 +60,22 @@ namespace Com.Sysanex.Checkerframework.Checker.Index.Qual {
 		[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions ()]
 		static IntPtr n_AnnotationType (IntPtr jnienv, IntPtr native__this)
 		{
-			// Java still owns native__this during the callback, so DoNotTransfer wraps it without
-			// taking over or deleting that reference.
-			global::Com.Sysanex.Checkerframework.Checker.Index.Qual.IGTENegativeOne __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Checkerframework.Checker.Index.Qual.IGTENegativeOne> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			// Java receives a new local reference, separate from the one the managed Class wrapper
-			// holds.
-			return JNIEnv.ToLocalJniHandle (__this.AnnotationType ());
+			if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __r))
+				return default;
+
+			try {
+				// Java still owns native__this during the callback, so DoNotTransfer wraps it without
+				// taking over or deleting that reference.
+				global::Com.Sysanex.Checkerframework.Checker.Index.Qual.IGTENegativeOne __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Checkerframework.Checker.Index.Qual.IGTENegativeOne> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				// Java receives a new local reference, separate from the one the managed Class wrapper
+				// holds.
+				return JNIEnv.ToLocalJniHandle (__this.AnnotationType ());
+			} catch (global::System.Exception __e) {
+				__r.OnUserUnhandledException (ref __envp, __e);
+				return default;
+			} finally {
+				global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
+			}
 		}
 #pragma warning restore 0169
 
@@ -91,11 +101,21 @@ namespace Com.Sysanex.Checkerframework.Checker.Index.Qual {
 		[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions ()]
 		static sbyte n_Equals_Ljava_lang_Object_ (IntPtr jnienv, IntPtr native__this, IntPtr native_obj)
 		{
-			global::Com.Sysanex.Checkerframework.Checker.Index.Qual.IGTENegativeOne __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Checkerframework.Checker.Index.Qual.IGTENegativeOne> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			global::Java.Lang.Object? obj = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_obj, JniHandleOwnership.DoNotTransfer);
-			bool __ret = __this.Equals (obj);
-			// The result goes back to Java as a JNI jboolean, so true must be 1 and false 0.
-			return __ret ? (sbyte) 1 : (sbyte) 0;
+			if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __r))
+				return default;
+
+			try {
+				global::Com.Sysanex.Checkerframework.Checker.Index.Qual.IGTENegativeOne __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Checkerframework.Checker.Index.Qual.IGTENegativeOne> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				global::Java.Lang.Object? obj = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_obj, JniHandleOwnership.DoNotTransfer);
+				bool __ret = __this.Equals (obj);
+				// The result goes back to Java as a JNI jboolean, so true must be 1 and false 0.
+				return __ret ? (sbyte) 1 : (sbyte) 0;
+			} catch (global::System.Exception __e) {
+				__r.OnUserUnhandledException (ref __envp, __e);
+				return default;
+			} finally {
+				global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
+			}
 		}
 #pragma warning restore 0169
 
@@ -125,8 +145,18 @@ namespace Com.Sysanex.Checkerframework.Checker.Index.Qual {
 		[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions ()]
 		static int n_GetHashCode (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.Sysanex.Checkerframework.Checker.Index.Qual.IGTENegativeOne __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Checkerframework.Checker.Index.Qual.IGTENegativeOne> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			return __this.GetHashCode ();
+			if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __r))
+				return default;
+
+			try {
+				global::Com.Sysanex.Checkerframework.Checker.Index.Qual.IGTENegativeOne __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Checkerframework.Checker.Index.Qual.IGTENegativeOne> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				return __this.GetHashCode ();
+			} catch (global::System.Exception __e) {
+				__r.OnUserUnhandledException (ref __envp, __e);
+				return default;
+			} finally {
+				global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
+			}
 		}
 #pragma warning restore 0169
 
@@ -150,9 +180,19 @@ namespace Com.Sysanex.Checkerframework.Checker.Index.Qual {
 		[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions ()]
 		static IntPtr n_ToString (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.Sysanex.Checkerframework.Checker.Index.Qual.IGTENegativeOne __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Checkerframework.Checker.Index.Qual.IGTENegativeOne> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			// NewString hands Java a new local reference to a string built from the managed text.
-			return JNIEnv.NewString (__this.ToString ());
+			if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __r))
+				return default;
+
+			try {
+				global::Com.Sysanex.Checkerframework.Checker.Index.Qual.IGTENegativeOne __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Checkerframework.Checker.Index.Qual.IGTENegativeOne> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				// NewString hands Java a new local reference to a string built from the managed text.
+				return JNIEnv.NewString (__this.ToString ());
+			} catch (global::System.Exception __e) {
+				__r.OnUserUnhandledException (ref __envp, __e);
+				return default;
+			} finally {
+				global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
+			}
 		}
 #pragma warning restore 0169
 

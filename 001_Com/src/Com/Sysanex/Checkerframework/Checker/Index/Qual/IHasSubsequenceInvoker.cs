@@ -62,10 +62,20 @@ namespace Com.Sysanex.Checkerframework.Checker.Index.Qual {
 		[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions ()]
 		static IntPtr n_From (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.Sysanex.Checkerframework.Checker.Index.Qual.IHasSubsequence __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Checkerframework.Checker.Index.Qual.IHasSubsequence> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			// Java owns native__this during this callback. The managed result goes back as a new
-			// local Java string.
-			return JNIEnv.NewString (__this.From ());
+			if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __r))
+				return default;
+
+			try {
+				global::Com.Sysanex.Checkerframework.Checker.Index.Qual.IHasSubsequence __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Checkerframework.Checker.Index.Qual.IHasSubsequence> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				// Java owns native__this during this callback. The managed result goes back as a new
+				// local Java string.
+				return JNIEnv.NewString (__this.From ());
+			} catch (global::System.Exception __e) {
+				__r.OnUserUnhandledException (ref __envp, __e);
+				return default;
+			} finally {
+				global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
+			}
 		}
 #pragma warning restore 0169
 
@@ -92,8 +102,18 @@ namespace Com.Sysanex.Checkerframework.Checker.Index.Qual {
 		[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions ()]
 		static IntPtr n_Subsequence (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.Sysanex.Checkerframework.Checker.Index.Qual.IHasSubsequence __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Checkerframework.Checker.Index.Qual.IHasSubsequence> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			return JNIEnv.NewString (__this.Subsequence ());
+			if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __r))
+				return default;
+
+			try {
+				global::Com.Sysanex.Checkerframework.Checker.Index.Qual.IHasSubsequence __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Checkerframework.Checker.Index.Qual.IHasSubsequence> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				return JNIEnv.NewString (__this.Subsequence ());
+			} catch (global::System.Exception __e) {
+				__r.OnUserUnhandledException (ref __envp, __e);
+				return default;
+			} finally {
+				global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
+			}
 		}
 #pragma warning restore 0169
 
@@ -119,8 +139,18 @@ namespace Com.Sysanex.Checkerframework.Checker.Index.Qual {
 		[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions ()]
 		static IntPtr n_To (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.Sysanex.Checkerframework.Checker.Index.Qual.IHasSubsequence __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Checkerframework.Checker.Index.Qual.IHasSubsequence> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			return JNIEnv.NewString (__this.To ());
+			if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __r))
+				return default;
+
+			try {
+				global::Com.Sysanex.Checkerframework.Checker.Index.Qual.IHasSubsequence __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Checkerframework.Checker.Index.Qual.IHasSubsequence> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				return JNIEnv.NewString (__this.To ());
+			} catch (global::System.Exception __e) {
+				__r.OnUserUnhandledException (ref __envp, __e);
+				return default;
+			} finally {
+				global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
+			}
 		}
 #pragma warning restore 0169
 
@@ -146,10 +176,20 @@ namespace Com.Sysanex.Checkerframework.Checker.Index.Qual {
 		[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions ()]
 		static IntPtr n_AnnotationType (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.Sysanex.Checkerframework.Checker.Index.Qual.IHasSubsequence __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Checkerframework.Checker.Index.Qual.IHasSubsequence> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			// ToLocalJniHandle gives the Java caller its own local reference, independent of the
-			// managed wrapper's lifetime.
-			return JNIEnv.ToLocalJniHandle (__this.AnnotationType ());
+			if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __r))
+				return default;
+
+			try {
+				global::Com.Sysanex.Checkerframework.Checker.Index.Qual.IHasSubsequence __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Checkerframework.Checker.Index.Qual.IHasSubsequence> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				// ToLocalJniHandle gives the Java caller its own local reference, independent of the
+				// managed wrapper's lifetime.
+				return JNIEnv.ToLocalJniHandle (__this.AnnotationType ());
+			} catch (global::System.Exception __e) {
+				__r.OnUserUnhandledException (ref __envp, __e);
+				return default;
+			} finally {
+				global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
+			}
 		}
 #pragma warning restore 0169
 
@@ -175,13 +215,23 @@ namespace Com.Sysanex.Checkerframework.Checker.Index.Qual {
 		[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions ()]
 		static sbyte n_Equals_Ljava_lang_Object_ (IntPtr jnienv, IntPtr native__this, IntPtr native_obj)
 		{
-			global::Com.Sysanex.Checkerframework.Checker.Index.Qual.IHasSubsequence __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Checkerframework.Checker.Index.Qual.IHasSubsequence> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			// native_obj may be null when Java passes null, so obj is nullable. DoNotTransfer
-			// leaves the caller's reference untouched.
-			global::Java.Lang.Object? obj = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_obj, JniHandleOwnership.DoNotTransfer);
-			bool __ret = __this.Equals (obj);
-			// Converted to 1 or 0 because Java reads the result as a jboolean.
-			return __ret ? (sbyte) 1 : (sbyte) 0;
+			if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __r))
+				return default;
+
+			try {
+				global::Com.Sysanex.Checkerframework.Checker.Index.Qual.IHasSubsequence __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Checkerframework.Checker.Index.Qual.IHasSubsequence> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				// native_obj may be null when Java passes null, so obj is nullable. DoNotTransfer
+				// leaves the caller's reference untouched.
+				global::Java.Lang.Object? obj = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_obj, JniHandleOwnership.DoNotTransfer);
+				bool __ret = __this.Equals (obj);
+				// Converted to 1 or 0 because Java reads the result as a jboolean.
+				return __ret ? (sbyte) 1 : (sbyte) 0;
+			} catch (global::System.Exception __e) {
+				__r.OnUserUnhandledException (ref __envp, __e);
+				return default;
+			} finally {
+				global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
+			}
 		}
 #pragma warning restore 0169
 
@@ -211,8 +261,18 @@ namespace Com.Sysanex.Checkerframework.Checker.Index.Qual {
 		[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions ()]
 		static int n_GetHashCode (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.Sysanex.Checkerframework.Checker.Index.Qual.IHasSubsequence __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Checkerframework.Checker.Index.Qual.IHasSubsequence> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			return __this.GetHashCode ();
+			if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __r))
+				return default;
+
+			try {
+				global::Com.Sysanex.Checkerframework.Checker.Index.Qual.IHasSubsequence __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Checkerframework.Checker.Index.Qual.IHasSubsequence> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				return __this.GetHashCode ();
+			} catch (global::System.Exception __e) {
+				__r.OnUserUnhandledException (ref __envp, __e);
+				return default;
+			} finally {
+				global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
+			}
 		}
 #pragma warning restore 0169
 
@@ -237,8 +297,18 @@ namespace Com.Sysanex.Checkerframework.Checker.Index.Qual {
 		[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions ()]
 		static IntPtr n_ToString (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.Sysanex.Checkerframework.Checker.Index.Qual.IHasSubsequence __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Checkerframework.Checker.Index.Qual.IHasSubsequence> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			return JNIEnv.NewString (__this.ToString ());
+			if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __r))
+				return default;
+
+			try {
+				global::Com.Sysanex.Checkerframework.Checker.Index.Qual.IHasSubsequence __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Checkerframework.Checker.Index.Qual.IHasSubsequence> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				return JNIEnv.NewString (__this.ToString ());
+			} catch (global::System.Exception __e) {
+				__r.OnUserUnhandledException (ref __envp, __e);
+				return default;
+			} finally {
+				global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
+			}
 		}
 #pragma warning restore 0169
 

@@ -22,12 +22,22 @@ namespace Com.Sysanex.Checkerframework.Checker.Signature.Qual {
 		[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
 		static IntPtr n_AnnotationType (IntPtr jnienv, IntPtr native__this)
 		{
-			// DoNotTransfer leaves the caller's reference alone: the handle belongs to the JNI
-			// frame, and the runtime releases it when the call returns.
-			var __this = global::Java.Lang.Object.GetObject<Com.Sysanex.Checkerframework.Checker.Signature.Qual.IFieldDescriptorForPrimitive> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			// The result is handed back as a new local reference that Java then owns; a null Class
-			// becomes a null handle.
-			return JNIEnv.ToLocalJniHandle (__this.AnnotationType ());
+			if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __r))
+				return default;
+
+			try {
+				// DoNotTransfer leaves the caller's reference alone: the handle belongs to the JNI
+				// frame, and the runtime releases it when the call returns.
+				var __this = global::Java.Lang.Object.GetObject<Com.Sysanex.Checkerframework.Checker.Signature.Qual.IFieldDescriptorForPrimitive> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				// The result is handed back as a new local reference that Java then owns; a null Class
+				// becomes a null handle.
+				return JNIEnv.ToLocalJniHandle (__this.AnnotationType ());
+			} catch (global::System.Exception __e) {
+				__r.OnUserUnhandledException (ref __envp, __e);
+				return default;
+			} finally {
+				global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
+			}
 		}
 #pragma warning restore 0169
 
@@ -52,11 +62,21 @@ namespace Com.Sysanex.Checkerframework.Checker.Signature.Qual {
 		[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
 		static sbyte n_Equals_Ljava_lang_Object_ (IntPtr jnienv, IntPtr native__this, IntPtr native_obj)
 		{
-			var __this = global::Java.Lang.Object.GetObject<Com.Sysanex.Checkerframework.Checker.Signature.Qual.IFieldDescriptorForPrimitive> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			var obj = global::Java.Lang.Object.GetObject<Java.Lang.Object> (native_obj, JniHandleOwnership.DoNotTransfer);
-			var __ret = __this.Equals (obj);
-			// JNI booleans travel as one byte, so true maps to 1 and false to 0.
-			return __ret ? (sbyte) 1 : (sbyte) 0;
+			if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __r))
+				return default;
+
+			try {
+				var __this = global::Java.Lang.Object.GetObject<Com.Sysanex.Checkerframework.Checker.Signature.Qual.IFieldDescriptorForPrimitive> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				var obj = global::Java.Lang.Object.GetObject<Java.Lang.Object> (native_obj, JniHandleOwnership.DoNotTransfer);
+				var __ret = __this.Equals (obj);
+				// JNI booleans travel as one byte, so true maps to 1 and false to 0.
+				return __ret ? (sbyte) 1 : (sbyte) 0;
+			} catch (global::System.Exception __e) {
+				__r.OnUserUnhandledException (ref __envp, __e);
+				return default;
+			} finally {
+				global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
+			}
 		}
 #pragma warning restore 0169
 
@@ -87,9 +107,19 @@ namespace Com.Sysanex.Checkerframework.Checker.Signature.Qual {
 		[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
 		static int n_GetHashCode (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<Com.Sysanex.Checkerframework.Checker.Signature.Qual.IFieldDescriptorForPrimitive> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			var __ret = __this.GetHashCode ();
-			return __ret;
+			if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __r))
+				return default;
+
+			try {
+				var __this = global::Java.Lang.Object.GetObject<Com.Sysanex.Checkerframework.Checker.Signature.Qual.IFieldDescriptorForPrimitive> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				var __ret = __this.GetHashCode ();
+				return __ret;
+			} catch (global::System.Exception __e) {
+				__r.OnUserUnhandledException (ref __envp, __e);
+				return default;
+			} finally {
+				global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
+			}
 		}
 #pragma warning restore 0169
 
@@ -110,9 +140,19 @@ namespace Com.Sysanex.Checkerframework.Checker.Signature.Qual {
 		[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
 		static IntPtr n_ToString (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<Com.Sysanex.Checkerframework.Checker.Signature.Qual.IFieldDescriptorForPrimitive> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			var __ret = __this.ToString ();
-			return JNIEnv.NewString (__ret);
+			if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __r))
+				return default;
+
+			try {
+				var __this = global::Java.Lang.Object.GetObject<Com.Sysanex.Checkerframework.Checker.Signature.Qual.IFieldDescriptorForPrimitive> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				var __ret = __this.ToString ();
+				return JNIEnv.NewString (__ret);
+			} catch (global::System.Exception __e) {
+				__r.OnUserUnhandledException (ref __envp, __e);
+				return default;
+			} finally {
+				global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
+			}
 		}
 #pragma warning restore 0169
 

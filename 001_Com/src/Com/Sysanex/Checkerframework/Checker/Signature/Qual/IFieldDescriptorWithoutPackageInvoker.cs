@@ -22,12 +22,22 @@ namespace Com.Sysanex.Checkerframework.Checker.Signature.Qual {
 		[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
 		static IntPtr n_AnnotationType (IntPtr jnienv, IntPtr native__this)
 		{
-			// DoNotTransfer because the handle belongs to the calling JNI frame and is released by
-			// the runtime after the call.
-			var __this = global::Java.Lang.Object.GetObject<Com.Sysanex.Checkerframework.Checker.Signature.Qual.IFieldDescriptorWithoutPackage> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			// Returns a fresh local reference that Java takes over; a null Class comes back as a
-			// null handle.
-			return JNIEnv.ToLocalJniHandle (__this.AnnotationType ());
+			if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __r))
+				return default;
+
+			try {
+				// DoNotTransfer because the handle belongs to the calling JNI frame and is released by
+				// the runtime after the call.
+				var __this = global::Java.Lang.Object.GetObject<Com.Sysanex.Checkerframework.Checker.Signature.Qual.IFieldDescriptorWithoutPackage> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				// Returns a fresh local reference that Java takes over; a null Class comes back as a
+				// null handle.
+				return JNIEnv.ToLocalJniHandle (__this.AnnotationType ());
+			} catch (global::System.Exception __e) {
+				__r.OnUserUnhandledException (ref __envp, __e);
+				return default;
+			} finally {
+				global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
+			}
 		}
 #pragma warning restore 0169
 
@@ -52,11 +62,21 @@ namespace Com.Sysanex.Checkerframework.Checker.Signature.Qual {
 		[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
 		static sbyte n_Equals_Ljava_lang_Object_ (IntPtr jnienv, IntPtr native__this, IntPtr native_obj)
 		{
-			var __this = global::Java.Lang.Object.GetObject<Com.Sysanex.Checkerframework.Checker.Signature.Qual.IFieldDescriptorWithoutPackage> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			var obj = global::Java.Lang.Object.GetObject<Java.Lang.Object> (native_obj, JniHandleOwnership.DoNotTransfer);
-			var __ret = __this.Equals (obj);
-			// JNI booleans are single bytes: true is sent as 1, false as 0.
-			return __ret ? (sbyte) 1 : (sbyte) 0;
+			if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __r))
+				return default;
+
+			try {
+				var __this = global::Java.Lang.Object.GetObject<Com.Sysanex.Checkerframework.Checker.Signature.Qual.IFieldDescriptorWithoutPackage> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				var obj = global::Java.Lang.Object.GetObject<Java.Lang.Object> (native_obj, JniHandleOwnership.DoNotTransfer);
+				var __ret = __this.Equals (obj);
+				// JNI booleans are single bytes: true is sent as 1, false as 0.
+				return __ret ? (sbyte) 1 : (sbyte) 0;
+			} catch (global::System.Exception __e) {
+				__r.OnUserUnhandledException (ref __envp, __e);
+				return default;
+			} finally {
+				global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
+			}
 		}
 #pragma warning restore 0169
 
@@ -86,9 +106,19 @@ namespace Com.Sysanex.Checkerframework.Checker.Signature.Qual {
 		[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
 		static int n_GetHashCode (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<Com.Sysanex.Checkerframework.Checker.Signature.Qual.IFieldDescriptorWithoutPackage> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			var __ret = __this.GetHashCode ();
-			return __ret;
+			if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __r))
+				return default;
+
+			try {
+				var __this = global::Java.Lang.Object.GetObject<Com.Sysanex.Checkerframework.Checker.Signature.Qual.IFieldDescriptorWithoutPackage> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				var __ret = __this.GetHashCode ();
+				return __ret;
+			} catch (global::System.Exception __e) {
+				__r.OnUserUnhandledException (ref __envp, __e);
+				return default;
+			} finally {
+				global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
+			}
 		}
 #pragma warning restore 0169
 
@@ -109,9 +139,19 @@ namespace Com.Sysanex.Checkerframework.Checker.Signature.Qual {
 		[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
 		static IntPtr n_ToString (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<Com.Sysanex.Checkerframework.Checker.Signature.Qual.IFieldDescriptorWithoutPackage> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			var __ret = __this.ToString ();
-			return JNIEnv.NewString (__ret);
+			if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __r))
+				return default;
+
+			try {
+				var __this = global::Java.Lang.Object.GetObject<Com.Sysanex.Checkerframework.Checker.Signature.Qual.IFieldDescriptorWithoutPackage> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				var __ret = __this.ToString ();
+				return JNIEnv.NewString (__ret);
+			} catch (global::System.Exception __e) {
+				__r.OnUserUnhandledException (ref __envp, __e);
+				return default;
+			} finally {
+				global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
+			}
 		}
 #pragma warning restore 0169
 

@@ -22,11 +22,21 @@ namespace Com.Sysanex.Checkerframework.Checker.Signature.Qual {
 		[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
 		static IntPtr n_AnnotationType (IntPtr jnienv, IntPtr native__this)
 		{
-			// DoNotTransfer, since the handle is owned by the calling JNI frame and freed by the
-			// runtime afterwards.
-			var __this = global::Java.Lang.Object.GetObject<Com.Sysanex.Checkerframework.Checker.Signature.Qual.IFqBinaryName> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			// Java receives a new local reference it owns; a null Class becomes a null handle.
-			return JNIEnv.ToLocalJniHandle (__this.AnnotationType ());
+			if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __r))
+				return default;
+
+			try {
+				// DoNotTransfer, since the handle is owned by the calling JNI frame and freed by the
+				// runtime afterwards.
+				var __this = global::Java.Lang.Object.GetObject<Com.Sysanex.Checkerframework.Checker.Signature.Qual.IFqBinaryName> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				// Java receives a new local reference it owns; a null Class becomes a null handle.
+				return JNIEnv.ToLocalJniHandle (__this.AnnotationType ());
+			} catch (global::System.Exception __e) {
+				__r.OnUserUnhandledException (ref __envp, __e);
+				return default;
+			} finally {
+				global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
+			}
 		}
 #pragma warning restore 0169
 
@@ -51,11 +61,21 @@ namespace Com.Sysanex.Checkerframework.Checker.Signature.Qual {
 		[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
 		static sbyte n_Equals_Ljava_lang_Object_ (IntPtr jnienv, IntPtr native__this, IntPtr native_obj)
 		{
-			var __this = global::Java.Lang.Object.GetObject<Com.Sysanex.Checkerframework.Checker.Signature.Qual.IFqBinaryName> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			var obj = global::Java.Lang.Object.GetObject<Java.Lang.Object> (native_obj, JniHandleOwnership.DoNotTransfer);
-			var __ret = __this.Equals (obj);
-			// JNI booleans are one byte, so true becomes 1 and false 0.
-			return __ret ? (sbyte) 1 : (sbyte) 0;
+			if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __r))
+				return default;
+
+			try {
+				var __this = global::Java.Lang.Object.GetObject<Com.Sysanex.Checkerframework.Checker.Signature.Qual.IFqBinaryName> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				var obj = global::Java.Lang.Object.GetObject<Java.Lang.Object> (native_obj, JniHandleOwnership.DoNotTransfer);
+				var __ret = __this.Equals (obj);
+				// JNI booleans are one byte, so true becomes 1 and false 0.
+				return __ret ? (sbyte) 1 : (sbyte) 0;
+			} catch (global::System.Exception __e) {
+				__r.OnUserUnhandledException (ref __envp, __e);
+				return default;
+			} finally {
+				global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
+			}
 		}
 #pragma warning restore 0169
 
@@ -84,9 +104,19 @@ namespace Com.Sysanex.Checkerframework.Checker.Signature.Qual {
 		[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
 		static int n_GetHashCode (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<Com.Sysanex.Checkerframework.Checker.Signature.Qual.IFqBinaryName> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			var __ret = __this.GetHashCode ();
-			return __ret;
+			if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __r))
+				return default;
+
+			try {
+				var __this = global::Java.Lang.Object.GetObject<Com.Sysanex.Checkerframework.Checker.Signature.Qual.IFqBinaryName> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				var __ret = __this.GetHashCode ();
+				return __ret;
+			} catch (global::System.Exception __e) {
+				__r.OnUserUnhandledException (ref __envp, __e);
+				return default;
+			} finally {
+				global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
+			}
 		}
 #pragma warning restore 0169
 
@@ -107,9 +137,19 @@ namespace Com.Sysanex.Checkerframework.Checker.Signature.Qual {
 		[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
 		static IntPtr n_ToString (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<Com.Sysanex.Checkerframework.Checker.Signature.Qual.IFqBinaryName> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			var __ret = __this.ToString ();
-			return JNIEnv.NewString (__ret);
+			if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __r))
+				return default;
+
+			try {
+				var __this = global::Java.Lang.Object.GetObject<Com.Sysanex.Checkerframework.Checker.Signature.Qual.IFqBinaryName> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				var __ret = __this.ToString ();
+				return JNIEnv.NewString (__ret);
+			} catch (global::System.Exception __e) {
+				__r.OnUserUnhandledException (ref __envp, __e);
+				return default;
+			} finally {
+				global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
+			}
 		}
 #pragma warning restore 0169
 

@@ -66,11 +66,21 @@ namespace Com.Sysanex.Checkerframework.Checker.Signedness.Qual {
 		[DebuggerDisableUserUnhandledExceptions]
 		static IntPtr n_AnnotationType (IntPtr jnienv, IntPtr native__this)
 		{
-			// DoNotTransfer is used because the JNI caller still owns native__this, so this
-			// wrapper must not release it.
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Checkerframework.Checker.Signedness.Qual.ISigned> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			// Returns a new local reference that the JNI caller takes over.
-			return JNIEnv.ToLocalJniHandle (__this.AnnotationType ());
+			if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __r))
+				return default;
+
+			try {
+				// DoNotTransfer is used because the JNI caller still owns native__this, so this
+				// wrapper must not release it.
+				var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Checkerframework.Checker.Signedness.Qual.ISigned> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				// Returns a new local reference that the JNI caller takes over.
+				return JNIEnv.ToLocalJniHandle (__this.AnnotationType ());
+			} catch (global::System.Exception __e) {
+				__r.OnUserUnhandledException (ref __envp, __e);
+				return default;
+			} finally {
+				global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
+			}
 		}
 #pragma warning restore 0169
 
@@ -99,13 +109,23 @@ namespace Com.Sysanex.Checkerframework.Checker.Signedness.Qual {
 		[DebuggerDisableUserUnhandledExceptions]
 		static sbyte n_Equals_Ljava_lang_Object_ (IntPtr jnienv, IntPtr native__this, IntPtr native_obj)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Checkerframework.Checker.Signedness.Qual.ISigned> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			// obj may be null when Java passes null. The null is handed on to Equals without a
-			// check.
-			var obj = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_obj, JniHandleOwnership.DoNotTransfer);
-			bool __ret = ((global::Java.Lang.Annotation.IAnnotation) __this).Equals (obj);
-			// JNI booleans cross the boundary as bytes, so true becomes 1 and false becomes 0.
-			return __ret ? (sbyte) 1 : (sbyte) 0;
+			if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __r))
+				return default;
+
+			try {
+				var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Checkerframework.Checker.Signedness.Qual.ISigned> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				// obj may be null when Java passes null. The null is handed on to Equals without a
+				// check.
+				var obj = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_obj, JniHandleOwnership.DoNotTransfer);
+				bool __ret = ((global::Java.Lang.Annotation.IAnnotation) __this).Equals (obj);
+				// JNI booleans cross the boundary as bytes, so true becomes 1 and false becomes 0.
+				return __ret ? (sbyte) 1 : (sbyte) 0;
+			} catch (global::System.Exception __e) {
+				__r.OnUserUnhandledException (ref __envp, __e);
+				return default;
+			} finally {
+				global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
+			}
 		}
 #pragma warning restore 0169
 
@@ -139,9 +159,19 @@ namespace Com.Sysanex.Checkerframework.Checker.Signedness.Qual {
 		[DebuggerDisableUserUnhandledExceptions]
 		static int n_GetHashCode (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Checkerframework.Checker.Signedness.Qual.ISigned> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			int __ret = ((global::Java.Lang.Annotation.IAnnotation) __this).GetHashCode ();
-			return __ret;
+			if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __r))
+				return default;
+
+			try {
+				var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Checkerframework.Checker.Signedness.Qual.ISigned> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				int __ret = ((global::Java.Lang.Annotation.IAnnotation) __this).GetHashCode ();
+				return __ret;
+			} catch (global::System.Exception __e) {
+				__r.OnUserUnhandledException (ref __envp, __e);
+				return default;
+			} finally {
+				global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
+			}
 		}
 #pragma warning restore 0169
 
@@ -168,9 +198,19 @@ namespace Com.Sysanex.Checkerframework.Checker.Signedness.Qual {
 		[DebuggerDisableUserUnhandledExceptions]
 		static IntPtr n_ToString (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Checkerframework.Checker.Signedness.Qual.ISigned> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			// NewString returns a new local Java string that the JNI caller takes over.
-			return JNIEnv.NewString (((global::Java.Lang.Annotation.IAnnotation) __this).ToString ());
+			if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __r))
+				return default;
+
+			try {
+				var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Checkerframework.Checker.Signedness.Qual.ISigned> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				// NewString returns a new local Java string that the JNI caller takes over.
+				return JNIEnv.NewString (((global::Java.Lang.Annotation.IAnnotation) __this).ToString ());
+			} catch (global::System.Exception __e) {
+				__r.OnUserUnhandledException (ref __envp, __e);
+				return default;
+			} finally {
+				global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
+			}
 		}
 #pragma warning restore 0169
 

@@ -63,11 +63,21 @@ namespace Com.Sysanex.Checkerframework.Checker.Signedness.Qual {
 		[DebuggerDisableUserUnhandledExceptions]
 		static IntPtr n_AnnotationType (IntPtr jnienv, IntPtr native__this)
 		{
-			// The JNI caller still owns native__this, so DoNotTransfer is used and this wrapper
-			// never releases it.
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Checkerframework.Checker.Signedness.Qual.ISignednessBottom> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			// Converts the managed Class into a fresh local reference for the native caller.
-			return JNIEnv.ToLocalJniHandle (__this.AnnotationType ());
+			if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __r))
+				return default;
+
+			try {
+				// The JNI caller still owns native__this, so DoNotTransfer is used and this wrapper
+				// never releases it.
+				var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Checkerframework.Checker.Signedness.Qual.ISignednessBottom> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				// Converts the managed Class into a fresh local reference for the native caller.
+				return JNIEnv.ToLocalJniHandle (__this.AnnotationType ());
+			} catch (global::System.Exception __e) {
+				__r.OnUserUnhandledException (ref __envp, __e);
+				return default;
+			} finally {
+				global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
+			}
 		}
 #pragma warning restore 0169
 
@@ -95,12 +105,22 @@ namespace Com.Sysanex.Checkerframework.Checker.Signedness.Qual {
 		[DebuggerDisableUserUnhandledExceptions]
 		static sbyte n_Equals_Ljava_lang_Object_ (IntPtr jnienv, IntPtr native__this, IntPtr native_obj)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Checkerframework.Checker.Signedness.Qual.ISignednessBottom> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			// A null from Java stays null here and is passed on to Equals as it is.
-			var obj = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_obj, JniHandleOwnership.DoNotTransfer);
-			bool __ret = ((global::Java.Lang.Annotation.IAnnotation) __this).Equals (obj);
-			// JNI returns booleans as bytes, so true becomes 1 and false becomes 0.
-			return __ret ? (sbyte) 1 : (sbyte) 0;
+			if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __r))
+				return default;
+
+			try {
+				var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Checkerframework.Checker.Signedness.Qual.ISignednessBottom> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				// A null from Java stays null here and is passed on to Equals as it is.
+				var obj = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_obj, JniHandleOwnership.DoNotTransfer);
+				bool __ret = ((global::Java.Lang.Annotation.IAnnotation) __this).Equals (obj);
+				// JNI returns booleans as bytes, so true becomes 1 and false becomes 0.
+				return __ret ? (sbyte) 1 : (sbyte) 0;
+			} catch (global::System.Exception __e) {
+				__r.OnUserUnhandledException (ref __envp, __e);
+				return default;
+			} finally {
+				global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
+			}
 		}
 #pragma warning restore 0169
 
@@ -133,9 +153,19 @@ namespace Com.Sysanex.Checkerframework.Checker.Signedness.Qual {
 		[DebuggerDisableUserUnhandledExceptions]
 		static int n_GetHashCode (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Checkerframework.Checker.Signedness.Qual.ISignednessBottom> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			int __ret = ((global::Java.Lang.Annotation.IAnnotation) __this).GetHashCode ();
-			return __ret;
+			if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __r))
+				return default;
+
+			try {
+				var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Checkerframework.Checker.Signedness.Qual.ISignednessBottom> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				int __ret = ((global::Java.Lang.Annotation.IAnnotation) __this).GetHashCode ();
+				return __ret;
+			} catch (global::System.Exception __e) {
+				__r.OnUserUnhandledException (ref __envp, __e);
+				return default;
+			} finally {
+				global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
+			}
 		}
 #pragma warning restore 0169
 
@@ -161,9 +191,19 @@ namespace Com.Sysanex.Checkerframework.Checker.Signedness.Qual {
 		[DebuggerDisableUserUnhandledExceptions]
 		static IntPtr n_ToString (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Checkerframework.Checker.Signedness.Qual.ISignednessBottom> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			// The new local string goes to the JNI caller, which owns it.
-			return JNIEnv.NewString (((global::Java.Lang.Annotation.IAnnotation) __this).ToString ());
+			if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __r))
+				return default;
+
+			try {
+				var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Checkerframework.Checker.Signedness.Qual.ISignednessBottom> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				// The new local string goes to the JNI caller, which owns it.
+				return JNIEnv.NewString (((global::Java.Lang.Annotation.IAnnotation) __this).ToString ());
+			} catch (global::System.Exception __e) {
+				__r.OnUserUnhandledException (ref __envp, __e);
+				return default;
+			} finally {
+				global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
+			}
 		}
 #pragma warning restore 0169
 

@@ -64,11 +64,21 @@ namespace Com.Sysanex.Checkerframework.Checker.Signedness.Qual {
 		[DebuggerDisableUserUnhandledExceptions]
 		static IntPtr n_AnnotationType (IntPtr jnienv, IntPtr native__this)
 		{
-			// The handle is borrowed from the JNI caller, so DoNotTransfer ensures this wrapper
-			// does not release it.
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Checkerframework.Checker.Signedness.Qual.ISignednessGlb> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			// The caller takes over the new local reference returned here.
-			return JNIEnv.ToLocalJniHandle (__this.AnnotationType ());
+			if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __r))
+				return default;
+
+			try {
+				// The handle is borrowed from the JNI caller, so DoNotTransfer ensures this wrapper
+				// does not release it.
+				var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Checkerframework.Checker.Signedness.Qual.ISignednessGlb> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				// The caller takes over the new local reference returned here.
+				return JNIEnv.ToLocalJniHandle (__this.AnnotationType ());
+			} catch (global::System.Exception __e) {
+				__r.OnUserUnhandledException (ref __envp, __e);
+				return default;
+			} finally {
+				global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
+			}
 		}
 #pragma warning restore 0169
 
@@ -96,12 +106,22 @@ namespace Com.Sysanex.Checkerframework.Checker.Signedness.Qual {
 		[DebuggerDisableUserUnhandledExceptions]
 		static sbyte n_Equals_Ljava_lang_Object_ (IntPtr jnienv, IntPtr native__this, IntPtr native_obj)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Checkerframework.Checker.Signedness.Qual.ISignednessGlb> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			// obj is null when Java passed null, and it is not checked before Equals.
-			var obj = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_obj, JniHandleOwnership.DoNotTransfer);
-			bool __ret = ((global::Java.Lang.Annotation.IAnnotation) __this).Equals (obj);
-			// The boolean result crosses JNI as a byte, with true as 1 and false as 0.
-			return __ret ? (sbyte) 1 : (sbyte) 0;
+			if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __r))
+				return default;
+
+			try {
+				var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Checkerframework.Checker.Signedness.Qual.ISignednessGlb> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				// obj is null when Java passed null, and it is not checked before Equals.
+				var obj = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_obj, JniHandleOwnership.DoNotTransfer);
+				bool __ret = ((global::Java.Lang.Annotation.IAnnotation) __this).Equals (obj);
+				// The boolean result crosses JNI as a byte, with true as 1 and false as 0.
+				return __ret ? (sbyte) 1 : (sbyte) 0;
+			} catch (global::System.Exception __e) {
+				__r.OnUserUnhandledException (ref __envp, __e);
+				return default;
+			} finally {
+				global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
+			}
 		}
 #pragma warning restore 0169
 
@@ -134,9 +154,19 @@ namespace Com.Sysanex.Checkerframework.Checker.Signedness.Qual {
 		[DebuggerDisableUserUnhandledExceptions]
 		static int n_GetHashCode (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Checkerframework.Checker.Signedness.Qual.ISignednessGlb> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			int __ret = ((global::Java.Lang.Annotation.IAnnotation) __this).GetHashCode ();
-			return __ret;
+			if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __r))
+				return default;
+
+			try {
+				var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Checkerframework.Checker.Signedness.Qual.ISignednessGlb> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				int __ret = ((global::Java.Lang.Annotation.IAnnotation) __this).GetHashCode ();
+				return __ret;
+			} catch (global::System.Exception __e) {
+				__r.OnUserUnhandledException (ref __envp, __e);
+				return default;
+			} finally {
+				global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
+			}
 		}
 #pragma warning restore 0169
 
@@ -162,9 +192,19 @@ namespace Com.Sysanex.Checkerframework.Checker.Signedness.Qual {
 		[DebuggerDisableUserUnhandledExceptions]
 		static IntPtr n_ToString (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Checkerframework.Checker.Signedness.Qual.ISignednessGlb> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			// Returns a new local Java string that the native caller owns.
-			return JNIEnv.NewString (((global::Java.Lang.Annotation.IAnnotation) __this).ToString ());
+			if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __r))
+				return default;
+
+			try {
+				var __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Checkerframework.Checker.Signedness.Qual.ISignednessGlb> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				// Returns a new local Java string that the native caller owns.
+				return JNIEnv.NewString (((global::Java.Lang.Annotation.IAnnotation) __this).ToString ());
+			} catch (global::System.Exception __e) {
+				__r.OnUserUnhandledException (ref __envp, __e);
+				return default;
+			} finally {
+				global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
+			}
 		}
 #pragma warning restore 0169
 
