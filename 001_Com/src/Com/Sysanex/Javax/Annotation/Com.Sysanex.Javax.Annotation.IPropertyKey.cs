@@ -73,7 +73,7 @@ namespace Com.Sysanex.Javax.Annotation {
 		{
 		}
 		
-#pragma warning disable glob
+#pragma warning disable 0169
 		/// <summary>
 		/// Delegate cached on first request so the Java side always binds the same marshal callback
 		/// and it is never collected while registered.
@@ -122,7 +122,7 @@ namespace Com.Sysanex.Javax.Annotation {
 			return global::Java.Lang.Object.GetObject<global::Com.Sysanex.Javax.Annotation.Meta.When> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 		
-#pragma warning disable glob
+#pragma warning disable 0169
 		static global::System.Delegate? cb_annotationType_AnnotationType_Ljava_lang_Class_;
 
 		static global::System.Delegate GetAnnotationTypeHandler ()
@@ -158,7 +158,7 @@ namespace Com.Sysanex.Javax.Annotation {
 			return global::Java.Lang.Object.GetObject<global::Java.Lang.Class> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 		
-#pragma warning disable glob
+#pragma warning disable 0169
 		static global::System.Delegate? cb_equals_Equals_Ljava_lang_Object__Z;
 
 		static global::System.Delegate GetEquals_Ljava_lang_Object_Handler ()
@@ -205,7 +205,7 @@ namespace Com.Sysanex.Javax.Annotation {
 			}
 		}
 		
-#pragma warning disable glob
+#pragma warning disable 0169
 		static global::System.Delegate? cb_hashCode_GetHashCode_I;
 
 		static global::System.Delegate GetGetHashCodeHandler ()
@@ -239,7 +239,7 @@ namespace Com.Sysanex.Javax.Annotation {
 			return __rm;
 		}
 		
-#pragma warning disable glob
+#pragma warning disable 0169
 		static global::System.Delegate? cb_toString_ToString_Ljava_lang_String_;
 
 		static global::System.Delegate GetToStringHandler ()

@@ -82,7 +82,7 @@ namespace Com.Sysanex.Javax.Annotation {
 				_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 			}
 
-#pragma warning disable glob
+#pragma warning disable 0169
 			static global::System.Delegate? cb_forConstantValue_ForConstantValue_Lcom_sysanex_javax_annotation_RegEx_Ljava_lang_Object__Lcom_sysanex_javax_annotation_meta_When_;
 
 			/// <summary>
@@ -153,7 +153,7 @@ namespace Com.Sysanex.Javax.Annotation {
 
 		}
 
-#pragma warning disable glob
+#pragma warning disable 0169
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.sysanex.javax.annotation']/annotation[@name='RegEx']/method[@name='when' and count(parameter)=0]"
 		[global::Android.Runtime.Register ("when", "()Lcom/sysanex/javax/annotation/meta/When;", "GetWhenHandler:Com.Sysanex.Javax.Annotation.IRegExInvoker, libMeridianAndroid")]
 		Com.Sysanex.Javax.Annotation.Meta.When? When ();

@@ -70,7 +70,7 @@ namespace Com.Sysanex.Javax.Annotation {
 		{
 		}
 		
-#pragma warning disable glob
+#pragma warning disable 0169
 		/// <summary>
 		/// Named by the Register attribute on IRegEx.When, so the Java side binds through this
 		/// invoker's GetWhenHandler.
@@ -119,7 +119,7 @@ namespace Com.Sysanex.Javax.Annotation {
 			return global::Java.Lang.Object.GetObject<global::Com.Sysanex.Javax.Annotation.Meta.When> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 		
-#pragma warning disable glob
+#pragma warning disable 0169
 		static global::System.Delegate? cb_annotationType_AnnotationType_Ljava_lang_Class_;
 
 		static global::System.Delegate GetAnnotationTypeHandler ()
@@ -154,7 +154,7 @@ namespace Com.Sysanex.Javax.Annotation {
 			return global::Java.Lang.Object.GetObject<global::Java.Lang.Class> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 		
-#pragma warning disable glob
+#pragma warning disable 0169
 		static global::System.Delegate? cb_equals_Equals_Ljava_lang_Object__Z;
 
 		static global::System.Delegate GetEquals_Ljava_lang_Object_Handler ()
@@ -200,7 +200,7 @@ namespace Com.Sysanex.Javax.Annotation {
 			}
 		}
 		
-#pragma warning disable glob
+#pragma warning disable 0169
 		static global::System.Delegate? cb_hashCode_GetHashCode_I;
 
 		static global::System.Delegate GetGetHashCodeHandler ()
@@ -235,7 +235,7 @@ namespace Com.Sysanex.Javax.Annotation {
 			return __rm;
 		}
 		
-#pragma warning disable glob
+#pragma warning disable 0169
 		static global::System.Delegate? cb_toString_ToString_Ljava_lang_String_;
 
 		static global::System.Delegate GetToStringHandler ()
