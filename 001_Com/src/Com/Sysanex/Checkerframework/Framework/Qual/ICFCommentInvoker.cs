@@ -10,7 +10,6 @@ using Java.Lang;
 using Java.Lang.Annotation;
 using Java.Lang.Reflect;
 using Java.Util.Functions;
-using Java.Util.Stream;
 
 namespace Com.Sysanex.Checkerframework.Framework.Qual {
 	/// <summary>
