@@ -92,10 +92,10 @@ namespace Com.Sysanex.Javax.Annotation {
 			// The lookup key is name plus JNI signature, "annotationType.()Ljava/lang/Class;". Any
 			// change to either part must still match the Java method exactly, or the lookup fails
 			// at runtime.
-			var __id = _members_java_lang_annotation_Annotation.InstanceMethods.InvokeAbstractObjectMethod ("annotationType.()Ljava/lang/Class;", this, null);
+			var __rm = _members_java_lang_annotation_Annotation.InstanceMethods.InvokeAbstractObjectMethod ("annotationType.()Ljava/lang/Class;", this, null);
 			// TransferLocalRef hands the local reference to the wrapper, which deletes it, so the
-			// caller must not release __id itself.
-			return global::Java.Lang.Object.GetObject<global::Java.Lang.Class> (__id.Handle, JniHandleOwnership.TransferLocalRef)!;
+			// caller must not release __rm itself.
+			return global::Java.Lang.Object.GetObject<global::Java.Lang.Class> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 		}
 
 		static Delegate? cb_equals_Equals_Ljava_lang_Object__Z;
@@ -211,10 +211,10 @@ namespace Com.Sysanex.Javax.Annotation {
 
 		public unsafe string ToString ()
 		{
-			var __id = _members_java_lang_annotation_Annotation.InstanceMethods.InvokeAbstractObjectMethod ("toString.()Ljava/lang/String;", this, null);
+			var __rm = _members_java_lang_annotation_Annotation.InstanceMethods.InvokeAbstractObjectMethod ("toString.()Ljava/lang/String;", this, null);
 			// GetString takes ownership of the local reference and turns it into a .NET string, so
 			// no separate delete is needed.
-			return global::Android.Runtime.JNIEnv.GetString (__id.Handle, JniHandleOwnership.TransferLocalRef)!;
+			return global::Android.Runtime.JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 		}
 
 		/// <summary>

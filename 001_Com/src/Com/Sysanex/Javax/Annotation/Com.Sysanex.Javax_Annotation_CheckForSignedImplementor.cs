@@ -90,8 +90,8 @@ namespace Com.Sysanex.Javax.Annotation {
 		{
 			// The name-plus-signature string must match the Java method exactly, or the method
 			// lookup fails at runtime.
-			var __id = _members_java_lang_annotation_Annotation.InstanceMethods.InvokeAbstractObjectMethod ("annotationType.()Ljava/lang/Class;", this, null);
-			return global::Java.Lang.Object.GetObject<global::Java.Lang.Class> (__id.Handle, JniHandleOwnership.TransferLocalRef)!;
+			var __rm = _members_java_lang_annotation_Annotation.InstanceMethods.InvokeAbstractObjectMethod ("annotationType.()Ljava/lang/Class;", this, null);
+			return global::Java.Lang.Object.GetObject<global::Java.Lang.Class> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 		}
 
 		static Delegate? cb_equals_Equals_Ljava_lang_Object__Z;
@@ -209,9 +209,9 @@ namespace Com.Sysanex.Javax.Annotation {
 
 		public unsafe string ToString ()
 		{
-			var __id = _members_java_lang_annotation_Annotation.InstanceMethods.InvokeAbstractObjectMethod ("toString.()Ljava/lang/String;", this, null);
+			var __rm = _members_java_lang_annotation_Annotation.InstanceMethods.InvokeAbstractObjectMethod ("toString.()Ljava/lang/String;", this, null);
 			// GetString consumes the local reference through TransferLocalRef.
-			return global::Android.Runtime.JNIEnv.GetString (__id.Handle, JniHandleOwnership.TransferLocalRef)!;
+			return global::Android.Runtime.JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 		}
 
 		/// <summary>

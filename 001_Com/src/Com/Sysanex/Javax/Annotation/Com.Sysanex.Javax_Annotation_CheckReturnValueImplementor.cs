@@ -136,8 +136,8 @@ namespace Com.Sysanex.Javax.Annotation {
 		{
 			// This lookup goes through the Annotation table because annotationType is declared on
 			// java.lang.annotation.Annotation.
-			var __id = _members_java_lang_annotation_Annotation.InstanceMethods.InvokeAbstractObjectMethod ("annotationType.()Ljava/lang/Class;", this, null);
-			return global::Java.Lang.Object.GetObject<global::Java.Lang.Class> (__id.Handle, JniHandleOwnership.TransferLocalRef)!;
+			var __rm = _members_java_lang_annotation_Annotation.InstanceMethods.InvokeAbstractObjectMethod ("annotationType.()Ljava/lang/Class;", this, null);
+			return global::Java.Lang.Object.GetObject<global::Java.Lang.Class> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 		}
 
 		static Delegate? cb_equals_Equals_Ljava_lang_Object__Z;
@@ -257,9 +257,9 @@ namespace Com.Sysanex.Javax.Annotation {
 
 		public unsafe string ToString ()
 		{
-			var __id = _members_java_lang_annotation_Annotation.InstanceMethods.InvokeAbstractObjectMethod ("toString.()Ljava/lang/String;", this, null);
+			var __rm = _members_java_lang_annotation_Annotation.InstanceMethods.InvokeAbstractObjectMethod ("toString.()Ljava/lang/String;", this, null);
 			// TransferLocalRef lets GetString release the local reference after copying the text.
-			return global::Android.Runtime.JNIEnv.GetString (__id.Handle, JniHandleOwnership.TransferLocalRef)!;
+			return global::Android.Runtime.JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 		}
 
 		/// <summary>
