@@ -206,19 +206,19 @@ namespace Com.Sysanex.Checkerframework.Checker.Units.Qual
         {
             // The managed string is copied into a Java string whose local reference must be freed
             // whether or not the call throws.
-            var __id_name = JNIEnv.NewString (name);
+            var native_name = JNIEnv.NewString (name);
             try {
                 // One argument slot on the stack, enough for the single String parameter of the
                 // Java signature.
                 JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-                __args [0] = new JniArgumentValue (__id_name);
+                __args [0] = new JniArgumentValue (native_name);
                 var __rm = _members.StaticMethods.InvokeObjectMethod ("valueOf.(Ljava/lang/String;)Lcom/sysanex/checkerframework/checker/units/qual/Prefix;", __args);
                 // The returned local reference is owned by the wrapper and freed after wrapping.
                 return global::Java.Lang.Object.GetObject<global::Com.Sysanex.Checkerframework.Checker.Units.Qual.Prefix> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
             } finally {
                 // Frees the Java string even when valueOf throws, so repeated failed lookups do
                 // not exhaust the local reference table.
-                JNIEnv.DeleteLocalRef (__id_name);
+                JNIEnv.DeleteLocalRef (native_name);
             }
         }
 
