@@ -197,8 +197,8 @@ namespace Com.Sysanex.Common.IO {
         {
             // The temporary Java string is disposed after the write. A null string is passed to
             // Java as null.
-            using var c__Stringjava_lang_CharSequence_0_Java_Lang_String = charSequence == null ? null : new Java.Lang.String (charSequence);
-            Write ((global::Java.Lang.ICharSequence?) c__Stringjava_lang_CharSequence_0_Java_Lang_String);
+            using var jls_charSequence = charSequence == null ? null : new Java.Lang.String (charSequence);
+            Write (jls_charSequence);
         }
 
         static Delegate? cb_writeFrom_WriteFrom_Ljava_lang_Readable__J;
