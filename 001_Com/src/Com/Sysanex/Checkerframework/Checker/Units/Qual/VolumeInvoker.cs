@@ -124,9 +124,8 @@ namespace Com.Sysanex.Checkerframework.Checker.Units.Qual {
 		{
 			const string __id = "equals.(Ljava/lang/Object;)Z";
 			try {
-				var __a0 = @obj;
 				var __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue (__a0);
+				__args [0] = new JniArgumentValue (@obj);
 				var __rm = _members_java_lang_annotation_Annotation.InstanceMethods.InvokeAbstractBooleanMethod (__id, this, __args);
 				return __rm;
 			} finally {
