@@ -109,10 +109,10 @@ namespace Com.Sysanex.Common.Base
 			try {
 				// Passing the runtime type lets a managed subclass get its own Java callable
 				// wrapper instead of the abstract class.
-				var __a = _members.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null);
+				var __r = _members.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null);
 				// The handle is set between start and finish so the peer is registered before the
 				// Java constructor completes.
-				SetHandle (__a.Handle, JniHandleOwnership.TransferLocalRef);
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 			} finally {
 			}

@@ -53,10 +53,10 @@ public abstract class CharEscaper : Com.Sysanex.Common.Escape.Escaper
 			return;
 		// Uses the runtime type so a .NET subclass gets its own Java peer class rather than
 		// CharEscaper.
-		JniObjectReference o = _members.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null);
+		JniObjectReference __r = _members.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null);
 		// The handle must be attached before FinishCreateInstance runs the Java constructor, since
 		// that constructor may call back into this object.
-		SetHandle (o.Handle, JniHandleOwnership.TransferLocalRef);
+		SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 		_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 	}
 

@@ -70,11 +70,11 @@ public abstract class TypeToken : global::Java.Lang.Object, global::Java.IO.ISer
 
 			// The runtime type is passed so that a .NET subclass gets an instance of its own Java
 			// class and not of TypeToken.
-			global::Java.Interop.JniObjectReference o = _members.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null);
+			global::Java.Interop.JniObjectReference __r = _members.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null);
 			// The handle is set before FinishCreateInstance runs the Java constructor, so
 			// callbacks made during construction can find this peer. TransferLocalRef hands the
 			// local reference to the peer, which releases it.
-			SetHandle (o.Handle, JniHandleOwnership.TransferLocalRef);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 		}
 
@@ -93,8 +93,8 @@ public abstract class TypeToken : global::Java.Lang.Object, global::Java.IO.ISer
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// A null argument is passed to Java as a null reference (IntPtr.Zero).
 				__args [0] = new JniArgumentValue ((declaringClass == null) ? IntPtr.Zero : ((global::Java.Lang.Object) declaringClass).Handle);
-				global::Java.Interop.JniObjectReference o = _members.InstanceMethods.StartCreateInstance ("(Ljava/lang/Class;)V", ((object) this).GetType (), __args);
-				SetHandle (o.Handle, JniHandleOwnership.TransferLocalRef);
+				global::Java.Interop.JniObjectReference __r = _members.InstanceMethods.StartCreateInstance ("(Ljava/lang/Class;)V", ((object) this).GetType (), __args);
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("(Ljava/lang/Class;)V", this, __args);
 			} finally {
 				// Keeps declaringClass reachable until the JNI call returns, so its handle cannot

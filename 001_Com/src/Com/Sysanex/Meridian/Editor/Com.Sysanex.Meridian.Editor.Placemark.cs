@@ -74,13 +74,13 @@ namespace Com.Sysanex.Meridian.Editor {
 			// The empty finally is kept for shape only. Nothing here needs releasing.
 			try {
 
-				JniObjectReference o;
+				JniObjectReference __r;
 					// Passing the runtime type lets a managed subclass get its own Java peer class
 					// rather than a bare Placemark.
-					o = _members.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null);
+					__r = _members.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null);
 					// The handle is attached before the Java constructor finishes, so callbacks
 					// made during construction can already find this managed object.
-					SetHandle (o.Handle, JniHandleOwnership.TransferLocalRef);
+					SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 					// Runs the Java no-argument constructor on the peer created above. It must
 					// follow SetHandle.
 					_members.InstanceMethods.FinishCreateInstance ("()V", this, null);

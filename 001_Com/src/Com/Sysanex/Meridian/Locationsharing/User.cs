@@ -39,10 +39,10 @@ public class User : global::Java.Lang.Object, global::Java.IO.ISerializable
 
 		// The managed runtime type, not typeof(User), is passed so a managed subclass gets its own
 		// Java peer class, which is what lets Java calls reach the subclass overrides.
-		var __o = _members.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null);
+		var __r = _members.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null);
 		// The new object arrives as a local reference; TransferLocalRef hands it to this peer,
 		// which promotes it and deletes the local one, so it must not be freed again here.
-		base.SetHandle (__o.Handle, JniHandleOwnership.TransferLocalRef);
+		base.SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 		// Runs the Java constructor only after the handle is set, so any virtual call made from
 		// the Java constructor can already find this managed peer.
 		_members.InstanceMethods.FinishCreateInstance ("()V", this, null);

@@ -69,10 +69,10 @@ namespace Com.Sysanex.Meridian.Maprender {
 				// Passing GetType() rather than the declared class means a managed subclass gets
 				// an instance of its own Java peer class. The base Java class would not route
 				// overrides back to managed code.
-				var __o = _members.InstanceMethods.StartCreateInstance (__id, GetType (), __args);
+				var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), __args);
 				// TransferLocalRef hands the local reference to this object, which then owns it.
 				// The local reference must not be deleted or used elsewhere after this call.
-				SetHandle (__o.Handle, JniHandleOwnership.TransferLocalRef);
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				// The Java constructor runs only here, after the handle is attached. Any Java
 				// callbacks made during construction can therefore find this managed peer.
 				_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
@@ -98,8 +98,8 @@ namespace Com.Sysanex.Meridian.Maprender {
 				var __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue ((context == null) ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
 				__args [1] = new JniArgumentValue ((attrs == null) ? IntPtr.Zero : ((global::Java.Lang.Object) attrs).Handle);
-				var __o = _members.InstanceMethods.StartCreateInstance (__id, GetType (), __args);
-				SetHandle (__o.Handle, JniHandleOwnership.TransferLocalRef);
+				var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), __args);
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
 			} finally {
 				// Both wrappers stay reachable until the Java constructor has finished with their

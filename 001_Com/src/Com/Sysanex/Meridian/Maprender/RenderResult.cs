@@ -68,8 +68,8 @@ namespace Com.Sysanex.Meridian.Maprender {
 			if (Handle != IntPtr.Zero)
 				return;
 
-			var __o = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
-			SetHandle (__o.Handle, JniHandleOwnership.TransferLocalRef);
+			var __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 		}
 

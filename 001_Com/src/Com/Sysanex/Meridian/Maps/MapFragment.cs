@@ -79,10 +79,10 @@ namespace Com.Sysanex.Meridian.Maps
             const string __id = "()V";
             // GetType() rather than typeof(MapFragment), so a managed subclass gets a Java object
             // of its own class and its overrides can be called from Java.
-            var __o = _members.InstanceMethods.StartCreateInstance(__id, GetType(), null);
+            var __r = _members.InstanceMethods.StartCreateInstance(__id, GetType(), null);
             // TransferLocalRef hands the JNI local reference to this wrapper, so it is not
             // released separately here.
-            SetHandle(__o.Handle, JniHandleOwnership.TransferLocalRef);
+            SetHandle(__r.Handle, JniHandleOwnership.TransferLocalRef);
             // Runs the Java constructor. SetHandle has to come first, because the Java side may
             // call back into this object while it is being constructed.
             _members.InstanceMethods.FinishCreateInstance(__id, this, null);
@@ -1951,9 +1951,9 @@ namespace Com.Sysanex.Meridian.Maps
 
                 const string __id = "()V";
                 // GetType() lets a managed subclass of Builder get a Java object of its own class.
-                var __o = _members.InstanceMethods.StartCreateInstance(__id, GetType(), null);
+                var __r = _members.InstanceMethods.StartCreateInstance(__id, GetType(), null);
                 // The local reference passes to this wrapper.
-                SetHandle(__o.Handle, JniHandleOwnership.TransferLocalRef);
+                SetHandle(__r.Handle, JniHandleOwnership.TransferLocalRef);
                 // Runs the Java constructor after the handle is set, so callbacks made during
                 // construction can find this wrapper.
                 _members.InstanceMethods.FinishCreateInstance(__id, this, null);

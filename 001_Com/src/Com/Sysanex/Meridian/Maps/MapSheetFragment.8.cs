@@ -199,8 +199,8 @@ namespace Com.Sysanex.Meridian.Maps
                     // The steps must stay in this order. The Java object is allocated, its local
                     // reference is handed to this wrapper, and only then does the Java constructor
                     // run against the bound peer.
-                    JniObjectReference o = JniPeerMembers.InstanceMethods.StartCreateInstance ("()V", this.GetType (), null);
-                    SetHandle (o.Handle, JniHandleOwnership.TransferLocalRef);
+                    JniObjectReference __r = JniPeerMembers.InstanceMethods.StartCreateInstance ("()V", this.GetType (), null);
+                    SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
                     JniPeerMembers.InstanceMethods.FinishCreateInstance ("()V", this, null);
                 }
                 this.sender = sender;

@@ -318,11 +318,11 @@ namespace Com.Sysanex.Meridian.Maps {
 				// The runtime type is passed, not typeof(Builder), so that a managed subclass gets
 				// its own Java peer. The cast to object makes sure System.Object.GetType is the
 				// one called.
-				var __o = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), null);
+				var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), null);
 				// The new local reference becomes owned by this wrapper before
 				// FinishCreateInstance runs the Java constructor. If the constructor throws, the
 				// handle is still owned and released with the wrapper.
-				SetHandle (__o.Handle, JniHandleOwnership.TransferLocalRef);
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance (__id, this, null);
 			}
 
@@ -871,8 +871,8 @@ namespace Com.Sysanex.Meridian.Maps {
 				const string __id = "()V";
 				// JniPeerMembers is resolved virtually here, so the Java peer of the implementor
 				// type is created, not the Transaction$Listener interface.
-				var __o = JniPeerMembers.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), null);
-				SetHandle (__o.Handle, JniHandleOwnership.TransferLocalRef);
+				var __r = JniPeerMembers.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), null);
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				JniPeerMembers.InstanceMethods.FinishCreateInstance (__id, this, null);
 				// The sender is stored only after the Java peer exists. It is the object that
 				// every raised event reports as its source. It may be null when the caller passes

@@ -132,10 +132,10 @@ namespace Com.Sysanex.Meridian.Requests {
 				try {
 					// GetType() rather than typeof(Builder) lets a managed subclass get an
 					// instance of its own Java type.
-					var __o = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+					var __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
 					// The handle must be bound before FinishCreateInstance, so the peer is
 					// registered if the Java constructor calls back into managed code.
-					SetHandle (__o.Handle, JniHandleOwnership.TransferLocalRef);
+					SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 					_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 				} finally {
 				}

@@ -44,7 +44,7 @@ namespace Com.Sysanex.Meridian.Search
         /// GetType() makes a subclass construct its own Java class.
         /// </summary>
         [Register(".ctor", "()V", "")]
-        public unsafe SearchActivity() : base(System.IntPtr.Zero, JniHandleOwnership.DoNotTransfer) { if (Handle != System.IntPtr.Zero) return; var newobj_mref__ = _members.InstanceMethods.StartCreateInstance(@"()V", this.GetType(), null); SetHandle(newobj_mref__.Handle, JniHandleOwnership.TransferLocalRef); _members.InstanceMethods.FinishCreateInstance(@"()V", this, null); }
+        public unsafe SearchActivity() : base(System.IntPtr.Zero, JniHandleOwnership.DoNotTransfer) { if (Handle != System.IntPtr.Zero) return; var __r = _members.InstanceMethods.StartCreateInstance(@"()V", this.GetType(), null); SetHandle(__r.Handle, JniHandleOwnership.TransferLocalRef); _members.InstanceMethods.FinishCreateInstance(@"()V", this, null); }
 
         /// <summary>
         /// A null context or key reaches Java as a JNI null. KeepAlive holds both peers until the

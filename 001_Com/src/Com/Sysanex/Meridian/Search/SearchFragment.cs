@@ -39,7 +39,7 @@ namespace Com.Sysanex.Meridian.Search
         /// adopted.
         /// </summary>
         [Register(".ctor", "()V", "")]
-        public unsafe SearchFragment() : base(System.IntPtr.Zero, JniHandleOwnership.DoNotTransfer) { if (Handle != System.IntPtr.Zero) return; var newobj_mref__ = _members.InstanceMethods.StartCreateInstance(@"()V", this.GetType(), null); SetHandle(newobj_mref__.Handle, JniHandleOwnership.TransferLocalRef); _members.InstanceMethods.FinishCreateInstance(@"()V", this, null); }
+        public unsafe SearchFragment() : base(System.IntPtr.Zero, JniHandleOwnership.DoNotTransfer) { if (Handle != System.IntPtr.Zero) return; var __r = _members.InstanceMethods.StartCreateInstance(@"()V", this.GetType(), null); SetHandle(__r.Handle, JniHandleOwnership.TransferLocalRef); _members.InstanceMethods.FinishCreateInstance(@"()V", this, null); }
 
         /// <summary>
         /// The static delegate fields keep the registered callbacks reachable for as long as Java
@@ -349,8 +349,8 @@ namespace Com.Sysanex.Meridian.Search
                 // sender is not assigned, so events are raised with a null sender.
                 if (Handle != IntPtr.Zero)
                     return;
-                var newobj_mref__ = JniPeerMembers.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
-                SetHandle (newobj_mref__.Handle, JniHandleOwnership.TransferLocalRef);
+                var __r = JniPeerMembers.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+                SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
                 JniPeerMembers.InstanceMethods.FinishCreateInstance ("()V", this, null);
                 // sender is assigned after the Java object exists, and subscribers see it as the
                 // event source.

@@ -45,10 +45,10 @@ namespace Com.Sysanex.IO.Grpc.Util {
 
 			// StartCreateInstance receives the runtime type, so a managed subclass gets its own
 			// Java peer class instead of the base one.
-			global::Java.Interop.JniObjectReference o = _members.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null);
+			global::Java.Interop.JniObjectReference __r = _members.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null);
 			// The handle must be set before FinishCreateInstance runs the Java constructor, so any
 			// callback into managed code during construction finds this object.
-			SetHandle (o.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+			SetHandle (__r.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 		}
 

@@ -53,10 +53,10 @@ namespace Com.Sysanex.Meridian.Internal.Analytics {
             const string __id = "()V";
             // Passing the runtime type rather than this class lets a managed subclass get its own
             // Java class instead of the base one.
-            var __o = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), null);
+            var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), null);
             // The handle must be set before FinishCreateInstance, because that step runs the Java
             // constructor on this same peer.
-            SetHandle (__o.Handle, JniHandleOwnership.TransferLocalRef);
+            SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
             _members.InstanceMethods.FinishCreateInstance (__id, this, null);
         }
 

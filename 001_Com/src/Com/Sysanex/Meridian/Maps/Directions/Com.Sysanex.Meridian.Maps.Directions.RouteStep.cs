@@ -63,8 +63,8 @@ namespace Com.Sysanex.Meridian.Maps.Directions
 			// Construction is split in two so the handle is attached to this wrapper before the
 			// Java constructor finishes, letting callbacks made during construction find the
 			// managed peer.
-			var __o = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
-			SetHandle (__o.Handle, JniHandleOwnership.TransferLocalRef);
+			var __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 		}
 

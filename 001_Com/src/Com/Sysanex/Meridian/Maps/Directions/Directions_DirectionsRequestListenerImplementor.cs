@@ -31,8 +31,8 @@ namespace Com.Sysanex.Meridian.Maps.Directions {
 
 				const string __id = "()V";
 				// Creates the generated Java class that forwards listener calls to this object.
-				var __h = JniPeerMembers.InstanceMethods.StartCreateInstance (__id, GetType (), null);
-				SetHandle (__h.Handle, JniHandleOwnership.TransferLocalRef);
+				var __r = JniPeerMembers.InstanceMethods.StartCreateInstance (__id, GetType (), null);
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				JniPeerMembers.InstanceMethods.FinishCreateInstance (__id, this, null);
 
 				this.sender = sender;

@@ -57,10 +57,10 @@ namespace Com.Sysanex.Meridian.Maps.MapSheet {
 
 			// GetType passes the real managed type so a managed subclass gets its own Java class
 			// constructed rather than this base class.
-			var __o = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+			var __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
 			// TransferLocalRef makes this peer own the new reference and release the local one, so
 			// no local ref leaks.
-			SetHandle (__o.Handle, JniHandleOwnership.TransferLocalRef);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 		}
 

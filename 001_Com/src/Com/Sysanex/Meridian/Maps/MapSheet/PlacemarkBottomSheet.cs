@@ -50,8 +50,8 @@ namespace Com.Sysanex.Meridian.Maps.MapSheet {
 
 			// Constructs the Java object for the actual runtime type, so managed subclasses map to
 			// their own Java class.
-			var __o = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
-			SetHandle (__o.Handle, JniHandleOwnership.TransferLocalRef);
+			var __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 		}
 

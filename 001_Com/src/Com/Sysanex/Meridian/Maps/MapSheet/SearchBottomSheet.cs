@@ -57,11 +57,11 @@ namespace Com.Sysanex.Meridian.Maps.MapSheet
 			// Creation is split in two so the Java object exists before the managed peer is
 			// registered; GetType() lets a managed subclass get its own Java class instead of this
 			// one.
-			var __o = _members.InstanceMethods.StartCreateInstance (__id, GetType (), null);
+			var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), null);
 
 			// TransferLocalRef hands the local reference to this peer, which then owns it; it must
 			// not be deleted separately.
-			SetHandle (__o.Handle, JniHandleOwnership.TransferLocalRef);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 			// This must follow SetHandle, because finishing the creation registers this instance
 			// against the handle just set.
 			_members.InstanceMethods.FinishCreateInstance (__id, this, null);

@@ -99,11 +99,11 @@ namespace Com.Sysanex.Checkerframework.Checker.Fenum.Qual {
 		{
 			const string __id = "equals.(Ljava/lang/Object;)Z";
 			try {
-				var __a0 = stackalloc JniArgumentValue [1];
+				var __args = stackalloc JniArgumentValue [1];
 				// A null argument is passed to Java as a null reference (IntPtr.Zero), not as a
 				// missing argument.
-				__a0 [0] = new JniArgumentValue ((obj == null) ? IntPtr.Zero : ((global::Java.Lang.Object) obj).Handle);
-				var __rm = _members_java_lang_annotation_Annotation.InstanceMethods.InvokeAbstractBooleanMethod (__id, this, __a0);
+				__args [0] = new JniArgumentValue ((obj == null) ? IntPtr.Zero : ((global::Java.Lang.Object) obj).Handle);
+				var __rm = _members_java_lang_annotation_Annotation.InstanceMethods.InvokeAbstractBooleanMethod (__id, this, __args);
 				return __rm;
 			} finally {
 				// The Java call only sees obj's raw handle; keeping obj reachable until here stops

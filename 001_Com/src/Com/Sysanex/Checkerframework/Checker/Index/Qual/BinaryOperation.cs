@@ -131,10 +131,10 @@ namespace Com.Sysanex.Checkerframework.Checker.Index.Qual
 		{
 			const string __id = "equals.(Ljava/lang/Object;)Z";
 			try {
-				JniArgumentValue* __w = stackalloc JniArgumentValue [1];
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// A null argument is passed as a zero handle, which Java sees as null.
-				__w [0] = new JniArgumentValue ((obj == null) ? IntPtr.Zero : ((global::Java.Lang.Object) obj).Handle);
-				var __r = _members_java_lang_annotation_Annotation.InstanceMethods.InvokeAbstractBooleanMethod (__id, this, __w);
+				__args [0] = new JniArgumentValue ((obj == null) ? IntPtr.Zero : ((global::Java.Lang.Object) obj).Handle);
+				var __r = _members_java_lang_annotation_Annotation.InstanceMethods.InvokeAbstractBooleanMethod (__id, this, __args);
 				return __r;
 			} finally {
 				// Keeps obj reachable until the Java call returns, so its handle stays valid

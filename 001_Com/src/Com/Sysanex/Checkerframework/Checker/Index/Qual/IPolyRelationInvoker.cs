@@ -129,10 +129,10 @@ namespace Com.Sysanex.Checkerframework.Checker.Index.Qual
 		{
 			const string __id = "equals.(Ljava/lang/Object;)Z";
 			try {
-				JniArgumentValue* __w = stackalloc JniArgumentValue [1];
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// A null obj becomes a zero handle, which Java receives as null.
-				__w [0] = new JniArgumentValue ((obj == null) ? IntPtr.Zero : ((global::Java.Lang.Object) obj).Handle);
-				var __r = _members_java_lang_annotation_Annotation.InstanceMethods.InvokeAbstractBooleanMethod (__id, this, __w);
+				__args [0] = new JniArgumentValue ((obj == null) ? IntPtr.Zero : ((global::Java.Lang.Object) obj).Handle);
+				var __r = _members_java_lang_annotation_Annotation.InstanceMethods.InvokeAbstractBooleanMethod (__id, this, __args);
 				return __r;
 			} finally {
 				// Holds obj alive until the call finishes, so its Java reference cannot be

@@ -127,11 +127,11 @@ namespace Com.Sysanex.Checkerframework.Checker.Interning.Qual {
 		public unsafe bool Equals (Java.Lang.Object? obj)
 		{
 			try {
-				var __a = stackalloc JniArgumentValue [1];
+				var __args = stackalloc JniArgumentValue [1];
 				// A null argument is sent as a zero handle, which Java sees as null.
-				__a [0] = new JniArgumentValue ((obj == null) ? IntPtr.Zero : ((Java.Lang.Object) obj).Handle);
+				__args [0] = new JniArgumentValue ((obj == null) ? IntPtr.Zero : ((Java.Lang.Object) obj).Handle);
 				const string __id = "equals.(Ljava/lang/Object;)Z";
-				return _members_java_lang_annotation_Annotation.InstanceMethods.InvokeAbstractBooleanMethod (__id, this, __a);
+				return _members_java_lang_annotation_Annotation.InstanceMethods.InvokeAbstractBooleanMethod (__id, this, __args);
 			} finally {
 				// Keeps obj reachable until the Java call returns. Without this, its handle could
 				// be collected while Java still uses it.

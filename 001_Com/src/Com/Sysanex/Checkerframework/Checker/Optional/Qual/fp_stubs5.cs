@@ -147,10 +147,10 @@ namespace Com.Sysanex.Checkerframework.Checker.Optional.Qual
 		/// </summary>
 		public unsafe bool Equals (global::Java.Lang.Object? obj)
 		{
-			var __argp = stackalloc JniArgumentValue [1];
-			__argp [0] = new JniArgumentValue ((obj == null) ? IntPtr.Zero : obj.Handle);
+			var __args = stackalloc JniArgumentValue [1];
+			__args [0] = new JniArgumentValue ((obj == null) ? IntPtr.Zero : obj.Handle);
 			try {
-				return _members_java_lang_annotation_Annotation.InstanceMethods.InvokeAbstractBooleanMethod ("equals.(Ljava/lang/Object;)Z", this, __argp);
+				return _members_java_lang_annotation_Annotation.InstanceMethods.InvokeAbstractBooleanMethod ("equals.(Ljava/lang/Object;)Z", this, __args);
 			} finally {
 				// This keeps obj reachable until the JNI call returns, because only its raw handle
 				// was placed in the argument buffer. If obj were collected earlier, that handle
@@ -349,10 +349,10 @@ namespace Com.Sysanex.Checkerframework.Checker.Optional.Qual
 		
 		public unsafe bool Equals (global::Java.Lang.Object? obj)
 		{
-			var __argp = stackalloc JniArgumentValue [1];
-			__argp [0] = new JniArgumentValue ((obj == null) ? IntPtr.Zero : obj.Handle);
+			var __args = stackalloc JniArgumentValue [1];
+			__args [0] = new JniArgumentValue ((obj == null) ? IntPtr.Zero : obj.Handle);
 			try {
-				return _members_java_lang_annotation_Annotation.InstanceMethods.InvokeAbstractBooleanMethod ("equals.(Ljava/lang/Object;)Z", this, __argp);
+				return _members_java_lang_annotation_Annotation.InstanceMethods.InvokeAbstractBooleanMethod ("equals.(Ljava/lang/Object;)Z", this, __args);
 			} finally {
 				// Keeps the argument's handle valid for the length of the JNI call.
 				global::System.GC.KeepAlive (obj);
@@ -537,11 +537,11 @@ namespace Com.Sysanex.Checkerframework.Checker.Optional.Qual
 		
 		public unsafe bool Equals (global::Java.Lang.Object? obj)
 		{
-			var __argp = stackalloc JniArgumentValue [1];
+			var __args = stackalloc JniArgumentValue [1];
 			// A null argument is sent as a zero handle, so Java sees null.
-			__argp [0] = new JniArgumentValue ((obj == null) ? IntPtr.Zero : obj.Handle);
+			__args [0] = new JniArgumentValue ((obj == null) ? IntPtr.Zero : obj.Handle);
 			try {
-				return _members_java_lang_annotation_Annotation.InstanceMethods.InvokeAbstractBooleanMethod ("equals.(Ljava/lang/Object;)Z", this, __argp);
+				return _members_java_lang_annotation_Annotation.InstanceMethods.InvokeAbstractBooleanMethod ("equals.(Ljava/lang/Object;)Z", this, __args);
 			} finally {
 				// Keeps obj alive until the call has finished with its handle.
 				global::System.GC.KeepAlive (obj);
