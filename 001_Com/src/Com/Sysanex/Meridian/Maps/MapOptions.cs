@@ -461,8 +461,7 @@ namespace Com.Sysanex.Meridian.Maps
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, null);
 				// The returned reference is owned by the wrapper; the null-forgiving operator
 				// assumes Java never returns null here.
-				var __rsval = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Meridian.Maps.MapOptions> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
-				return __rsval;
+				return global::Java.Lang.Object.GetObject<global::Com.Sysanex.Meridian.Maps.MapOptions> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			}
 		}
 

@@ -208,8 +208,7 @@ namespace Com.Sysanex.Meridian.Requests {
 					__args [0] = new JniArgumentValue ((errorListener == null) ? IntPtr.Zero : ((global::Java.Lang.Object) errorListener).Handle);
 					 // The Java setter's return value is wrapped again rather than returning this,
 					 // so the result follows whatever object Java returns.
-					 global::Com.Sysanex.Meridian.Requests.ReportSendRequest.Builder __result = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Meridian.Requests.ReportSendRequest.Builder> (_members.InstanceMethods.InvokeVirtualObjectMethod ("setErrorListener.(Lcom/sysanex/meridian/requests/MeridianRequest$ErrorListener;)Lcom/sysanex/meridian/requests/ReportSendRequest$Builder;", this, __args).Handle, JniHandleOwnership.TransferLocalRef)!;
-					return __result;
+					return global::Java.Lang.Object.GetObject<global::Com.Sysanex.Meridian.Requests.ReportSendRequest.Builder> (_members.InstanceMethods.InvokeVirtualObjectMethod ("setErrorListener.(Lcom/sysanex/meridian/requests/MeridianRequest$ErrorListener;)Lcom/sysanex/meridian/requests/ReportSendRequest$Builder;", this, __args).Handle, JniHandleOwnership.TransferLocalRef)!;
 				} finally {
 					// Keeps the listener wrapper alive until Java has received its handle.
 					GC.KeepAlive (errorListener);
@@ -240,8 +239,7 @@ namespace Com.Sysanex.Meridian.Requests {
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 					__args [0] = new JniArgumentValue ((listener == null) ? IntPtr.Zero : ((global::Java.Lang.Object) listener).Handle);
-					 global::Com.Sysanex.Meridian.Requests.ReportSendRequest.Builder __result = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Meridian.Requests.ReportSendRequest.Builder> (_members.InstanceMethods.InvokeVirtualObjectMethod ("setListener.(Lcom/sysanex/meridian/requests/MeridianRequest$Listener;)Lcom/sysanex/meridian/requests/ReportSendRequest$Builder;", this, __args).Handle, JniHandleOwnership.TransferLocalRef)!;
-					return __result;
+					return global::Java.Lang.Object.GetObject<global::Com.Sysanex.Meridian.Requests.ReportSendRequest.Builder> (_members.InstanceMethods.InvokeVirtualObjectMethod ("setListener.(Lcom/sysanex/meridian/requests/MeridianRequest$Listener;)Lcom/sysanex/meridian/requests/ReportSendRequest$Builder;", this, __args).Handle, JniHandleOwnership.TransferLocalRef)!;
 				} finally {
 					// Keeps the listener wrapper alive until Java has received its handle.
 					GC.KeepAlive (listener);
@@ -273,8 +271,7 @@ namespace Com.Sysanex.Meridian.Requests {
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 					__args [0] = new JniArgumentValue ((report == null) ? IntPtr.Zero : ((global::Java.Lang.Object) report).Handle);
-					 global::Com.Sysanex.Meridian.Requests.ReportSendRequest.Builder __result = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Meridian.Requests.ReportSendRequest.Builder> (_members.InstanceMethods.InvokeVirtualObjectMethod ("setReport.(Lcom/sysanex/meridian/internal/report/Report;)Lcom/sysanex/meridian/requests/ReportSendRequest$Builder;", this, __args).Handle, JniHandleOwnership.TransferLocalRef)!;
-					return __result;
+					return global::Java.Lang.Object.GetObject<global::Com.Sysanex.Meridian.Requests.ReportSendRequest.Builder> (_members.InstanceMethods.InvokeVirtualObjectMethod ("setReport.(Lcom/sysanex/meridian/internal/report/Report;)Lcom/sysanex/meridian/requests/ReportSendRequest$Builder;", this, __args).Handle, JniHandleOwnership.TransferLocalRef)!;
 				} finally {
 					// Keeps the report wrapper alive until the Java setter has returned.
 					GC.KeepAlive (report);

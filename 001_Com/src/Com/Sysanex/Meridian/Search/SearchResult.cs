@@ -381,8 +381,7 @@ namespace Com.Sysanex.Meridian.Search {
 				// Invoked virtually, so an override in a Java subclass is honoured. A managed
 				// subclass that overrides Map is reached from Java through n_GetMap.
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				global::Com.Sysanex.Meridian.Maps.MapInfo __ret = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Meridian.Maps.MapInfo> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
-				return __ret;
+				return global::Java.Lang.Object.GetObject<global::Com.Sysanex.Meridian.Maps.MapInfo> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			}
 		}
 
@@ -393,8 +392,7 @@ namespace Com.Sysanex.Meridian.Search {
 				const string __id = "getPlacemark.()Lcom/sysanex/meridian/editor/Placemark;";
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
 				// The wrapper takes ownership of the returned local reference.
-				global::Com.Sysanex.Meridian.Editor.Placemark __ret = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Meridian.Editor.Placemark> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
-				return __ret;
+				return global::Java.Lang.Object.GetObject<global::Com.Sysanex.Meridian.Editor.Placemark> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			}
 		}
 
@@ -404,8 +402,7 @@ namespace Com.Sysanex.Meridian.Search {
 			get {
 				const string __id = "getTag.()Lcom/sysanex/meridian/tags/TagBeacon;";
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				global::Com.Sysanex.Meridian.Tags.TagBeacon __ret = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Meridian.Tags.TagBeacon> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
-				return __ret;
+				return global::Java.Lang.Object.GetObject<global::Com.Sysanex.Meridian.Tags.TagBeacon> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			}
 		}
 
@@ -438,8 +435,7 @@ namespace Com.Sysanex.Meridian.Search {
 				const string __id = "getType.()Lcom/sysanex/meridian/search/SearchResult$ResultType;";
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
 				// A null return from getType comes back as null here.
-				global::Com.Sysanex.Meridian.Search.SearchResult.ResultType? __ret = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Meridian.Search.SearchResult.ResultType> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-				return __ret;
+				return global::Java.Lang.Object.GetObject<global::Com.Sysanex.Meridian.Search.SearchResult.ResultType> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 

@@ -97,8 +97,7 @@ namespace Com.Sysanex.Checkerframework.Checker.Calledmethods.Qual {
                 // The Java call returns a local reference that TransferLocalRef hands to GetArray,
                 // which releases it after copying the elements into a managed array. The array is
                 // a snapshot, so later changes to it do not reach Java.
-                var __rm = (global::Com.Sysanex.Checkerframework.Checker.Calledmethods.Qual.IRequiresCalledMethods[]) JNIEnv.GetArray (_members_com_sysanex_checkerframework_checker_calledmethods_qual_RequiresCalledMethods_List.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef, typeof (global::Com.Sysanex.Checkerframework.Checker.Calledmethods.Qual.IRequiresCalledMethods))!;
-                return __rm;
+                return (global::Com.Sysanex.Checkerframework.Checker.Calledmethods.Qual.IRequiresCalledMethods[]) JNIEnv.GetArray (_members_com_sysanex_checkerframework_checker_calledmethods_qual_RequiresCalledMethods_List.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef, typeof (global::Com.Sysanex.Checkerframework.Checker.Calledmethods.Qual.IRequiresCalledMethods))!;
             }
             static Delegate? cb_annotationType_AnnotationType_Ljava_lang_Class_;
             static Delegate GetAnnotationTypeHandler ()
@@ -127,8 +126,7 @@ namespace Com.Sysanex.Checkerframework.Checker.Calledmethods.Qual {
                 const string __id = "annotationType.()Ljava/lang/Class;";
                 // Since the Java side is abstract, InvokeAbstractObjectMethod always dispatches
                 // virtually to the real annotation object.
-                var __rm = global::Java.Lang.Object.GetObject<global::Java.Lang.Class> (_members_java_lang_annotation_Annotation.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef)!;
-                return __rm;
+                return global::Java.Lang.Object.GetObject<global::Java.Lang.Class> (_members_java_lang_annotation_Annotation.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef)!;
             }
             static Delegate? cb_equals_Equals_Ljava_lang_Object__Z;
             static Delegate GetEquals_Ljava_lang_Object_Handler ()
@@ -223,8 +221,7 @@ namespace Com.Sysanex.Checkerframework.Checker.Calledmethods.Qual {
                 const string __id = "toString.()Ljava/lang/String;";
                 // GetString takes ownership of the local reference and frees it. A null Java
                 // result gives a null string, which is why the return type is nullable.
-                var __rm = JNIEnv.GetString (_members_java_lang_annotation_Annotation.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef);
-                return __rm;
+                return JNIEnv.GetString (_members_java_lang_annotation_Annotation.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef);
             }
         }
         /// <java-name>com/sysanex/checkerframework/checker/calledmethods/qual/RequiresCalledMethods$List</java-name>
@@ -301,8 +298,7 @@ namespace Com.Sysanex.Checkerframework.Checker.Calledmethods.Qual {
             const string __id = "methods.()[Ljava/lang/String;";
             // Each element of the Java String array is converted to a managed string. The local
             // reference to the array is released after the copy.
-            var __rm = (string[]) JNIEnv.GetArray (_members_com_sysanex_checkerframework_checker_calledmethods_qual_RequiresCalledMethods.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef, typeof (string))!;
-            return __rm;
+            return (string[]) JNIEnv.GetArray (_members_com_sysanex_checkerframework_checker_calledmethods_qual_RequiresCalledMethods.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef, typeof (string))!;
         }
         static Delegate? cb_value_Value_arrayLjava_lang_String_;
         static Delegate GetValueHandler ()
@@ -330,8 +326,7 @@ namespace Com.Sysanex.Checkerframework.Checker.Calledmethods.Qual {
             const string __id = "value.()[Ljava/lang/String;";
             // Value uses the same signature as Methods but a different name in the id. The two
             // must not be swapped, because Java looks methods up by name and signature together.
-            var __rm = (string[]) JNIEnv.GetArray (_members_com_sysanex_checkerframework_checker_calledmethods_qual_RequiresCalledMethods.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef, typeof (string))!;
-            return __rm;
+            return (string[]) JNIEnv.GetArray (_members_com_sysanex_checkerframework_checker_calledmethods_qual_RequiresCalledMethods.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef, typeof (string))!;
         }
         static Delegate? cb_annotationType_AnnotationType_Ljava_lang_Class_;
         static Delegate GetAnnotationTypeHandler ()
@@ -355,8 +350,7 @@ namespace Com.Sysanex.Checkerframework.Checker.Calledmethods.Qual {
         public unsafe global::Java.Lang.Class AnnotationType ()
         {
             const string __id = "annotationType.()Ljava/lang/Class;";
-            var __rm = global::Java.Lang.Object.GetObject<global::Java.Lang.Class> (_members_java_lang_annotation_Annotation.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef)!;
-            return __rm;
+            return global::Java.Lang.Object.GetObject<global::Java.Lang.Class> (_members_java_lang_annotation_Annotation.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef)!;
         }
         static Delegate? cb_equals_Equals_Ljava_lang_Object__Z;
         static Delegate GetEquals_Ljava_lang_Object_Handler ()
@@ -443,8 +437,7 @@ namespace Com.Sysanex.Checkerframework.Checker.Calledmethods.Qual {
         {
             const string __id = "toString.()Ljava/lang/String;";
             // GetString frees the local reference, and a null Java string becomes null here.
-            var __rm = JNIEnv.GetString (_members_java_lang_annotation_Annotation.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef);
-            return __rm;
+            return JNIEnv.GetString (_members_java_lang_annotation_Annotation.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef);
         }
     }
     /// <java-name>com/sysanex/checkerframework/checker/calledmethods/qual/RequiresCalledMethods</java-name>

@@ -88,8 +88,7 @@ namespace Com.Sysanex.Checkerframework.Common.Util.Report.Qual
 		/// </summary>
 		public unsafe global::Java.Lang.Class AnnotationType ()
 		{
-			global::Java.Lang.Class __ret = global::Java.Lang.Object.GetObject<global::Java.Lang.Class> (_members_java_lang_annotation_Annotation.InstanceMethods.InvokeAbstractObjectMethod ("annotationType.()Ljava/lang/Class;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
-			return __ret;
+			return global::Java.Lang.Object.GetObject<global::Java.Lang.Class> (_members_java_lang_annotation_Annotation.InstanceMethods.InvokeAbstractObjectMethod ("annotationType.()Ljava/lang/Class;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
 		static Delegate GetEquals_Ljava_lang_Object_Handler ()
@@ -195,8 +194,7 @@ namespace Com.Sysanex.Checkerframework.Common.Util.Report.Qual
 			try {
 				// TransferLocalRef frees the Java string's local reference after it has been read
 				// into a managed string.
-				string __ret = JNIEnv.GetString (_members_java_lang_annotation_Annotation.InstanceMethods.InvokeAbstractObjectMethod ("toString.()Ljava/lang/String;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
-				return __ret;
+				return JNIEnv.GetString (_members_java_lang_annotation_Annotation.InstanceMethods.InvokeAbstractObjectMethod ("toString.()Ljava/lang/String;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 			}
 		}

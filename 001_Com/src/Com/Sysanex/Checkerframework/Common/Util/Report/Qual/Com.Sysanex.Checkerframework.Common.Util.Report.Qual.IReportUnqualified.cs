@@ -85,8 +85,7 @@ namespace Com.Sysanex.Checkerframework.Common.Util.Report.Qual
 		/// </summary>
 		public unsafe global::Java.Lang.Class AnnotationType ()
 		{
-			global::Java.Lang.Class __ret = global::Java.Lang.Object.GetObject<global::Java.Lang.Class> (_members_java_lang_annotation_Annotation.InstanceMethods.InvokeAbstractObjectMethod ("annotationType.()Ljava/lang/Class;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
-			return __ret;
+			return global::Java.Lang.Object.GetObject<global::Java.Lang.Class> (_members_java_lang_annotation_Annotation.InstanceMethods.InvokeAbstractObjectMethod ("annotationType.()Ljava/lang/Class;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
 		static Delegate GetEquals_Ljava_lang_Object_Handler ()
@@ -192,8 +191,7 @@ namespace Com.Sysanex.Checkerframework.Common.Util.Report.Qual
 			try {
 				// The local reference to the returned Java string is released after conversion to
 				// a managed string.
-				string __ret = JNIEnv.GetString (_members_java_lang_annotation_Annotation.InstanceMethods.InvokeAbstractObjectMethod ("toString.()Ljava/lang/String;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
-				return __ret;
+				return JNIEnv.GetString (_members_java_lang_annotation_Annotation.InstanceMethods.InvokeAbstractObjectMethod ("toString.()Ljava/lang/String;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 			}
 		}
