@@ -49,7 +49,7 @@ namespace Com.Sysanex.Common.Escape {
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				// A null escaper is sent as a null Java reference rather than dereferenced.
-				__args [0] = new JniArgumentValue (((object?) escaper) == null ? IntPtr.Zero : ((global::Java.Lang.Object) escaper).Handle);
+				__args [0] = new JniArgumentValue ((escaper == null) ? IntPtr.Zero : ((global::Java.Lang.Object) escaper).Handle);
 				__args [1] = new JniArgumentValue (c);
 				var __rm = _members.StaticMethods.InvokeObjectMethod ("computeReplacement.(Lcom/sysanex/common/escape/CharEscaper;C)Ljava/lang/String;", __args);
 				return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
@@ -66,7 +66,7 @@ namespace Com.Sysanex.Common.Escape {
 		{
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-				__args [0] = new JniArgumentValue (((object?) escaper) == null ? IntPtr.Zero : ((global::Java.Lang.Object) escaper).Handle);
+				__args [0] = new JniArgumentValue ((escaper == null) ? IntPtr.Zero : ((global::Java.Lang.Object) escaper).Handle);
 				// The code point travels as a Java int, so values above the 16-bit char range can
 				// be passed, unlike the char overload.
 				__args [1] = new JniArgumentValue (cp);

@@ -200,7 +200,7 @@ public abstract class ByteSource : global::Java.Lang.Object {
 				JNIEnv.CopyArray (native_sources, sources);
 				JNIEnv.DeleteLocalRef (native_sources);
 			}
-			GC.KeepAlive ((object?) sources);
+			GC.KeepAlive (sources);
 		}
 	}
 

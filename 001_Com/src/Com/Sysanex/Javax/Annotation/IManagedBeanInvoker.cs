@@ -176,7 +176,7 @@ namespace Com.Sysanex.Javax.Annotation
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// A null argument becomes IntPtr.Zero, which Java receives as null.
-				__args [0] = new JniArgumentValue (((object) obj) == null ? IntPtr.Zero : ((global::Java.Lang.Object) obj).Handle);
+				__args [0] = new JniArgumentValue ((obj == null) ? IntPtr.Zero : ((global::Java.Lang.Object) obj).Handle);
 				var __rm = _members_java_lang_annotation_Annotation.InstanceMethods.InvokeAbstractBooleanMethod (__id, this, __args);
 				return __rm;
 			} finally {

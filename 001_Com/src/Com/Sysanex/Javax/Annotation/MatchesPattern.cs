@@ -112,8 +112,8 @@ namespace Com.Sysanex.Javax.Annotation
 				const string __id = "forConstantValue.(Lcom/sysanex/javax/annotation/MatchesPattern;Ljava/lang/Object;)Lcom/sysanex/javax/annotation/meta/When;";
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-					__args [0] = new JniArgumentValue (((object) annotation) == null ? IntPtr.Zero : ((global::Java.Lang.Object) annotation).Handle);
-					__args [1] = new JniArgumentValue (((object) value) == null ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
+					__args [0] = new JniArgumentValue ((annotation == null) ? IntPtr.Zero : ((global::Java.Lang.Object) annotation).Handle);
+					__args [1] = new JniArgumentValue ((value == null) ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
 					// Virtual (not abstract) dispatch, because Checker is a concrete Java class.
 					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 					return global::Java.Lang.Object.GetObject<global::Com.Sysanex.Javax.Annotation.Meta.When> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
@@ -332,7 +332,7 @@ namespace Com.Sysanex.Javax.Annotation
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// A null obj is passed to Java as a null reference.
-				__args [0] = new JniArgumentValue (((object) obj) == null ? IntPtr.Zero : ((global::Java.Lang.Object) obj).Handle);
+				__args [0] = new JniArgumentValue ((obj == null) ? IntPtr.Zero : ((global::Java.Lang.Object) obj).Handle);
 				var __rm = _members_java_lang_annotation_Annotation.InstanceMethods.InvokeAbstractBooleanMethod (__id, this, __args);
 				return __rm;
 			} finally {

@@ -120,8 +120,8 @@ namespace Com.Sysanex.Javax.Annotation
 				// null.
 				try {
 					var __args = stackalloc JniArgumentValue [2];
-					__args [0] = new JniArgumentValue ((((object) annotation) == null) ? IntPtr.Zero : ((global::Java.Lang.Object) annotation).Handle);
-					__args [1] = new JniArgumentValue ((object) v == null ? IntPtr.Zero : ((global::Java.Lang.Object) v).Handle);
+					__args [0] = new JniArgumentValue ((annotation == null) ? IntPtr.Zero : ((global::Java.Lang.Object) annotation).Handle);
+					__args [1] = new JniArgumentValue ((v == null) ? IntPtr.Zero : ((global::Java.Lang.Object) v).Handle);
 					// A virtual call, so a Java subclass of Checker still dispatches to its own
 					// override.
 					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("forConstantValue.(Lcom/sysanex/javax/annotation/Nonnegative;Ljava/lang/Object;)Lcom/sysanex/javax/annotation/meta/When;", this, __args);
@@ -294,7 +294,7 @@ namespace Com.Sysanex.Javax.Annotation
 			const string __id = "equals.(Ljava/lang/Object;)Z";
 			try {
 				var __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue ((object) obj == null ? IntPtr.Zero : ((global::Java.Lang.Object) obj).Handle);
+				__args [0] = new JniArgumentValue ((obj == null) ? IntPtr.Zero : ((global::Java.Lang.Object) obj).Handle);
 				// A null obj is passed as a zero handle, which Java receives as null.
 				var __rm = _members_java_lang_annotation_Annotation.InstanceMethods.InvokeAbstractBooleanMethod (__id, this, __args);
 				return __rm;

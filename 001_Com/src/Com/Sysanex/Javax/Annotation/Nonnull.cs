@@ -104,8 +104,8 @@ namespace Com.Sysanex.Javax.Annotation
 				try {
 					var __args = stackalloc JniArgumentValue [2];
 					// A null argument is sent as a zero handle.
-					__args [0] = new JniArgumentValue ((((object) qualifierArgument) == null) ? IntPtr.Zero : ((global::Java.Lang.Object) qualifierArgument).Handle);
-					__args [1] = new JniArgumentValue ((object) value == null ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
+					__args [0] = new JniArgumentValue ((qualifierArgument == null) ? IntPtr.Zero : ((global::Java.Lang.Object) qualifierArgument).Handle);
+					__args [1] = new JniArgumentValue ((value == null) ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
 					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("forConstantValue.(Lcom/sysanex/javax/annotation/Nonnull;Ljava/lang/Object;)Lcom/sysanex/javax/annotation/meta/When;", this, __args);
 					return global::Java.Lang.Object.GetObject<global::Com.Sysanex.Javax.Annotation.Meta.When> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 				} finally {

@@ -183,7 +183,7 @@ namespace Com.Sysanex.Meridian.Maprender {
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// A null res is passed to Java as a zero handle.
-				__args [0] = new JniArgumentValue (((object?) res) == null ? IntPtr.Zero : ((global::Java.Lang.Object) res).Handle);
+				__args [0] = new JniArgumentValue ((res == null) ? IntPtr.Zero : ((global::Java.Lang.Object) res).Handle);
 				var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
 				return __rm;
 			} finally {

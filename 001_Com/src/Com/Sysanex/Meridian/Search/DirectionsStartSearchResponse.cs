@@ -114,7 +114,7 @@ namespace Com.Sysanex.Meridian.Search {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				// A null json is passed to Java as a null reference, not as an error; what the
 				// Java side does with null is left to it.
-				__args [0] = new JniArgumentValue (((object) json) == null ? IntPtr.Zero : ((global::Java.Lang.Object) json).Handle);
+				__args [0] = new JniArgumentValue ((json == null) ? IntPtr.Zero : ((global::Java.Lang.Object) json).Handle);
 				__args [1] = new JniArgumentValue (native_locationId);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
 

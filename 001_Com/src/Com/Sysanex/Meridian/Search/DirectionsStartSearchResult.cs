@@ -187,7 +187,7 @@ namespace Com.Sysanex.Meridian.Search {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				// A null json becomes a null Java reference; no null check is done on the managed
 				// side.
-				__args [0] = new JniArgumentValue (((object) json) == null ? IntPtr.Zero : ((global::Java.Lang.Object) json).Handle);
+				__args [0] = new JniArgumentValue ((json == null) ? IntPtr.Zero : ((global::Java.Lang.Object) json).Handle);
 				__args [1] = new JniArgumentValue (native_locationId);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
 

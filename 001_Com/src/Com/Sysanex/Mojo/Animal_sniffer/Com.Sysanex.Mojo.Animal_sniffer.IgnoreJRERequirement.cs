@@ -120,7 +120,7 @@ internal class IIgnoreJRERequirementInvoker : global::Java.Lang.Object, IIgnoreJ
 		try {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			// A null argument becomes a null JNI reference, so Java's equals receives null.
-			__args [0] = new JniArgumentValue (((object) obj) == null ? IntPtr.Zero : ((global::Java.Lang.Object) obj).Handle);
+			__args [0] = new JniArgumentValue ((obj == null) ? IntPtr.Zero : ((global::Java.Lang.Object) obj).Handle);
 			return _members_java_lang_annotation_Annotation.InstanceMethods.InvokeAbstractBooleanMethod ("equals.(Ljava/lang/Object;)Z", this, __args);
 		} finally {
 			// Keeps obj alive until Java has finished using its handle.

@@ -113,7 +113,7 @@ namespace Com.Sysanex.Checkerframework.Framework.Qual {
 				var __args = stackalloc JniArgumentValue [1];
 				// A null argument is passed to Java as a null reference rather than failing on the
 				// Handle access.
-				__args [0] = new JniArgumentValue (((object?) obj) == null ? IntPtr.Zero : ((global::Java.Lang.Object) obj).Handle);
+				__args [0] = new JniArgumentValue ((obj == null) ? IntPtr.Zero : ((global::Java.Lang.Object) obj).Handle);
 #pragma warning restore 0169
 				var __rm = _members_java_lang_annotation_Annotation.InstanceMethods.InvokeAbstractBooleanMethod (__id, this, __args);
 				return __rm;

@@ -109,7 +109,7 @@ namespace Com.Sysanex.Checkerframework.Framework.Qual {
 				var __args = stackalloc JniArgumentValue [1];
 				// Null maps to a null Java reference, so Equals(null) reaches Java instead of
 				// failing on Handle.
-				__args [0] = new JniArgumentValue (((object?) obj) == null ? IntPtr.Zero : ((global::Java.Lang.Object) obj).Handle);
+				__args [0] = new JniArgumentValue ((obj == null) ? IntPtr.Zero : ((global::Java.Lang.Object) obj).Handle);
 #pragma warning restore 0169
 				var __rm = _members_java_lang_annotation_Annotation.InstanceMethods.InvokeAbstractBooleanMethod (__id, this, __args);
 				return __rm;

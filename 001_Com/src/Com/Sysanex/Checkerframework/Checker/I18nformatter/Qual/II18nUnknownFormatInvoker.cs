@@ -137,9 +137,8 @@ namespace Com.Sysanex.Checkerframework.Checker.I18nformatter.Qual {
 			const string __id = "equals.(Ljava/lang/Object;)Z";
 			try {
 				var __args = stackalloc JniArgumentValue [1];
-				// Comparing as System.Object ignores any overloaded ==. A null argument becomes a
-				// Java null.
-				__args [0] = new JniArgumentValue (((global::System.Object) obj) == null ? IntPtr.Zero : ((global::Java.Lang.Object) obj).Handle);
+				// A null argument becomes a Java null.
+				__args [0] = new JniArgumentValue ((obj == null) ? IntPtr.Zero : ((global::Java.Lang.Object) obj).Handle);
 				var __rm = _members_java_lang_annotation_Annotation.InstanceMethods.InvokeAbstractBooleanMethod (__id, this, __args);
 				return __rm;
 			} finally {

@@ -92,7 +92,7 @@ namespace Com.Sysanex.Checkerframework.Checker.Nullness.Qual {
 			try {
 				var __args = stackalloc JniArgumentValue [1];
 				// A null argument is sent as a zero handle, which Java receives as null.
-				__args [0] = new JniArgumentValue (((object?) obj) is null ? IntPtr.Zero : ((global::Java.Lang.Object?) obj)!.Handle);
+				__args [0] = new JniArgumentValue ((obj == null) ? IntPtr.Zero : ((global::Java.Lang.Object) obj).Handle);
 				return _members_java_lang_annotation_Annotation.InstanceMethods.InvokeAbstractBooleanMethod (__id, this, __args);
 			} finally {
 				// Keeps obj from being collected until Java has finished with its handle.

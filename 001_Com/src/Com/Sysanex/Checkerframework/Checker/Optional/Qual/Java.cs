@@ -129,7 +129,7 @@ namespace Com.Sysanex.Checkerframework.Checker.Optional.Qual {
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// A managed null is sent as a zero handle, which Java sees as null.
-				__args [0] = new JniArgumentValue (((object) obj) == null ? IntPtr.Zero : ((global::Java.Lang.Object) obj).Handle);
+				__args [0] = new JniArgumentValue ((obj == null) ? IntPtr.Zero : ((global::Java.Lang.Object) obj).Handle);
 				return _members_java_lang_annotation_Annotation.InstanceMethods.InvokeAbstractBooleanMethod ("equals.(Ljava/lang/Object;)Z", this, __args);
 			} finally {
 				// Only the raw handle is passed to Java. This keeps obj reachable until the call
@@ -375,7 +375,7 @@ namespace Com.Sysanex.Checkerframework.Checker.Nullness.Qual {
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// A managed null is sent as a zero handle, which Java sees as null.
-				__args [0] = new JniArgumentValue (((object) obj) == null ? IntPtr.Zero : ((global::Java.Lang.Object) obj).Handle);
+				__args [0] = new JniArgumentValue ((obj == null) ? IntPtr.Zero : ((global::Java.Lang.Object) obj).Handle);
 				return _members_java_lang_annotation_Annotation.InstanceMethods.InvokeAbstractBooleanMethod ("equals.(Ljava/lang/Object;)Z", this, __args);
 			} finally {
 				// Keeps obj alive until Java has finished using its raw handle.

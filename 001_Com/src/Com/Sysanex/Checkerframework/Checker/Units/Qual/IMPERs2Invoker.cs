@@ -171,7 +171,7 @@ namespace Com.Sysanex.Checkerframework.Checker.Units.Qual {
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// A null argument is sent to Java as a null reference.
-				__args [0] = new JniArgumentValue (((object?) obj == null) ? IntPtr.Zero : ((global::Java.Lang.Object) obj).Handle);
+				__args [0] = new JniArgumentValue ((obj == null) ? IntPtr.Zero : ((global::Java.Lang.Object) obj).Handle);
 				return _members_java_lang_annotation_Annotation.InstanceMethods.InvokeAbstractBooleanMethod (__id, this, __args);
 			} finally {
 				// Keeps obj's handle valid until Java has finished using it.

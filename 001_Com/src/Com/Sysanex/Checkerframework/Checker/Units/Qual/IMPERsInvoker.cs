@@ -180,7 +180,7 @@ namespace Com.Sysanex.Checkerframework.Checker.Units.Qual {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// A null argument becomes a null JNI reference, so Java receives null rather than
 				// a managed error.
-				__args [0] = new JniArgumentValue (((object?) obj == null) ? IntPtr.Zero : ((global::Java.Lang.Object) obj).Handle);
+				__args [0] = new JniArgumentValue ((obj == null) ? IntPtr.Zero : ((global::Java.Lang.Object) obj).Handle);
 				return _members_java_lang_annotation_Annotation.InstanceMethods.InvokeAbstractBooleanMethod (__id, this, __args);
 			} finally {
 				// Keeps obj reachable until the Java call returns. Without this, its handle could

@@ -154,7 +154,7 @@ namespace Com.Sysanex.Checkerframework.Common.Returnsreceiver.Qual {
 			try {
 				var __args = stackalloc JniArgumentValue [1];
 				// A null argument is sent as a zero handle.
-				__args [0] = new JniArgumentValue (((object?) obj) == null ? IntPtr.Zero : ((global::Java.Lang.Object) obj).Handle);
+				__args [0] = new JniArgumentValue ((obj == null) ? IntPtr.Zero : ((global::Java.Lang.Object) obj).Handle);
 				var __rm = _members_java_lang_annotation_Annotation.InstanceMethods.InvokeAbstractBooleanMethod (__id, this, __args);
 				return __rm;
 			} finally {
@@ -405,7 +405,7 @@ namespace Com.Sysanex.Checkerframework.Common.Returnsreceiver.Qual {
 			try {
 				var __args = stackalloc JniArgumentValue [1];
 				// A null argument becomes a zero handle for Java.
-				__args [0] = new JniArgumentValue (((object?) obj) == null ? IntPtr.Zero : ((global::Java.Lang.Object) obj).Handle);
+				__args [0] = new JniArgumentValue ((obj == null) ? IntPtr.Zero : ((global::Java.Lang.Object) obj).Handle);
 				var __rm = _members_java_lang_annotation_Annotation.InstanceMethods.InvokeAbstractBooleanMethod (__id, this, __args);
 				return __rm;
 			} finally {

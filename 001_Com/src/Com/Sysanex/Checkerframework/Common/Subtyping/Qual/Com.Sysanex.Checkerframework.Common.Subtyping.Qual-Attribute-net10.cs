@@ -159,7 +159,7 @@ namespace Com.Sysanex.Checkerframework.Common.Subtyping.Qual {
 				var __args = stackalloc JniArgumentValue [1];
 				// Null is passed to Java as a zero handle; otherwise the raw handle of the
 				// argument is used.
-				__args [0] = new JniArgumentValue (((object?) obj) == null ? IntPtr.Zero : ((global::Java.Lang.Object) obj).Handle);
+				__args [0] = new JniArgumentValue ((obj == null) ? IntPtr.Zero : ((global::Java.Lang.Object) obj).Handle);
 				var __rm = _members_java_lang_annotation_Annotation.InstanceMethods.InvokeAbstractBooleanMethod (__id, this, __args);
 				return __rm;
 			} finally {

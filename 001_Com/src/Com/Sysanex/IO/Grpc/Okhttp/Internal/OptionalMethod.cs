@@ -53,7 +53,7 @@ namespace Com.Sysanex.IO.Grpc.Okhttp.Internal {
 				var __args = stackalloc JniArgumentValue [3];
 				// A null return type is passed to Java as null rather than causing a managed
 				// exception.
-				__args [0] = new JniArgumentValue (((object) returnType) == null ? IntPtr.Zero : ((global::Java.Lang.Object) returnType).Handle);
+				__args [0] = new JniArgumentValue ((returnType == null) ? IntPtr.Zero : ((global::Java.Lang.Object) returnType).Handle);
 				__args [1] = new JniArgumentValue (__encodedName);
 				__args [2] = new JniArgumentValue (__methodParams);
 				var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), __args);
