@@ -1787,9 +1787,9 @@ namespace Com.Sysanex.Meridian.Maprender {
 
 				// This creates the Java object through its no-argument constructor; there are no
 				// arguments, so null is passed.
-				var __r = ((global::Java.Interop.JavaObject) this).JniPeerMembers.InstanceMethods.StartCreateInstance ("()V", this.GetType (), null);
+				var __r = JniPeerMembers.InstanceMethods.StartCreateInstance ("()V", this.GetType (), null);
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
-				((global::Java.Interop.JavaObject) this).JniPeerMembers.InstanceMethods.FinishCreateInstance ("()V", this, null);
+				JniPeerMembers.InstanceMethods.FinishCreateInstance ("()V", this, null);
 
 				// This is assigned last, after the Java constructor has finished.
 				this.sender = sender;

@@ -486,9 +486,9 @@ namespace Com.Sysanex.Meridian.Maps
 
 				// Uses the no-argument Java constructor of the generated class. The base was given
 				// a zero handle so the peer can be created here.
-				var __r = ((global::Java.Interop.JavaObject) this).JniPeerMembers.InstanceMethods.StartCreateInstance ("()V", this.GetType (), null);
+				var __r = JniPeerMembers.InstanceMethods.StartCreateInstance ("()V", this.GetType (), null);
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
-				((global::Java.Interop.JavaObject) this).JniPeerMembers.InstanceMethods.FinishCreateInstance ("()V", this, null);
+				JniPeerMembers.InstanceMethods.FinishCreateInstance ("()V", this, null);
 				
 				this.sender = sender;
 			}

@@ -421,9 +421,9 @@ namespace Com.Sysanex.Meridian.Maps.MapSheet {
 				if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
 					return;
 
-				var __ret = ((global::Java.Interop.JavaObject) this).JniPeerMembers.InstanceMethods.StartCreateInstance ("()V", this.GetType (), null);
-				SetHandle (__ret.Handle, JniHandleOwnership.TransferLocalRef);
-				((global::Java.Interop.JavaObject) this).JniPeerMembers.InstanceMethods.FinishCreateInstance ("()V", this, null);
+				var __r = JniPeerMembers.InstanceMethods.StartCreateInstance ("()V", this.GetType (), null);
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+				JniPeerMembers.InstanceMethods.FinishCreateInstance ("()V", this, null);
 				// The sender is stored only after the Java object exists. Every event raised by
 				// this implementor passes it as the sender.
 				this.sender = sender;
