@@ -104,10 +104,9 @@ namespace Com.Sysanex.Checkerframework.Checker.Calledmethods.Qual {
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.sysanex.checkerframework.checker.calledmethods.qual']/interface[@name='EnsuresCalledMethodsIf']/method[@name='expression' and count(parameter)=0]"
 		public unsafe string[] Expression ()
 		{
-			var __members = _members_com_sysanex_checkerframework_checker_calledmethods_qual_EnsuresCalledMethodsIf.InstanceMethods;
 			// TransferLocalRef passes ownership of the local reference from the call to GetArray,
 			// which releases it after copying the Java String[] into a managed string[].
-			return (string[]) JNIEnv.GetArray (__members.InvokeAbstractObjectMethod ("expression.()[Ljava/lang/String;", this, null).Handle, JniHandleOwnership.TransferLocalRef, typeof (string));
+			return (string[]) JNIEnv.GetArray (_members_com_sysanex_checkerframework_checker_calledmethods_qual_EnsuresCalledMethodsIf.InstanceMethods.InvokeAbstractObjectMethod ("expression.()[Ljava/lang/String;", this, null).Handle, JniHandleOwnership.TransferLocalRef, typeof (string));
 		}
 
 		static Delegate cb_methods_Methods_arrayLjava_lang_String_;
@@ -137,9 +136,8 @@ namespace Com.Sysanex.Checkerframework.Checker.Calledmethods.Qual {
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.sysanex.checkerframework.checker.calledmethods.qual']/interface[@name='EnsuresCalledMethodsIf']/method[@name='methods' and count(parameter)=0]"
 		public unsafe string[] Methods ()
 		{
-			var __members = _members_com_sysanex_checkerframework_checker_calledmethods_qual_EnsuresCalledMethodsIf.InstanceMethods;
 			// "[Ljava/lang/String;" is the JNI descriptor for a String array.
-			return (string[]) JNIEnv.GetArray (__members.InvokeAbstractObjectMethod ("methods.()[Ljava/lang/String;", this, null).Handle, JniHandleOwnership.TransferLocalRef, typeof (string));
+			return (string[]) JNIEnv.GetArray (_members_com_sysanex_checkerframework_checker_calledmethods_qual_EnsuresCalledMethodsIf.InstanceMethods.InvokeAbstractObjectMethod ("methods.()[Ljava/lang/String;", this, null).Handle, JniHandleOwnership.TransferLocalRef, typeof (string));
 		}
 
 		static Delegate cb_result_Result_Z;
@@ -170,10 +168,9 @@ namespace Com.Sysanex.Checkerframework.Checker.Calledmethods.Qual {
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.sysanex.checkerframework.checker.calledmethods.qual']/interface[@name='EnsuresCalledMethodsIf']/method[@name='result' and count(parameter)=0]"
 		public unsafe bool Result ()
 		{
-			var __members = _members_com_sysanex_checkerframework_checker_calledmethods_qual_EnsuresCalledMethodsIf.InstanceMethods;
 			// The lookup key is the Java method name, then a dot, then its JNI descriptor. "()Z"
 			// means no arguments and a boolean result.
-			return __members.InvokeAbstractBooleanMethod ("result.()Z", this, null);
+			return _members_com_sysanex_checkerframework_checker_calledmethods_qual_EnsuresCalledMethodsIf.InstanceMethods.InvokeAbstractBooleanMethod ("result.()Z", this, null);
 		}
 
 		static Delegate cb_annotationType_AnnotationType_Ljava_lang_Class_;
@@ -205,8 +202,7 @@ namespace Com.Sysanex.Checkerframework.Checker.Calledmethods.Qual {
 		// Metadata.xml XPath interface reference: path="/api/package[@name='java.lang.annotation']/interface[@name='Annotation']/method[@name='annotationType' and count(parameter)=0]"
 		public unsafe global::Java.Lang.Class? AnnotationType ()
 		{
-			var __members = _members_java_lang_annotation_Annotation.InstanceMethods;
-			return global::Java.Lang.Object.GetObject<Java.Lang.Class> (__members.InvokeAbstractObjectMethod ("annotationType.()Ljava/lang/Class;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<Java.Lang.Class> (_members_java_lang_annotation_Annotation.InstanceMethods.InvokeAbstractObjectMethod ("annotationType.()Ljava/lang/Class;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
 		static Delegate cb_equals_Equals_Ljava_lang_Object__Z;
@@ -240,13 +236,12 @@ namespace Com.Sysanex.Checkerframework.Checker.Calledmethods.Qual {
 		// Metadata.xml XPath interface reference: path="/api/package[@name='java.lang.annotation']/interface[@name='Annotation']/method[@name='equals' and count(parameter)=1 and parameter[1][@type='java.lang.Object']]"
 		public unsafe bool Equals (global::Java.Lang.Object? obj)
 		{
-			var __members = _members_java_lang_annotation_Annotation.InstanceMethods;
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// A null argument is sent as a zero handle, which the Java side receives as null;
 				// otherwise the peer's own JNI handle is passed as is.
 				__args [0] = new JniArgumentValue ((obj == null) ? (IntPtr) 0 : ((global::Java.Lang.Object) obj).Handle);
-				return __members.InvokeAbstractBooleanMethod ("equals.(Ljava/lang/Object;)Z", this, __args);
+				return _members_java_lang_annotation_Annotation.InstanceMethods.InvokeAbstractBooleanMethod ("equals.(Ljava/lang/Object;)Z", this, __args);
 			} finally {
 				// Keeps the managed peer reachable until the Java call has returned, so its handle
 				// cannot be released while Java is still using it.
@@ -283,8 +278,7 @@ namespace Com.Sysanex.Checkerframework.Checker.Calledmethods.Qual {
 		// Metadata.xml XPath interface reference: path="/api/package[@name='java.lang.annotation']/interface[@name='Annotation']/method[@name='hashCode' and count(parameter)=0]"
 		public unsafe int GetHashCode ()
 		{
-			var __members = _members_java_lang_annotation_Annotation.InstanceMethods;
-			return __members.InvokeAbstractInt32Method ("hashCode.()I", this, null);
+			return _members_java_lang_annotation_Annotation.InstanceMethods.InvokeAbstractInt32Method ("hashCode.()I", this, null);
 		}
 
 		static Delegate cb_toString_ToString_Ljava_lang_String_;
@@ -316,9 +310,8 @@ namespace Com.Sysanex.Checkerframework.Checker.Calledmethods.Qual {
 		// Metadata.xml XPath interface reference: path="/api/package[@name='java.lang.annotation']/interface[@name='Annotation']/method[@name='toString' and count(parameter)=0]"
 		public unsafe string ToString ()
 		{
-			var __members = _members_java_lang_annotation_Annotation.InstanceMethods;
 			// The trailing ! treats the string returned from Java as non-null.
-			return JNIEnv.GetString (__members.InvokeAbstractObjectMethod ("toString.()Ljava/lang/String;", this, null).Handle, JniHandleOwnership.TransferLocalRef)!;
+			return JNIEnv.GetString (_members_java_lang_annotation_Annotation.InstanceMethods.InvokeAbstractObjectMethod ("toString.()Ljava/lang/String;", this, null).Handle, JniHandleOwnership.TransferLocalRef)!;
 		}
 	}
 }
