@@ -68,8 +68,8 @@ namespace Com.Sysanex.Meridian.Maprender {
 			if (Handle != IntPtr.Zero)
 				return;
 
-			var __o = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
-			SetHandle (__o.Handle, JniHandleOwnership.TransferLocalRef);
+			var __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 		}
 
@@ -222,7 +222,7 @@ namespace Com.Sysanex.Meridian.Maprender {
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// A null res is passed to Java as a zero handle.
-				__args [0] = new JniArgumentValue (((object?) res) == null ? IntPtr.Zero : ((global::Java.Lang.Object) res).Handle);
+				__args [0] = new JniArgumentValue ((res == null) ? IntPtr.Zero : ((global::Java.Lang.Object) res).Handle);
 				var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
 				return __rm;
 			} finally {
