@@ -35,7 +35,7 @@ namespace BrinoTor.Droid
         const string SIGN_OUT_TITLE = "Sign Out";
 
         /// <summary>
-        /// Side menu titles and the names TortaVio.CreateFragementByName takes; the first entry the
+        /// Side menu titles and the names BaseFragment.CreateFragementByName takes; the first entry the
         /// user may see opens at start.
         /// </summary>
         static readonly (string Title, string FragmentName)[] SideMenuScreens =
@@ -191,7 +191,7 @@ namespace BrinoTor.Droid
         {
             // Each screen names the roles it is for; it is listed when the user has any of them.
             _menuScreens = SideMenuScreens
-                .Select(s => (s.Title, Fragment: TortaVio.CreateFragementByName(s.FragmentName)))
+                .Select(s => (s.Title, Fragment: BaseFragment.CreateFragementByName(s.FragmentName)))
                 .Where(s => AppUser.Instance.UserHasRoles(s.Fragment.AvailableToRoles))
                 .Select(s => (s.Title, FragmentType: s.Fragment.GetType()))
                 .ToList();
@@ -214,10 +214,10 @@ namespace BrinoTor.Droid
         /// Shows a new instance of the screen on an empty stack. The commit is posted, so the
         /// caller can still set the returned fragment up before it starts.
         /// </summary>
-        TortaVio SelectMenuItem(int position)
+        BaseFragment SelectMenuItem(int position)
         {
             var screen = _menuScreens[position];
-            var fragment = (TortaVio)Activator.CreateInstance(screen.FragmentType);
+            var fragment = (BaseFragment)Activator.CreateInstance(screen.FragmentType);
 
             _sideMenu.SetItemChecked(position, true);
             SupportActionBar.Title = screen.Title;
@@ -233,7 +233,7 @@ namespace BrinoTor.Droid
         /// <summary>
         /// Null when the screen is not in the user's side menu.
         /// </summary>
-        public TortaVio SelectMenuItemBy(Type fragmentType)
+        public BaseFragment SelectMenuItemBy(Type fragmentType)
         {
             var position = _menuScreens.FindIndex(s => s.FragmentType == fragmentType);
             return position < 0 ? null : SelectMenuItem(position);

@@ -11,7 +11,7 @@ namespace BrinoTor.Droid.Fragments
     /// <summary>
     /// Applicant tab listing the important links for applicants.
     /// </summary>
-    public class ApplicantImportantLinksFragment : TortaVio
+    public class ApplicantImportantLinksFragment : BaseFragment
     {
         ListView _listView;
         ApplicantImportantLinksAdapter _adapter;

@@ -11,7 +11,7 @@ namespace BrinoTor.Droid.Fragments
     /// <summary>
     /// Applicant tab listing the user's applications and their statuses.
     /// </summary>
-    public class ApplicationFragment : TortaVio
+    public class ApplicationFragment : BaseFragment
     {
         ListView _listView;
         ApplicationsAdapter _adapter;

@@ -11,7 +11,7 @@ namespace BrinoTor.Droid.Fragments
     /// <summary>
     /// Applicant tab listing the transcripts the college has received.
     /// </summary>
-    public class ApplicationTranscriptsFragment : TortaVio
+    public class ApplicationTranscriptsFragment : BaseFragment
     {
         ListView _listView;
         TranscriptAdapter _adapter;

@@ -22,7 +22,7 @@ namespace BrinoTor.Droid.Fragments
     /// submitted once it has a RequestId; submitted consents are shown read-only with a rescind
     /// option.
     /// </summary>
-    public class ConsentToDiscloseFragment : TortaVio, AdapterView.IOnItemSelectedListener, View.IOnClickListener,
+    public class ConsentToDiscloseFragment : BaseFragment, AdapterView.IOnItemSelectedListener, View.IOnClickListener,
         DatePickerDialog.IOnDateSetListener
     {
         private ConsentToDiscloseProvider _provider = new ConsentToDiscloseProvider();

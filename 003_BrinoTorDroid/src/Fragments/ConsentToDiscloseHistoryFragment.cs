@@ -9,7 +9,7 @@ namespace BrinoTor.Droid.Fragments
     /// <summary>
     /// Lists past consents; tapping one loads it into the consent form and returns to it.
     /// </summary>
-    public class ConsentToDiscloseHistoryFragment : TortaVio, AdapterView.IOnItemClickListener
+    public class ConsentToDiscloseHistoryFragment : BaseFragment, AdapterView.IOnItemClickListener
     {
         private ConsentToDiscloseFragment _consentToDiscloseFragment;
         private ConsentToDisclose[] _consents;

@@ -11,7 +11,7 @@ using Boolean = System.Boolean;
 namespace BrinoTor.Droid.Fragments
 {
     // Fragment to load and fill in the convocation RSVP form
-    public class ConvocationFragment : TortaVio
+    public class ConvocationFragment : BaseFragment
     {
         private ConvocationProvider convocationProvider;
         private Button submitButton;

@@ -24,7 +24,7 @@ namespace BrinoTor.Droid.Fragments
     /// Home screen fragment. Five feeds load in parallel and each one fills its own section; a
     /// section with no data shows its "cannot connect" text instead of failing the screen.
     /// </summary>
-    public class DashboardFragment : TortaVio, AdapterView.IOnItemClickListener, SwipeRefreshLayout.IOnRefreshListener
+    public class DashboardFragment : BaseFragment, AdapterView.IOnItemClickListener, SwipeRefreshLayout.IOnRefreshListener
     {
         
         private ArrayAdapter<NewsItem> _newsAdapter;

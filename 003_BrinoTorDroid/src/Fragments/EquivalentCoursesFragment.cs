@@ -14,7 +14,7 @@ namespace BrinoTor.Droid.Fragments
     /// Shows a list of courses it is handed. Courses must be set before the view is created,
     /// because the dataset is built only once.
     /// </summary>
-    public class EquivalentCoursesFragment : TortaVio
+    public class EquivalentCoursesFragment : BaseFragment
     {
         private ListView _listView;
 

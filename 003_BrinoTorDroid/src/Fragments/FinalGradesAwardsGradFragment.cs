@@ -15,7 +15,7 @@ namespace BrinoTor.Droid.Fragments
     /// <summary>
     /// Awards and credentials in two lists, each with its own empty view.
     /// </summary>
-    public class FinalGradesAwardsGradFragment : TortaVio
+    public class FinalGradesAwardsGradFragment : BaseFragment
     {
         ListView _credentialsListView;
         ListView _awardsListView;

@@ -12,7 +12,7 @@ namespace BrinoTor.Droid.Fragments
     /// Displays terms of final grades. It either loads them itself or is handed them already
     /// loaded.
     /// </summary>
-    public class FinalGradesFragment : TortaVio
+    public class FinalGradesFragment : BaseFragment
     {
         IList<FinalGradeTerm> _finalGradeTerms;
 

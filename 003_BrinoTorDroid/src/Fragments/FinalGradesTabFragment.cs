@@ -18,7 +18,7 @@ namespace BrinoTor.Droid.Fragments
     /// Hosts the Final Grades and Awards tabs. The grades are loaded once here and passed to the
     /// grades tab so it does not fetch them again.
     /// </summary>
-    public class FinalGradesTabFragment : TortaVio, TabLayoutMediator.ITabConfigurationStrategy
+    public class FinalGradesTabFragment : BaseFragment, TabLayoutMediator.ITabConfigurationStrategy
     {
         IList<FinalGradeTerm>  _finalGradeTerms;
 

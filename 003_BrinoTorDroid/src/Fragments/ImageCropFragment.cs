@@ -10,7 +10,7 @@ namespace BrinoTor.Droid.Fragments
     /// Shows a photo with a crop rectangle; the photo can be cropped repeatedly, and the result is
     /// handed to the callback on accept.
     /// </summary>
-    public class ImageCropFragment : TortaVio, View.IOnClickListener
+    public class ImageCropFragment : BaseFragment, View.IOnClickListener
     {
         private IImageResultCallback _imageResultCallback;
         private Bitmap _photo;

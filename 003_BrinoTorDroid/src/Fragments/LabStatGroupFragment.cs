@@ -14,7 +14,7 @@ namespace BrinoTor.Droid.Fragments
     /// <summary>
     /// Lab group page showing the map, stations and a filterable list of installed applications.
     /// </summary>
-    public class LabStatGroupFragment : TortaVio
+    public class LabStatGroupFragment : BaseFragment
     {
         public int GroupId { get; private set; }
         public const string GROUP_ID_PARAM = "GroupId";

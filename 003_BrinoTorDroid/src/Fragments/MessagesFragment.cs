@@ -9,7 +9,7 @@ namespace BrinoTor.Droid.Fragments
 {
 
     /// <summary>
-    /// Plain Fragment, not TortaVio, so it shows no loading screen and does no async loading.
+    /// Plain Fragment, not BaseFragment, so it shows no loading screen and does no async loading.
     /// </summary>
     public class MessagesFragment : Fragment
     {

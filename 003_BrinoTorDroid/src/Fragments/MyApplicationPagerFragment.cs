@@ -10,7 +10,7 @@ using Exception = System.Exception;
 
 namespace BrinoTor.Droid.Fragments
 {
-    public class MyApplicationPagerFragment : TortaVio
+    public class MyApplicationPagerFragment : BaseFragment
     {
 
         private MyApplicationPagerAdapter pagerAdapter;

@@ -13,7 +13,7 @@ namespace BrinoTor.Droid.Fragments
 	/// Lists the services of one branch and asks for confirmation before joining the queue of the
 	/// tapped service.
 	/// </summary>
-	public class QueueingServicesFragment : TortaVio, AdapterView.IOnItemClickListener
+	public class QueueingServicesFragment : BaseFragment, AdapterView.IOnItemClickListener
 	{
 		private readonly int _branchId;
 		private int _selectedServiceId;

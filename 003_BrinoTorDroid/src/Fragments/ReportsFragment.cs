@@ -15,7 +15,7 @@ namespace BrinoTor.Droid.Fragments
 	/// Offers requestable reports: two fixed ones plus one T2202A and one T4A entry per year the
 	/// provider returns.
 	/// </summary>
-	public class ReportsFragment : TortaVio, AdapterView.IOnItemClickListener
+	public class ReportsFragment : BaseFragment, AdapterView.IOnItemClickListener
 	{
 		private List<ReportDataItem> _availableReports;
 

@@ -13,7 +13,7 @@ using BelreRa.Mobile.DataAccess;
 
 namespace BrinoTor.Droid.Fragments
 {
-	public class ReportsInboxFragment : TortaVio, AdapterView.IOnItemClickListener, SwipeRefreshLayout.IOnRefreshListener
+	public class ReportsInboxFragment : BaseFragment, AdapterView.IOnItemClickListener, SwipeRefreshLayout.IOnRefreshListener
 	{
 		private List<ReportInboxViewModel> _reportInbox = new List<ReportInboxViewModel>();
 		private ListView _listView;

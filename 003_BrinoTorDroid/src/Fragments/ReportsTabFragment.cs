@@ -11,7 +11,7 @@ namespace BrinoTor.Droid.Fragments
 	/// Hosts the Reports and Inbox tabs in a pager. Reports switches here to the inbox after a
 	/// request.
 	/// </summary>
-	public class ReportsTabFragment : TortaVio
+	public class ReportsTabFragment : BaseFragment
 	{
 		private FixedPagerAdapter _pagerAdapter;
 

@@ -19,7 +19,7 @@ namespace BrinoTor.Droid.Fragments
     /// Form for requesting an official transcript. A previous request loaded from the provider
     /// decides which status banner shows and whether the form stays editable.
     /// </summary>
-    public class RequestTranscriptFragment : TortaVio, AdapterView.IOnItemSelectedListener
+    public class RequestTranscriptFragment : BaseFragment, AdapterView.IOnItemSelectedListener
     {
         private IMenu actionBarMenu;
         private IMenuItem submitMenuButton;

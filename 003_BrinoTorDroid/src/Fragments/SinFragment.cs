@@ -16,7 +16,7 @@ namespace BrinoTor.Droid.Fragments
 	/// Edits the student's SIN and the reason for changing it, validating through the model before
 	/// submitting.
 	/// </summary>
-	public class SinFragment : TortaVio, View.IOnClickListener, RadioGroup.IOnCheckedChangeListener
+	public class SinFragment : BaseFragment, View.IOnClickListener, RadioGroup.IOnCheckedChangeListener
 	{
 		private StudentSin _studentSinModel;
 		private RadioButton _sinConsentRadioButton;

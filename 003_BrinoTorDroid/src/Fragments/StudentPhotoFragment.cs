@@ -21,7 +21,7 @@ namespace BrinoTor.Droid.Fragments
     /// Fragment for submitting a new student ID photo with a campus and showing whether the last
     /// submission is pending, rejected or accepted.
     /// </summary>
-    public class StudentPhotoFragment : TortaVio, View.IOnClickListener, IImageResultCallback, AdapterView.IOnItemSelectedListener
+    public class StudentPhotoFragment : BaseFragment, View.IOnClickListener, IImageResultCallback, AdapterView.IOnItemSelectedListener
     {
         UpdatePhotoViewModel _viewModel;
         ProfileProvider _profileProvider = new ProfileProvider();

@@ -10,7 +10,7 @@ namespace BrinoTor.Droid.Fragments
     /// Lists timetable courses that have no fixed slot; data comes from the provider already loaded
     /// by TimetableFragment, so no own load is run.
     /// </summary>
-    public class TimetableAsytortaVio : TortaVio
+    public class TimetableAsytortaVio : BaseFragment
     {
         ListView listView;
         Adapters.TimetableAsyncSlotAdapter timetableAsyncSlotAdapter;

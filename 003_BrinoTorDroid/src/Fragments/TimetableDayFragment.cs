@@ -20,7 +20,7 @@ namespace BrinoTor.Droid.Fragments
     /// One pager page of the timetable for a single day, and the entry point for walking directions
     /// to a slot's room.
     /// </summary>
-    public class TimetableDayFragment : TortaVio, Com.Sysanex.Meridian.Search.Search.ISearchListener
+    public class TimetableDayFragment : BaseFragment, Com.Sysanex.Meridian.Search.Search.ISearchListener
     {
         ListView listView;
         TimetableSlotAdapter timetableSlotAdapter;

@@ -18,7 +18,7 @@ namespace BrinoTor.Droid.Fragments
     /// Hosts the per-day timetable pager, the "as of" date selector and export of the timetable to
     /// a device calendar.
     /// </summary>
-    public class TimetableFragment : TortaVio, AdapterView.IOnItemSelectedListener, IPermissionResults
+    public class TimetableFragment : BaseFragment, AdapterView.IOnItemSelectedListener, IPermissionResults
     {
         /// <summary>
         /// Request code this fragment registers for; RequestCalendarPermissions passes the literal

@@ -15,7 +15,7 @@ namespace BrinoTor.Droid.Fragments
     /// Shows transfer credits grouped by external institution; tapping a grade with equivalent
     /// courses opens them.
     /// </summary>
-    public class TransferCreditsFragment : TortaVio, ExpandableListView.IOnChildClickListener
+    public class TransferCreditsFragment : BaseFragment, ExpandableListView.IOnChildClickListener
     {
         private ExpandableListView _expandableListView;
         private TransferCreditsExpandableAdapter _adapter;

@@ -20,7 +20,7 @@ namespace BrinoTor.Droid.Fragments
     /// position. A destination can come from a marker's directions button, the search screen, or
     /// PendingDesitnationPlacemark set before the fragment resumes.
     /// </summary>
-    public class WayfindingFragment : TortaVio,
+    public class WayfindingFragment : BaseFragment,
         Com.Sysanex.Meridian.Maps.Directions.Directions.IDirectionsRequestListener,
         MapView.IDirectionsEventListener,
         MapView.IMapClickEventListener,
@@ -578,7 +578,7 @@ namespace BrinoTor.Droid.Fragments
     /// search, otherwise a plain search, and returns the picked placemark to the callback before
     /// popping itself.
     /// </summary>
-    public class WayfindingSearchFragment : TortaVio,
+    public class WayfindingSearchFragment : BaseFragment,
         AndroidX.AppCompat.Widget.SearchView.IOnQueryTextListener,
         LocalSearch.ILocalSearchListener,
         Search.ISearchListener,

@@ -16,7 +16,7 @@ namespace BrinoTor.Droid.Fragments
     /// Base screen: inflates LayoutId, shows a loading screen, waits for the user check, loads
     /// data, then calls RefreshViews on the UI thread.
     /// </summary>
-    public abstract class TortaVio : Fragment
+    public abstract class BaseFragment : Fragment
     {
         public bool SkipDataLoad { get; set; }
         protected int LayoutId { get; private set; }
@@ -35,7 +35,7 @@ namespace BrinoTor.Droid.Fragments
 
         public UserRole AvailableToRoles { get; protected set; } = UserRole.EMPLOYEE | UserRole.STUDENT;
 
-        protected TortaVio(int layoutId)
+        protected BaseFragment(int layoutId)
         {
             LayoutId = layoutId;
             RootViewId = Resource.Id.rootLayout;
@@ -46,7 +46,7 @@ namespace BrinoTor.Droid.Fragments
         /// Looks the type up by full name, e.g. "Fragments.NewsFragment" becomes
         /// "BrinoTor.Droid.Fragments.NewsFragment"; the type needs a parameterless constructor.
         /// </summary>
-        public static TortaVio CreateFragementByName(string fragmentName, string nameSpace = "BrinoTor.Droid")
+        public static BaseFragment CreateFragementByName(string fragmentName, string nameSpace = "BrinoTor.Droid")
         {
             var fragmentFullName = $"{nameSpace}.{fragmentName}";
             var fragmentType = Type.GetType(fragmentFullName);
@@ -56,10 +56,10 @@ namespace BrinoTor.Droid.Fragments
                 throw new Exception("Failed to locate fragment with name " + fragmentFullName);
             }
 
-            return (TortaVio)Activator.CreateInstance(fragmentType);
+            return (BaseFragment)Activator.CreateInstance(fragmentType);
         }
 
-        protected TortaVio(int layoutId, int rootViewId, int contentViewId)
+        protected BaseFragment(int layoutId, int rootViewId, int contentViewId)
         {
             LayoutId = layoutId;
             RootViewId = rootViewId;
