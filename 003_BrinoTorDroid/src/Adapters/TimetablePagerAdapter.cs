@@ -10,12 +10,12 @@ namespace BrinoTor.Droid.Adapters
     class TimetablePagerAdapter : FragmentPagerAdapter
     {
         TimetableDayFragment[] dayFragments = new TimetableDayFragment[7];
-        TimetableAsytortaVio asytortaVio;
+        TimetableAsyncFragment asyncFragment;
         private string[] daysOfTheWeek;
 
         public TimetablePagerAdapter(FragmentManager fragmentManager, string[] daysOfTheWeek) : base(fragmentManager, FragmentPagerAdapter.BehaviorResumeOnlyCurrentFragment)
         {
-            asytortaVio = new TimetableAsytortaVio();
+            asyncFragment = new TimetableAsyncFragment();
             this.daysOfTheWeek = daysOfTheWeek;
         }
 
@@ -38,7 +38,7 @@ namespace BrinoTor.Droid.Adapters
             }
             else if (position == 7)
             {
-                return this.asytortaVio;
+                return this.asyncFragment;
             }
 
             return dayFragments[position];

@@ -10,13 +10,13 @@ namespace BrinoTor.Droid.Fragments
     /// Lists timetable courses that have no fixed slot; data comes from the provider already loaded
     /// by TimetableFragment, so no own load is run.
     /// </summary>
-    public class TimetableAsytortaVio : BaseFragment
+    public class TimetableAsyncFragment : BaseFragment
     {
         ListView listView;
         Adapters.TimetableAsyncSlotAdapter timetableAsyncSlotAdapter;
 
 
-        public TimetableAsytortaVio() : base(Resource.Layout.timetable_async_fragment)
+        public TimetableAsyncFragment() : base(Resource.Layout.timetable_async_fragment)
         {
             // Data is loaded by the parent timetable fragment, so this page skips its own load
             // step.
