@@ -8,8 +8,7 @@ using System.Linq;
 namespace BrinoTor.Droid.Adapters
 {
     /// <summary>
-    /// Binds each advisor to one row. The layout and view ids are raw resource numbers, so they
-    /// must match the generated Resource values of the current build.
+    /// Binds each advisor to one row.
     /// </summary>
     public class AdvisorsAdapter : RecyclerView.Adapter
     {
@@ -50,7 +49,7 @@ namespace BrinoTor.Droid.Adapters
         public override RecyclerView.ViewHolder OnCreateViewHolder(ViewGroup parent, int viewType)
         {
             // Inflates with attachToRoot false, as RecyclerView adds the view itself.
-            var layoutView = LayoutInflater.FromContext(parent.Context).Inflate(2131558428, parent, false);
+            var layoutView = LayoutInflater.FromContext(parent.Context).Inflate(Resource.Layout.AdvisorListItem, parent, false);
             var holder = new AdvisorViewHolder(layoutView);
 
             return holder;
@@ -68,13 +67,13 @@ namespace BrinoTor.Droid.Adapters
 
             public AdvisorViewHolder(View view) : base(view)
             {
-                NameTextView = view.FindViewById<TextView>(2131362673);
-                AcadOrgTextView = view.FindViewById<TextView>(2131362665);
-                AcadPlanTextView = view.FindViewById<TextView>(2131362666);
-                PhoneTextView = view.FindViewById<TextView>(2131362726);
-                RoomTextView = view.FindViewById<TextView>(2131362734);
-                IsInternationalTextView = view.FindViewById<TextView>(2131362716);
-                EmailAddress = view.FindViewById<TextView>(2131362694);
+                NameTextView = view.FindViewById<TextView>(Resource.Id.AdvisorNameTextItem);
+                AcadOrgTextView = view.FindViewById<TextView>(Resource.Id.AdvisorAcadOrgTextItem);
+                AcadPlanTextView = view.FindViewById<TextView>(Resource.Id.AdvisorAcadPlanTextItem);
+                PhoneTextView = view.FindViewById<TextView>(Resource.Id.AdvisorPhoneTextItem);
+                RoomTextView = view.FindViewById<TextView>(Resource.Id.AdvisorRoomTextItem);
+                IsInternationalTextView = view.FindViewById<TextView>(Resource.Id.AdvisorInternationalTextItem);
+                EmailAddress = view.FindViewById<TextView>(Resource.Id.AdvisorEmailTextItem);
             }
         }
     }

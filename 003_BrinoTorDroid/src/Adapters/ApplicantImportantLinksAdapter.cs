@@ -19,9 +19,8 @@ public class ApplicantImportantLinksAdapter : ArrayAdapter<ApplicantImportantLin
 	{
 		var link = GetItem(position);
 
-		// A new row view is inflated on every call and convertView is ignored. The raw layout and
-		// view ids must match the current Resource values.
-		var rowView = LayoutInflater.FromContext(Context).Inflate(2131558431, parent, false);
+		// A new row view is inflated on every call and convertView is ignored.
+		var rowView = LayoutInflater.FromContext(Context).Inflate(Resource.Layout.ApplicantImportantLinkListItem, parent, false);
 
 		PopulateLinksView(link, rowView);
 
@@ -31,7 +30,7 @@ public class ApplicantImportantLinksAdapter : ArrayAdapter<ApplicantImportantLin
 
     private void PopulateLinksView(ApplicantImportantLink link, View rootView)
     {
-        var txtView = rootView.FindViewById<TextView>(2131362194);
+        var txtView = rootView.FindViewById<TextView>(Resource.Id.ImportantLinkTextItem);
 
 		// Address and Name go into the markup without escaping, so quotes or angle brackets in
 		// them change the parsed link.
