@@ -21,8 +21,7 @@ namespace BrinoTor.Droid.Fragments
     public class TimetableFragment : BaseFragment, AdapterView.IOnItemSelectedListener, IPermissionResults
     {
         /// <summary>
-        /// Request code this fragment registers for; RequestCalendarPermissions passes the literal
-        /// 3, so both must stay equal.
+        /// Request code this fragment registers for and RequestCalendarPermissions passes.
         /// </summary>
         private const int TIMETABLE_CALENDAR_PERMISSIONS_ID = 3;
 
@@ -195,7 +194,7 @@ namespace BrinoTor.Droid.Fragments
 
         void RequestCalendarPermissions()
         {
-            ((AndroidX.AppCompat.App.AppCompatActivity)Context).RequestPermissions(CALENDAR_PERMISSIONS, 3);
+            ((AndroidX.AppCompat.App.AppCompatActivity)Context).RequestPermissions(CALENDAR_PERMISSIONS, TIMETABLE_CALENDAR_PERMISSIONS_ID);
         }
 
         void ExportDialogOkPressed(object sender, DialogClickEventArgs e)
