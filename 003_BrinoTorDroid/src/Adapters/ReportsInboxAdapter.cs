@@ -25,14 +25,14 @@ namespace BrinoTor.Droid.Adapters
             rootView.FindViewById<TextView>(Resource.Id.ReportCompletionDateTextItem).Text = reportInboxView.RequestedTimestamps.ToString("dddd, dd MMMM yyyy");
 
             //Find Inbox Row StatusProgressBar
-            if (reportInboxView.StatusId == 2)
+            if (reportInboxView.StatusId == (int)ReportInboxViewModel.Statuses.STATUS_PROCESSING)
             {
                 // Status 2 (processing) shows only the progress bar.
                 rootView.FindViewById(Resource.Id.ReportDownloadButton).Visibility = Android.Views.ViewStates.Gone;
                 rootView.FindViewById(Resource.Id.ReportPendingText).Visibility = Android.Views.ViewStates.Gone;
                 rootView.FindViewById(Resource.Id.ReportProgressBar).Visibility = Android.Views.ViewStates.Visible;
             }
-            else if (reportInboxView.StatusId == 4)
+            else if (reportInboxView.StatusId == (int)ReportInboxViewModel.Statuses.STATUS_COMPLETE)
             {
                 // Status 4 (complete) shows only the download button.
                 rootView.FindViewById(Resource.Id.ReportDownloadButton).Visibility = Android.Views.ViewStates.Visible;
