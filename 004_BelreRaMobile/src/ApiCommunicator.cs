@@ -309,7 +309,7 @@ namespace BelreRa.Mobile
       string responseContent = await serverResponse.Content.ReadAsStringAsync().ConfigureAwait(false);
 
       //Deserialize to Model Object
-      T modelObj = JsonConvert.DeserializeObject<T>(responseContent) as T;
+      T modelObj = JsonConvert.DeserializeObject<T>(responseContent);
 
       // Null when the body is empty or literally "null".
       return modelObj;

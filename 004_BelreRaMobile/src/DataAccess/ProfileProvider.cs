@@ -202,19 +202,19 @@ namespace BelreRa.Mobile.DataAccess
                 switch (phone.Type)
                 {
                     case "CELL":
-                        AppUser.Instance.PersonalData.Profile.CellPhone = (Phone)phone.Copy();
+                        AppUser.Instance.PersonalData.Profile.CellPhone = phone.Copy();
                         break;
 
                     case "HOME":
-                        AppUser.Instance.PersonalData.Profile.HomePhone = (Phone)phone.Copy();
+                        AppUser.Instance.PersonalData.Profile.HomePhone = phone.Copy();
                         break;
 
                     case "UTXT":
-                        AppUser.Instance.PersonalData.Profile.EmergencyTextPhone = (Phone)phone.Copy();
+                        AppUser.Instance.PersonalData.Profile.EmergencyTextPhone = phone.Copy();
                         break;
 
                     case "UVOI":
-                        AppUser.Instance.PersonalData.Profile.EmergencyVoicePhone = (Phone)phone.Copy();
+                        AppUser.Instance.PersonalData.Profile.EmergencyVoicePhone = phone.Copy();
                         break;
                 }
             }
@@ -234,11 +234,11 @@ namespace BelreRa.Mobile.DataAccess
                 switch (email.AddressType)
                 {
                     case "HOME":
-                        AppUser.Instance.PersonalData.Profile.PersonalEmailAddress = (EmailAddress)email.Copy();
+                        AppUser.Instance.PersonalData.Profile.PersonalEmailAddress = email.Copy();
                         break;
 
                     case "UMAI":
-                        AppUser.Instance.PersonalData.Profile.EmergencyEmailAddress = (EmailAddress)email.Copy();
+                        AppUser.Instance.PersonalData.Profile.EmergencyEmailAddress = email.Copy();
                         break;
                 }
             }
@@ -259,11 +259,11 @@ namespace BelreRa.Mobile.DataAccess
                 switch (address.Type)
                 {
                     case "HOME":
-                        AppUser.Instance.PersonalData.Profile.HomeAddress = (Address)address.Copy();
+                        AppUser.Instance.PersonalData.Profile.HomeAddress = address.Copy();
                         break;
 
                     case "LOCL":
-                        AppUser.Instance.PersonalData.Profile.LocalAddress = (Address)address.Copy();
+                        AppUser.Instance.PersonalData.Profile.LocalAddress = address.Copy();
                         break;
                 }
 
