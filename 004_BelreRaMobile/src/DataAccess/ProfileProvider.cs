@@ -132,8 +132,7 @@ namespace BelreRa.Mobile.DataAccess
             // Never returns null: a failed or empty fetch gives a new empty list.
             if (!States.ContainsKey(countryCode))
             {
-                IList<State> emptyStates = new List<State>();
-                states = emptyStates;
+                states = new List<State>();
             }
             else
             {

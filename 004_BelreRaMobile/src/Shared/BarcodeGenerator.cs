@@ -12,8 +12,7 @@ namespace BelreRa.Mobile.Shared
             var qrCode = new BitmapByteQRCode(qrCodeData);
             // 20 pixels per module. The returned bytes are a bitmap image.
             var qrCodeAsBitmapByteArr = qrCode.GetGraphic(20);
-            var qrCodeArr = qrCodeAsBitmapByteArr;
-            return qrCodeArr;
+            return qrCodeAsBitmapByteArr;
         }
     }
 }
