@@ -124,9 +124,9 @@ namespace BrinoTor.Droid.Fragments
         }
         #endregion
 
-        public void OnConfigureTab(TabLayout.Tab tab, int p1)
+        public void OnConfigureTab(TabLayout.Tab tab, int position)
         {
-            tab.SetText(pagerAdapter.GetPageTitle(p1));
+            tab.SetText(pagerAdapter.GetPageTitle(position));
         }
     }
 }

@@ -256,13 +256,13 @@ namespace BrinoTor.Droid.Fragments
             _meridianLocationManager.StopListeningForLocation();
         }
 
-        public void OnDirectionsRequestComplete(DirectionsResponse p0)
+        public void OnDirectionsRequestComplete(DirectionsResponse response)
         {
             // An empty route list leaves the current route as it is and shows no error. Location
             // listening stops either way.
-            if(p0.Routes.Count > 0)
+            if(response.Routes.Count > 0)
             {
-                _mapView.Route = p0.Routes[0];
+                _mapView.Route = response.Routes[0];
             }
             _meridianLocationManager.StopListeningForLocation();
         }
@@ -342,9 +342,9 @@ namespace BrinoTor.Droid.Fragments
             _meridianLocationManager.StartListeningForLocation();
         }
 
-        public bool OnDirectionsClick(Com.Sysanex.Meridian.Maps.Marker p0)
+        public bool OnDirectionsClick(Com.Sysanex.Meridian.Maps.Marker marker)
         {
-            var placemark = _mapView.GetAssociatedPlacemark(p0);
+            var placemark = _mapView.GetAssociatedPlacemark(marker);
 
             _directionsDestinationPlacemark = placemark;
 
@@ -429,11 +429,11 @@ namespace BrinoTor.Droid.Fragments
             DialogHelper.DisplayError("Unable to determine current position", Context);
         }
 
-        public void OnLocationUpdate(MeridianLocation p0)
+        public void OnLocationUpdate(MeridianLocation location)
         {
-            if(p0 != null)
+            if(location != null)
             {
-                _mapView.UpdateForLocation(p0);
+                _mapView.UpdateForLocation(location);
             }
         }
 
@@ -443,20 +443,20 @@ namespace BrinoTor.Droid.Fragments
             DialogHelper.DisplayError("Unable to determine location", Context);
         }
 
-        public void OnResult(MeridianLocation p0)
+        public void OnResult(MeridianLocation location)
         {
             // Every one-off location result that carries a location moves the map, whether or not
             // a route is waiting on it.
-            if(p0 != null)
+            if(location != null)
             {
-                _mapView.UpdateForLocation(p0);
+                _mapView.UpdateForLocation(location);
             }
 
             if(_waitingForLocationForDirections)
             {
-                if(p0 != null)
+                if(location != null)
                 {
-                    StartDirections(p0);
+                    StartDirections(location);
                 }
                 else
                 {
@@ -557,13 +557,13 @@ namespace BrinoTor.Droid.Fragments
                 _wayfindingFragment._waitingForSearchLocation = false;
             }
 
-            public void OnResult(MeridianLocation p0)
+            public void OnResult(MeridianLocation location)
             {
                 _wayfindingFragment._waitingForSearchLocation = false;
 
-                if (p0 != null)
+                if (location != null)
                 {
-                    _wayfindingFragment.LoadSearchFragment(p0);
+                    _wayfindingFragment.LoadSearchFragment(location);
                 }
                 else
                 {
@@ -742,17 +742,17 @@ namespace BrinoTor.Droid.Fragments
             Toast.MakeText(Context, "There was an error searching..", ToastLength.Short).Show();
         }
 
-        public void OnSearchComplete(LocalSearchResponse p0)
+        public void OnSearchComplete(LocalSearchResponse response)
         {
-            _searchResults = GetFilteredSearchResults(p0);
+            _searchResults = GetFilteredSearchResults(response);
             var displayData = GetSearchDisplayResults();
 
             UpdateListViewWithResults(displayData);
         }
 
-        public void OnSearchResult(SearchResponse p0)
+        public void OnSearchResult(SearchResponse response)
         {
-            _searchResults = GetFilteredSearchResults(p0);
+            _searchResults = GetFilteredSearchResults(response);
             var displayData = GetSearchDisplayResults();
             UpdateListViewWithResults(displayData);
         }
