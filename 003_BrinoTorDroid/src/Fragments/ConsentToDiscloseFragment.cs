@@ -89,18 +89,18 @@ namespace BrinoTor.Droid.Fragments
         {
             // A submitted consent (non-null RequestId) locks every input and swaps Submit for New
             // and, where allowed, Rescind.
-            var showFields = IsCurrentConsentSubmitted();
+            var isSubmitted = IsCurrentConsentSubmitted();
 
-            _submitButton.Visibility = showFields ? ViewStates.Gone : ViewStates.Visible;
+            _submitButton.Visibility = isSubmitted ? ViewStates.Gone : ViewStates.Visible;
             // Rescind is offered only for a submitted consent that is not already rescinded and
             // whose end date is still in the future.
-            _rescindButton.Visibility = !_currentConsentModel.IsRescinded && showFields &&
+            _rescindButton.Visibility = !_currentConsentModel.IsRescinded && isSubmitted &&
                                         _currentConsentModel.EndDate > DateTime.Now
                 ? ViewStates.Visible
                 : ViewStates.Gone;
 
 
-            _newButton.Visibility = showFields ? ViewStates.Visible : ViewStates.Gone;
+            _newButton.Visibility = isSubmitted ? ViewStates.Visible : ViewStates.Gone;
 
             ShowHideDiscloseOfOtherEditText();
 
@@ -120,15 +120,15 @@ namespace BrinoTor.Droid.Fragments
             _currentConsentModel.AddValidationResultHandler(nameof(ConsentToDisclose.To),
                 new TextInputValidationHandler<string>(_discloseTo));
 
-            _discloseOfOther.EditText.Enabled = !showFields;
-            _discloseTo.EditText.Enabled = !showFields;
-            _discloseOf.Enabled = !showFields;
-            _commentsText.Enabled = !showFields;
+            _discloseOfOther.EditText.Enabled = !isSubmitted;
+            _discloseTo.EditText.Enabled = !isSubmitted;
+            _discloseOf.Enabled = !isSubmitted;
+            _commentsText.Enabled = !isSubmitted;
 
-            _dateFromTextView.Enabled = !showFields;
-            _dateToTextView.Enabled = !showFields;
+            _dateFromTextView.Enabled = !isSubmitted;
+            _dateToTextView.Enabled = !isSubmitted;
 
-            if (showFields)
+            if (isSubmitted)
             {
                 _rescindedTextView.Visibility =
                     _currentConsentModel.IsRescinded ? ViewStates.Visible : ViewStates.Gone;
