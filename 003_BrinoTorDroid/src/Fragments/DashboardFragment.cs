@@ -469,14 +469,13 @@ namespace BrinoTor.Droid.Fragments
             var absoluteTimeTextView = transitScheduleView.FindViewById<TextView>(Resource.Id.text_view_absolute_time);
 
 
-            // The result of GetRelativeArriveTimeInMinutes goes into departureTime, and it is the
-            // value that is displayed. arrivalTime is taken from the departure method.
-            var departureTime = TransitProvider.GetRelativeArriveTimeInMinutes(transitSchedule);
-            var arrivalTime = TransitProvider.GetRelativeDepartureTimeInMinutes(transitSchedule);
+            // The arrival time is the value that is displayed; the departure time is not shown.
+            var arrivalTime = TransitProvider.GetRelativeArriveTimeInMinutes(transitSchedule);
+            var departureTime = TransitProvider.GetRelativeDepartureTimeInMinutes(transitSchedule);
 
             routeNameTextView.Text = transitSchedule.RouteName;
             // Zero or negative minutes show as "Arrived".
-            minuteTextView.Text = departureTime > 0? $"{departureTime.ToString()} Minutes" : "Arrived";
+            minuteTextView.Text = arrivalTime > 0? $"{arrivalTime.ToString()} Minutes" : "Arrived";
 
             // A schedule that is not projected shows "Estimated" even when it is delayed. The
             // delay still turns the icon and text colours scarlet below.
