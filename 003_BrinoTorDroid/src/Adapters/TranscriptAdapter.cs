@@ -16,11 +16,11 @@ namespace BrinoTor.Droid.Adapters
         {
             var transcript = base.GetItem(position);
             var rootView = LayoutInflater.FromContext(Context).Inflate(Resource.Layout.TranscriptListItem, parent, false);
-            PopulateApplicationView(transcript, rootView);
+            PopulateTranscriptView(transcript, rootView);
             return rootView;
         }
 
-        private void PopulateApplicationView(EducationTranscript transcript, View rootView)
+        private void PopulateTranscriptView(EducationTranscript transcript, View rootView)
         {
             var institutionTextItem = rootView.FindViewById<TextView>(Resource.Id.TranscriptItemInstitutionName);
             var dateTextItem = rootView.FindViewById<TextView>(Resource.Id.TranscriptItemDate);
