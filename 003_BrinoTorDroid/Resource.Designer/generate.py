@@ -7,7 +7,7 @@ R = os.path.join(os.path.dirname(os.path.abspath(__file__)), '..', 'Resources')
 A = '{http://schemas.android.com/apk/res/android}'
 PREFIX = {'Array': 0x7f03, 'Color': 0x7f06, 'Drawable': 0x7f08, 'Id': 0x7f0a, 'Layout': 0x7f0d, 'Menu': 0x7f0e,
           'String': 0x7f13, 'Style': 0x7f14}
-# Ids the code names by number (AdvisorsAdapter, ApplicantImportantLinksAdapter) keep their values.
+# Ids that AdvisorsAdapter and ApplicantImportantLinksAdapter once named by number keep those values.
 FIXED = {('Layout', 'AdvisorListItem'): 0x7f0d001c, ('Layout', 'ApplicantImportantLinkListItem'): 0x7f0d001f,
          ('Id', 'ImportantLinkTextItem'): 0x7f0a0192, ('Id', 'AdvisorAcadOrgTextItem'): 0x7f0a0369,
          ('Id', 'AdvisorAcadPlanTextItem'): 0x7f0a036a, ('Id', 'AdvisorNameTextItem'): 0x7f0a0371,
