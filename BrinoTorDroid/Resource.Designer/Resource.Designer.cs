@@ -1,4 +1,4 @@
-// The resource ids the Android build would generate from 003_BrinoTorDroid/Resources (generate.py writes this file).
+// The resource ids the Android build would generate from BrinoTorDroid/Resources (generate.py writes this file).
 namespace _Microsoft.Android.Resource.Designer
 {
 	public partial class Resource

@@ -28,7 +28,7 @@ for f in glob.glob(os.path.join(R, 'values', '*.xml')):
 for f in glob.glob(os.path.join(R, 'drawable', '*')):
     names['Drawable'].add(os.path.basename(f).split('.')[0])
 
-out = ['// The resource ids the Android build would generate from 003_BrinoTorDroid/Resources (generate.py writes this file).',
+out = ['// The resource ids the Android build would generate from BrinoTorDroid/Resources (generate.py writes this file).',
        'namespace _Microsoft.Android.Resource.Designer', '{', '\tpublic partial class Resource', '\t{']
 for kind in sorted(names):
     taken = {v for (k, _), v in FIXED.items() if k == kind}
