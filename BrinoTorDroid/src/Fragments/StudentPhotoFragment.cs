@@ -170,12 +170,11 @@ namespace BrinoTor.Droid.Fragments
             // Relies on the spinner position equalling the enum value; OnItemSelected keeps
             // Confirm disabled at position 0, the prompt entry.
             postPhoto.Campus = (PhotoSubmissionPostModel.Campuses)_campusSpinner.SelectedItemPosition;
-            // This await is outside the try, so a failure converting the bitmap skips the error
-            // dialog and leaves the splash screen shown and the button disabled.
-            postPhoto.PhotoData = await Utility.BitmapToJpeg(_newStudentPhoto);
 
             try
             {
+                postPhoto.PhotoData = await Utility.BitmapToJpeg(_newStudentPhoto);
+
                 // Submit the photo
                 if (await _profileProvider.SubmitStudentPhoto(postPhoto))
                 {
