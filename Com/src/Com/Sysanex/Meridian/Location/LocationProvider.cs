@@ -469,6 +469,11 @@ namespace Com.Sysanex.Meridian.Location {
 
 			static Delegate? cb_onLocationError_OnLocationError_Lcom_sysanex_meridian_location_LocationProvider_Ljava_lang_Throwable__V;
 #pragma warning disable 0169
+			static Delegate GetOnLocationError_Lcom_sysanex_meridian_location_LocationProvider_Ljava_lang_Throwable_Handler ()
+			{
+				return cb_onLocationError_OnLocationError_Lcom_sysanex_meridian_location_LocationProvider_Ljava_lang_Throwable__V ?? (cb_onLocationError_OnLocationError_Lcom_sysanex_meridian_location_LocationProvider_Ljava_lang_Throwable__V = new _JniMarshal_PPLL_V (n_OnLocationError_Lcom_sysanex_meridian_location_LocationProvider_Ljava_lang_Throwable_));
+			}
+
 			[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
 			static void n_OnLocationError_Lcom_sysanex_meridian_location_LocationProvider_Ljava_lang_Throwable_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
 			{
@@ -512,6 +517,11 @@ namespace Com.Sysanex.Meridian.Location {
 
 			static Delegate? cb_onLocationUpdate_OnLocationUpdate_Lcom_sysanex_meridian_location_LocationProvider_Lcom_sysanex_meridian_location_MeridianLocation__V;
 #pragma warning disable 0169
+			static Delegate GetOnLocationUpdate_Lcom_sysanex_meridian_location_LocationProvider_Lcom_sysanex_meridian_location_MeridianLocation_Handler ()
+			{
+				return cb_onLocationUpdate_OnLocationUpdate_Lcom_sysanex_meridian_location_LocationProvider_Lcom_sysanex_meridian_location_MeridianLocation__V ?? (cb_onLocationUpdate_OnLocationUpdate_Lcom_sysanex_meridian_location_LocationProvider_Lcom_sysanex_meridian_location_MeridianLocation__V = new _JniMarshal_PPLL_V (n_OnLocationUpdate_Lcom_sysanex_meridian_location_LocationProvider_Lcom_sysanex_meridian_location_MeridianLocation_));
+			}
+
 			[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
 			static void n_OnLocationUpdate_Lcom_sysanex_meridian_location_LocationProvider_Lcom_sysanex_meridian_location_MeridianLocation_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
 			{
@@ -547,6 +557,11 @@ namespace Com.Sysanex.Meridian.Location {
 
 			static Delegate? cb_onNeedBluetoothEnabled_OnNeedBluetoothEnabled_Lcom_sysanex_meridian_location_LocationProvider__V;
 #pragma warning disable 0169
+			static Delegate GetOnNeedBluetoothEnabled_Lcom_sysanex_meridian_location_LocationProvider_Handler ()
+			{
+				return cb_onNeedBluetoothEnabled_OnNeedBluetoothEnabled_Lcom_sysanex_meridian_location_LocationProvider__V ?? (cb_onNeedBluetoothEnabled_OnNeedBluetoothEnabled_Lcom_sysanex_meridian_location_LocationProvider__V = new _JniMarshal_PPL_V (n_OnNeedBluetoothEnabled_Lcom_sysanex_meridian_location_LocationProvider_));
+			}
+
 			[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
 			static void n_OnNeedBluetoothEnabled_Lcom_sysanex_meridian_location_LocationProvider_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 			{
@@ -579,6 +594,11 @@ namespace Com.Sysanex.Meridian.Location {
 
 			static Delegate? cb_onNeedWifiEnabled_OnNeedWifiEnabled_Lcom_sysanex_meridian_location_LocationProvider__V;
 #pragma warning disable 0169
+			static Delegate GetOnNeedWifiEnabled_Lcom_sysanex_meridian_location_LocationProvider_Handler ()
+			{
+				return cb_onNeedWifiEnabled_OnNeedWifiEnabled_Lcom_sysanex_meridian_location_LocationProvider__V ?? (cb_onNeedWifiEnabled_OnNeedWifiEnabled_Lcom_sysanex_meridian_location_LocationProvider__V = new _JniMarshal_PPL_V (n_OnNeedWifiEnabled_Lcom_sysanex_meridian_location_LocationProvider_));
+			}
+
 			[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
 			static void n_OnNeedWifiEnabled_Lcom_sysanex_meridian_location_LocationProvider_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 			{

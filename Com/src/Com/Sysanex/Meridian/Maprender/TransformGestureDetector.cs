@@ -1329,6 +1329,13 @@ namespace Com.Sysanex.Meridian.Maprender {
 
 			static Delegate? cb_onDoubleTap_OnDoubleTap_FF_V;
 #pragma warning disable 0169
+			static Delegate GetOnDoubleTap_FFHandler ()
+			{
+				if (cb_onDoubleTap_OnDoubleTap_FF_V == null)
+					cb_onDoubleTap_OnDoubleTap_FF_V = new _JniMarshal_PPFF_V (n_OnDoubleTap_FF);
+				return cb_onDoubleTap_OnDoubleTap_FF_V;
+			}
+
 			[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
 			static void n_OnDoubleTap_FF (IntPtr jnienv, IntPtr native__this, float p0, float p1)
 			{
@@ -1362,6 +1369,13 @@ namespace Com.Sysanex.Meridian.Maprender {
 
 			static Delegate? cb_onDown_OnDown_FF_V;
 #pragma warning disable 0169
+			static Delegate GetOnDown_FFHandler ()
+			{
+				if (cb_onDown_OnDown_FF_V == null)
+					cb_onDown_OnDown_FF_V = new _JniMarshal_PPFF_V (n_OnDown_FF);
+				return cb_onDown_OnDown_FF_V;
+			}
+
 			[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
 			static void n_OnDown_FF (IntPtr jnienv, IntPtr native__this, float p0, float p1)
 			{
@@ -1390,6 +1404,13 @@ namespace Com.Sysanex.Meridian.Maprender {
 
 			static Delegate? cb_onOneFingerLongPress_OnOneFingerLongPress_FF_V;
 #pragma warning disable 0169
+			static Delegate GetOnOneFingerLongPress_FFHandler ()
+			{
+				if (cb_onOneFingerLongPress_OnOneFingerLongPress_FF_V == null)
+					cb_onOneFingerLongPress_OnOneFingerLongPress_FF_V = new _JniMarshal_PPFF_V (n_OnOneFingerLongPress_FF);
+				return cb_onOneFingerLongPress_OnOneFingerLongPress_FF_V;
+			}
+
 			[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
 			static void n_OnOneFingerLongPress_FF (IntPtr jnienv, IntPtr native__this, float p0, float p1)
 			{
@@ -1418,6 +1439,13 @@ namespace Com.Sysanex.Meridian.Maprender {
 
 			static Delegate? cb_onTap_OnTap_FF_V;
 #pragma warning disable 0169
+			static Delegate GetOnTap_FFHandler ()
+			{
+				if (cb_onTap_OnTap_FF_V == null)
+					cb_onTap_OnTap_FF_V = new _JniMarshal_PPFF_V (n_OnTap_FF);
+				return cb_onTap_OnTap_FF_V;
+			}
+
 			[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
 			static void n_OnTap_FF (IntPtr jnienv, IntPtr native__this, float p0, float p1)
 			{
@@ -1446,6 +1474,13 @@ namespace Com.Sysanex.Meridian.Maprender {
 
 			static Delegate? cb_onThreeFingerLongPress_OnThreeFingerLongPress_FF_V;
 #pragma warning disable 0169
+			static Delegate GetOnThreeFingerLongPress_FFHandler ()
+			{
+				if (cb_onThreeFingerLongPress_OnThreeFingerLongPress_FF_V == null)
+					cb_onThreeFingerLongPress_OnThreeFingerLongPress_FF_V = new _JniMarshal_PPFF_V (n_OnThreeFingerLongPress_FF);
+				return cb_onThreeFingerLongPress_OnThreeFingerLongPress_FF_V;
+			}
+
 			[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
 			static void n_OnThreeFingerLongPress_FF (IntPtr jnienv, IntPtr native__this, float p0, float p1)
 			{
@@ -1474,6 +1509,13 @@ namespace Com.Sysanex.Meridian.Maprender {
 
 			static Delegate? cb_onTransformChange_OnTransformChange_Landroid_graphics_Matrix__V;
 #pragma warning disable 0169
+			static Delegate GetOnTransformChange_Landroid_graphics_Matrix_Handler ()
+			{
+				if (cb_onTransformChange_OnTransformChange_Landroid_graphics_Matrix__V == null)
+					cb_onTransformChange_OnTransformChange_Landroid_graphics_Matrix__V = new _JniMarshal_PPL_V (n_OnTransformChange_Landroid_graphics_Matrix_);
+				return cb_onTransformChange_OnTransformChange_Landroid_graphics_Matrix__V;
+			}
+
 			[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
 			static void n_OnTransformChange_Landroid_graphics_Matrix_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 			{
@@ -1508,6 +1550,13 @@ namespace Com.Sysanex.Meridian.Maprender {
 
 			static Delegate? cb_onTwoFingerLongPress_OnTwoFingerLongPress_FF_V;
 #pragma warning disable 0169
+			static Delegate GetOnTwoFingerLongPress_FFHandler ()
+			{
+				if (cb_onTwoFingerLongPress_OnTwoFingerLongPress_FF_V == null)
+					cb_onTwoFingerLongPress_OnTwoFingerLongPress_FF_V = new _JniMarshal_PPFF_V (n_OnTwoFingerLongPress_FF);
+				return cb_onTwoFingerLongPress_OnTwoFingerLongPress_FF_V;
+			}
+
 			[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
 			static void n_OnTwoFingerLongPress_FF (IntPtr jnienv, IntPtr native__this, float p0, float p1)
 			{
@@ -1536,6 +1585,13 @@ namespace Com.Sysanex.Meridian.Maprender {
 
 			static Delegate? cb_onTwoFingerTap_OnTwoFingerTap_FF_V;
 #pragma warning disable 0169
+			static Delegate GetOnTwoFingerTap_FFHandler ()
+			{
+				if (cb_onTwoFingerTap_OnTwoFingerTap_FF_V == null)
+					cb_onTwoFingerTap_OnTwoFingerTap_FF_V = new _JniMarshal_PPFF_V (n_OnTwoFingerTap_FF);
+				return cb_onTwoFingerTap_OnTwoFingerTap_FF_V;
+			}
+
 			[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
 			static void n_OnTwoFingerTap_FF (IntPtr jnienv, IntPtr native__this, float p0, float p1)
 			{

@@ -413,6 +413,12 @@ namespace Com.Sysanex.Meridian.Maps
 
 			public IMapCalloutListenerInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
 			static Delegate cb_onCalloutClicked_OnCalloutClicked_V;
+			static Delegate GetOnCalloutClickedHandler ()
+			{
+				if (cb_onCalloutClicked_OnCalloutClicked_V == null)
+					cb_onCalloutClicked_OnCalloutClicked_V = new _JniMarshal_PP_V (n_OnCalloutClicked);
+				return cb_onCalloutClicked_OnCalloutClicked_V;
+			}
 
 			[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
 			static void n_OnCalloutClicked (IntPtr jnienv, IntPtr native__this)

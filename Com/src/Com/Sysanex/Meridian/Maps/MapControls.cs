@@ -1174,6 +1174,13 @@ namespace Com.Sysanex.Meridian.Maps {
 			{
 			}
 
+			static Delegate GetOnAccessibilityButtonClickHandler ()
+			{
+				if (cb_onAccessibilityButtonClick_OnAccessibilityButtonClick_V == null)
+					cb_onAccessibilityButtonClick_OnAccessibilityButtonClick_V = new _JniMarshal_PP_V (n_OnAccessibilityButtonClick);
+				return cb_onAccessibilityButtonClick_OnAccessibilityButtonClick_V;
+			}
+
 			[System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
 			static void n_OnAccessibilityButtonClick (IntPtr jnienv, IntPtr native__this)
 			{
@@ -1226,6 +1233,13 @@ namespace Com.Sysanex.Meridian.Maps {
 				_members_com_sysanex_meridian_maps_MapControls_MapControlsListener.InstanceMethods.InvokeAbstractVoidMethod (__id, this, null);
 			}
 
+			static Delegate GetOnCalloutClickHandler ()
+			{
+				if (cb_onCalloutClick_OnCalloutClick_V == null)
+					cb_onCalloutClick_OnCalloutClick_V = new _JniMarshal_PP_V (n_OnCalloutClick);
+				return cb_onCalloutClick_OnCalloutClick_V;
+			}
+
 			[System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
 			static void n_OnCalloutClick (IntPtr jnienv, IntPtr native__this)
 			{
@@ -1262,6 +1276,13 @@ namespace Com.Sysanex.Meridian.Maps {
 				_members_com_sysanex_meridian_maps_MapControls_MapControlsListener.InstanceMethods.InvokeAbstractVoidMethod (__id, this, null);
 			}
 
+			static Delegate GetOnCurrentLevelReselectedHandler ()
+			{
+				if (cb_onCurrentLevelReselected_OnCurrentLevelReselected_V == null)
+					cb_onCurrentLevelReselected_OnCurrentLevelReselected_V = new _JniMarshal_PP_V (n_OnCurrentLevelReselected);
+				return cb_onCurrentLevelReselected_OnCurrentLevelReselected_V;
+			}
+
 			[System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
 			static void n_OnCurrentLevelReselected (IntPtr jnienv, IntPtr native__this)
 			{
@@ -1293,6 +1314,13 @@ namespace Com.Sysanex.Meridian.Maps {
 			{
 				const string __id = "onCurrentLevelReselected.()V";
 				_members_com_sysanex_meridian_maps_MapControls_MapControlsListener.InstanceMethods.InvokeAbstractVoidMethod (__id, this, null);
+			}
+
+			static Delegate GetOnDirectionsButtonClickHandler ()
+			{
+				if (cb_onDirectionsButtonClick_OnDirectionsButtonClick_V == null)
+					cb_onDirectionsButtonClick_OnDirectionsButtonClick_V = new _JniMarshal_PP_V (n_OnDirectionsButtonClick);
+				return cb_onDirectionsButtonClick_OnDirectionsButtonClick_V;
 			}
 
 			[System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
@@ -1328,6 +1356,13 @@ namespace Com.Sysanex.Meridian.Maps {
 				_members_com_sysanex_meridian_maps_MapControls_MapControlsListener.InstanceMethods.InvokeAbstractVoidMethod (__id, this, null);
 			}
 
+			static Delegate GetOnEndButtonClickHandler ()
+			{
+				if (cb_onEndButtonClick_OnEndButtonClick_V == null)
+					cb_onEndButtonClick_OnEndButtonClick_V = new _JniMarshal_PP_V (n_OnEndButtonClick);
+				return cb_onEndButtonClick_OnEndButtonClick_V;
+			}
+
 			[System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
 			static void n_OnEndButtonClick (IntPtr jnienv, IntPtr native__this)
 			{
@@ -1361,6 +1396,13 @@ namespace Com.Sysanex.Meridian.Maps {
 				_members_com_sysanex_meridian_maps_MapControls_MapControlsListener.InstanceMethods.InvokeAbstractVoidMethod (__id, this, null);
 			}
 
+			static Delegate GetOnLocationButtonClickHandler ()
+			{
+				if (cb_onLocationButtonClick_OnLocationButtonClick_V == null)
+					cb_onLocationButtonClick_OnLocationButtonClick_V = new _JniMarshal_PP_V (n_OnLocationButtonClick);
+				return cb_onLocationButtonClick_OnLocationButtonClick_V;
+			}
+
 			[System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
 			static void n_OnLocationButtonClick (IntPtr jnienv, IntPtr native__this)
 			{
@@ -1392,6 +1434,13 @@ namespace Com.Sysanex.Meridian.Maps {
 			{
 				const string __id = "onLocationButtonClick.()V";
 				_members_com_sysanex_meridian_maps_MapControls_MapControlsListener.InstanceMethods.InvokeAbstractVoidMethod (__id, this, null);
+			}
+
+			static Delegate GetOnMapChange_Lcom_sysanex_meridian_maps_MapInfo_Handler ()
+			{
+				if (cb_onMapChange_OnMapChange_Lcom_sysanex_meridian_maps_MapInfo__V == null)
+					cb_onMapChange_OnMapChange_Lcom_sysanex_meridian_maps_MapInfo__V = new _JniMarshal_PPL_V (n_OnMapChange_Lcom_sysanex_meridian_maps_MapInfo_);
+				return cb_onMapChange_OnMapChange_Lcom_sysanex_meridian_maps_MapInfo__V;
 			}
 
 			[System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
@@ -1438,6 +1487,13 @@ namespace Com.Sysanex.Meridian.Maps {
 				}
 			}
 
+			static Delegate GetOnOverviewMapButtonClickHandler ()
+			{
+				if (cb_onOverviewMapButtonClick_OnOverviewMapButtonClick_V == null)
+					cb_onOverviewMapButtonClick_OnOverviewMapButtonClick_V = new _JniMarshal_PP_V (n_OnOverviewMapButtonClick);
+				return cb_onOverviewMapButtonClick_OnOverviewMapButtonClick_V;
+			}
+
 			[System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
 			static void n_OnOverviewMapButtonClick (IntPtr jnienv, IntPtr native__this)
 			{
@@ -1469,6 +1525,13 @@ namespace Com.Sysanex.Meridian.Maps {
 			{
 				const string __id = "onOverviewMapButtonClick.()V";
 				_members_com_sysanex_meridian_maps_MapControls_MapControlsListener.InstanceMethods.InvokeAbstractVoidMethod (__id, this, null);
+			}
+
+			static Delegate GetOnRouteOverviewButtonClickHandler ()
+			{
+				if (cb_onRouteOverviewButtonClick_OnRouteOverviewButtonClick_V == null)
+					cb_onRouteOverviewButtonClick_OnRouteOverviewButtonClick_V = new _JniMarshal_PP_V (n_OnRouteOverviewButtonClick);
+				return cb_onRouteOverviewButtonClick_OnRouteOverviewButtonClick_V;
 			}
 
 			[System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
@@ -1504,6 +1567,13 @@ namespace Com.Sysanex.Meridian.Maps {
 				_members_com_sysanex_meridian_maps_MapControls_MapControlsListener.InstanceMethods.InvokeAbstractVoidMethod (__id, this, null);
 			}
 
+			static Delegate GetOnRouteResumeButtonClickHandler ()
+			{
+				if (cb_onRouteResumeButtonClick_OnRouteResumeButtonClick_V == null)
+					cb_onRouteResumeButtonClick_OnRouteResumeButtonClick_V = new _JniMarshal_PP_V (n_OnRouteResumeButtonClick);
+				return cb_onRouteResumeButtonClick_OnRouteResumeButtonClick_V;
+			}
+
 			[System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
 			static void n_OnRouteResumeButtonClick (IntPtr jnienv, IntPtr native__this)
 			{
@@ -1535,6 +1605,13 @@ namespace Com.Sysanex.Meridian.Maps {
 			{
 				const string __id = "onRouteResumeButtonClick.()V";
 				_members_com_sysanex_meridian_maps_MapControls_MapControlsListener.InstanceMethods.InvokeAbstractVoidMethod (__id, this, null);
+			}
+
+			static Delegate GetOnRouteStepChange_Lcom_sysanex_meridian_maps_directions_RouteStep_Handler ()
+			{
+				if (cb_onRouteStepChange_OnRouteStepChange_Lcom_sysanex_meridian_maps_directions_RouteStep__V == null)
+					cb_onRouteStepChange_OnRouteStepChange_Lcom_sysanex_meridian_maps_directions_RouteStep__V = new _JniMarshal_PPL_V (n_OnRouteStepChange_Lcom_sysanex_meridian_maps_directions_RouteStep_);
+				return cb_onRouteStepChange_OnRouteStepChange_Lcom_sysanex_meridian_maps_directions_RouteStep__V;
 			}
 
 			[System.Diagnostics.DebuggerDisableUserUnhandledExceptions]

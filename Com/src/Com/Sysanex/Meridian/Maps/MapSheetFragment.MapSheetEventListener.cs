@@ -71,6 +71,13 @@ namespace Com.Sysanex.Meridian.Maps
 
             void global::Java.Interop.IJavaPeerable.UnregisterFromRuntime() { base.UnregisterFromRuntime(); }
 
+            static Delegate GetOnCallPermissionRequestedHandler()
+            {
+                if (cb_onCallPermissionRequested_OnCallPermissionRequested_Z == null)
+                    cb_onCallPermissionRequested_OnCallPermissionRequested_Z = new _JniMarshal_PP_B (n_OnCallPermissionRequested);
+                return cb_onCallPermissionRequested_OnCallPermissionRequested_Z;
+            }
+
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Trimming", "IL2026:RequiresUnreferencedCode", Justification = "Requires unmanaged delegate support")]
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("AOT", "IL3050:RequiresDynamicCode", Justification = "Runtime marshalling can be required for unusual overloads.")]
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Interoperability", "CA1416:Validate platform compatibility", Justification = "Platform compatibility is guarded by the containing method.")]
@@ -112,6 +119,13 @@ namespace Com.Sysanex.Meridian.Maps
                     // an end, even when the listener throws.
                     global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
                 }
+            }
+
+            static Delegate GetOnSheetLoadedHandler()
+            {
+                if (cb_onSheetLoaded_OnSheetLoaded_V == null)
+                    cb_onSheetLoaded_OnSheetLoaded_V = new _JniMarshal_PP_V (n_OnSheetLoaded);
+                return cb_onSheetLoaded_OnSheetLoaded_V;
             }
 
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Trimming", "IL2026:RequiresUnreferencedCode", Justification = "Requires unmanaged delegate support")]

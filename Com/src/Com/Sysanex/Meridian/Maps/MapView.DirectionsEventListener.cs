@@ -74,6 +74,13 @@ namespace Com.Sysanex.Meridian.Maps {
 			static Delegate? cb_onDirectionsClick_OnDirectionsClick_Lcom_sysanex_meridian_maps_Marker__Z;
 #pragma warning restore 0169
 
+			static Delegate GetOnDirectionsClick_Lcom_sysanex_meridian_maps_Marker_Handler ()
+			{
+				if (cb_onDirectionsClick_OnDirectionsClick_Lcom_sysanex_meridian_maps_Marker__Z == null)
+					cb_onDirectionsClick_OnDirectionsClick_Lcom_sysanex_meridian_maps_Marker__Z = new _JniMarshal_PPL_B (n_OnDirectionsClick_Lcom_sysanex_meridian_maps_Marker_);
+				return cb_onDirectionsClick_OnDirectionsClick_Lcom_sysanex_meridian_maps_Marker__Z;
+			}
+
 			[global::System.Runtime.InteropServices.UnmanagedCallersOnly]
 			private static sbyte n_OnDirectionsClick_Lcom_sysanex_meridian_maps_Marker__mm_wrapper (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 			{
@@ -97,16 +104,25 @@ namespace Com.Sysanex.Meridian.Maps {
 			[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
 			private static sbyte n_OnDirectionsClick_Lcom_sysanex_meridian_maps_Marker_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 			{
-				// DoNotTransfer leaves ownership of the JNI reference with the caller. The wrapper
-				// must not release it.
-				var __this = global::Java.Lang.Object.GetObject<MapView.IDirectionsEventListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-				// The null-forgiving operator only silences the compiler warning. A Java null
-				// argument still arrives here as null and is passed on unchanged.
-				var p0 = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Meridian.Maps.Marker> (native_p0, JniHandleOwnership.DoNotTransfer)!;
-				var __ret = __this.OnDirectionsClick (p0);
-				// A JNI boolean crosses the boundary as a single byte, so true maps to 1 and false
-				// maps to 0.
-				return __ret ? (sbyte) 1 : (sbyte) 0;
+				if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __r))
+					return default;
+				try {
+					// DoNotTransfer leaves ownership of the JNI reference with the caller. The wrapper
+					// must not release it.
+					var __this = global::Java.Lang.Object.GetObject<MapView.IDirectionsEventListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+					// The null-forgiving operator only silences the compiler warning. A Java null
+					// argument still arrives here as null and is passed on unchanged.
+					var p0 = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Meridian.Maps.Marker> (native_p0, JniHandleOwnership.DoNotTransfer)!;
+					var __ret = __this.OnDirectionsClick (p0);
+					// A JNI boolean crosses the boundary as a single byte, so true maps to 1 and false
+					// maps to 0.
+					return __ret ? (sbyte) 1 : (sbyte) 0;
+				} catch (global::System.Exception __e) {
+					__r.OnUserUnhandledException (ref __envp, __e);
+					return default;
+				} finally {
+					global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
+				}
 			}
 
 			public unsafe bool OnDirectionsClick (global::Com.Sysanex.Meridian.Maps.Marker? p0)
@@ -132,6 +148,13 @@ namespace Com.Sysanex.Meridian.Maps {
 			static Delegate? cb_onDirectionsClosed_OnDirectionsClosed_Z;
 #pragma warning restore 0169
 
+			static Delegate GetOnDirectionsClosedHandler ()
+			{
+				if (cb_onDirectionsClosed_OnDirectionsClosed_Z == null)
+					cb_onDirectionsClosed_OnDirectionsClosed_Z = new _JniMarshal_PP_B (n_OnDirectionsClosed);
+				return cb_onDirectionsClosed_OnDirectionsClosed_Z;
+			}
+
 			[global::System.Runtime.InteropServices.UnmanagedCallersOnly]
 			private static sbyte n_OnDirectionsClosed_mm_wrapper (IntPtr jnienv, IntPtr native__this)
 			{
@@ -147,9 +170,18 @@ namespace Com.Sysanex.Meridian.Maps {
 			[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
 			private static sbyte n_OnDirectionsClosed (IntPtr jnienv, IntPtr native__this)
 			{
-				var __this = global::Java.Lang.Object.GetObject<MapView.IDirectionsEventListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-				var __ret = __this.OnDirectionsClosed ();
-				return __ret ? (sbyte) 1 : (sbyte) 0;
+				if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __r))
+					return default;
+				try {
+					var __this = global::Java.Lang.Object.GetObject<MapView.IDirectionsEventListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+					var __ret = __this.OnDirectionsClosed ();
+					return __ret ? (sbyte) 1 : (sbyte) 0;
+				} catch (global::System.Exception __e) {
+					__r.OnUserUnhandledException (ref __envp, __e);
+					return default;
+				} finally {
+					global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
+				}
 			}
 
 			public unsafe bool OnDirectionsClosed ()
@@ -162,6 +194,13 @@ namespace Com.Sysanex.Meridian.Maps {
 #pragma warning disable 0169
 			static Delegate? cb_onDirectionsError_OnDirectionsError_Ljava_lang_Throwable__Z;
 #pragma warning restore 0169
+
+			static Delegate GetOnDirectionsError_Ljava_lang_Throwable_Handler ()
+			{
+				if (cb_onDirectionsError_OnDirectionsError_Ljava_lang_Throwable__Z == null)
+					cb_onDirectionsError_OnDirectionsError_Ljava_lang_Throwable__Z = new _JniMarshal_PPL_B (n_OnDirectionsError_Ljava_lang_Throwable_);
+				return cb_onDirectionsError_OnDirectionsError_Ljava_lang_Throwable__Z;
+			}
 
 			[global::System.Runtime.InteropServices.UnmanagedCallersOnly]
 			private static sbyte n_OnDirectionsError_Ljava_lang_Throwable__mm_wrapper (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
@@ -178,10 +217,19 @@ namespace Com.Sysanex.Meridian.Maps {
 			[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
 			private static sbyte n_OnDirectionsError_Ljava_lang_Throwable_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 			{
-				var __this = global::Java.Lang.Object.GetObject<MapView.IDirectionsEventListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-				var p0 = global::Java.Lang.Object.GetObject<global::Java.Lang.Throwable> (native_p0, JniHandleOwnership.DoNotTransfer)!;
-				var __ret = __this.OnDirectionsError (p0);
-				return __ret ? (sbyte) 1 : (sbyte) 0;
+				if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __r))
+					return default;
+				try {
+					var __this = global::Java.Lang.Object.GetObject<MapView.IDirectionsEventListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+					var p0 = global::Java.Lang.Object.GetObject<global::Java.Lang.Throwable> (native_p0, JniHandleOwnership.DoNotTransfer)!;
+					var __ret = __this.OnDirectionsError (p0);
+					return __ret ? (sbyte) 1 : (sbyte) 0;
+				} catch (global::System.Exception __e) {
+					__r.OnUserUnhandledException (ref __envp, __e);
+					return default;
+				} finally {
+					global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
+				}
 			}
 
 			public unsafe bool OnDirectionsError (global::Java.Lang.Throwable? p0)
@@ -201,6 +249,13 @@ namespace Com.Sysanex.Meridian.Maps {
 			static Delegate? cb_onDirectionsReroute_OnDirectionsReroute_V;
 #pragma warning restore 0169
 
+			static Delegate GetOnDirectionsRerouteHandler ()
+			{
+				if (cb_onDirectionsReroute_OnDirectionsReroute_V == null)
+					cb_onDirectionsReroute_OnDirectionsReroute_V = new _JniMarshal_PP_V (n_OnDirectionsReroute);
+				return cb_onDirectionsReroute_OnDirectionsReroute_V;
+			}
+
 			[global::System.Runtime.InteropServices.UnmanagedCallersOnly]
 			private static void n_OnDirectionsReroute_mm_wrapper (IntPtr jnienv, IntPtr native__this)
 			{
@@ -217,8 +272,16 @@ namespace Com.Sysanex.Meridian.Maps {
 			[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
 			private static void n_OnDirectionsReroute (IntPtr jnienv, IntPtr native__this)
 			{
-				var __this = global::Java.Lang.Object.GetObject<MapView.IDirectionsEventListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-				__this.OnDirectionsReroute ();
+				if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __r))
+					return;
+				try {
+					var __this = global::Java.Lang.Object.GetObject<MapView.IDirectionsEventListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+					__this.OnDirectionsReroute ();
+				} catch (global::System.Exception __e) {
+					__r.OnUserUnhandledException (ref __envp, __e);
+				} finally {
+					global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
+				}
 			}
 
 			public unsafe void OnDirectionsReroute ()
@@ -230,6 +293,13 @@ namespace Com.Sysanex.Meridian.Maps {
 #pragma warning disable 0169
 			static Delegate? cb_onDirectionsStart_OnDirectionsStart_Z;
 #pragma warning restore 0169
+
+			static Delegate GetOnDirectionsStartHandler ()
+			{
+				if (cb_onDirectionsStart_OnDirectionsStart_Z == null)
+					cb_onDirectionsStart_OnDirectionsStart_Z = new _JniMarshal_PP_B (n_OnDirectionsStart);
+				return cb_onDirectionsStart_OnDirectionsStart_Z;
+			}
 
 			[global::System.Runtime.InteropServices.UnmanagedCallersOnly]
 			private static sbyte n_OnDirectionsStart_mm_wrapper (IntPtr jnienv, IntPtr native__this)
@@ -246,9 +316,18 @@ namespace Com.Sysanex.Meridian.Maps {
 			[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
 			private static sbyte n_OnDirectionsStart (IntPtr jnienv, IntPtr native__this)
 			{
-				var __this = global::Java.Lang.Object.GetObject<MapView.IDirectionsEventListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-				var __ret = __this.OnDirectionsStart ();
-				return __ret ? (sbyte) 1 : (sbyte) 0;
+				if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __r))
+					return default;
+				try {
+					var __this = global::Java.Lang.Object.GetObject<MapView.IDirectionsEventListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+					var __ret = __this.OnDirectionsStart ();
+					return __ret ? (sbyte) 1 : (sbyte) 0;
+				} catch (global::System.Exception __e) {
+					__r.OnUserUnhandledException (ref __envp, __e);
+					return default;
+				} finally {
+					global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
+				}
 			}
 
 			public unsafe bool OnDirectionsStart ()
@@ -260,6 +339,13 @@ namespace Com.Sysanex.Meridian.Maps {
 #pragma warning disable 0169
 			static Delegate? cb_onRouteStepIndexChange_OnRouteStepIndexChange_I_Z;
 #pragma warning restore 0169
+
+			static Delegate GetOnRouteStepIndexChange_IHandler ()
+			{
+				if (cb_onRouteStepIndexChange_OnRouteStepIndexChange_I_Z == null)
+					cb_onRouteStepIndexChange_OnRouteStepIndexChange_I_Z = new _JniMarshal_PPI_B (n_OnRouteStepIndexChange_I);
+				return cb_onRouteStepIndexChange_OnRouteStepIndexChange_I_Z;
+			}
 
 			[global::System.Runtime.InteropServices.UnmanagedCallersOnly]
 			private static sbyte n_OnRouteStepIndexChange_I_mm_wrapper (IntPtr jnienv, IntPtr native__this, int p0)
@@ -276,9 +362,18 @@ namespace Com.Sysanex.Meridian.Maps {
 			[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
 			private static sbyte n_OnRouteStepIndexChange_I (IntPtr jnienv, IntPtr native__this, int p0)
 			{
-				var __this = global::Java.Lang.Object.GetObject<MapView.IDirectionsEventListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-				var __ret = __this.OnRouteStepIndexChange (p0);
-				return __ret ? (sbyte) 1 : (sbyte) 0;
+				if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __r))
+					return default;
+				try {
+					var __this = global::Java.Lang.Object.GetObject<MapView.IDirectionsEventListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+					var __ret = __this.OnRouteStepIndexChange (p0);
+					return __ret ? (sbyte) 1 : (sbyte) 0;
+				} catch (global::System.Exception __e) {
+					__r.OnUserUnhandledException (ref __envp, __e);
+					return default;
+				} finally {
+					global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
+				}
 			}
 
 			public unsafe bool OnRouteStepIndexChange (int p0)
@@ -295,6 +390,13 @@ namespace Com.Sysanex.Meridian.Maps {
 			static Delegate? cb_onUseAccessiblePathsChange_OnUseAccessiblePathsChange_V;
 #pragma warning restore 0169
 
+			static Delegate GetOnUseAccessiblePathsChangeHandler ()
+			{
+				if (cb_onUseAccessiblePathsChange_OnUseAccessiblePathsChange_V == null)
+					cb_onUseAccessiblePathsChange_OnUseAccessiblePathsChange_V = new _JniMarshal_PP_V (n_OnUseAccessiblePathsChange);
+				return cb_onUseAccessiblePathsChange_OnUseAccessiblePathsChange_V;
+			}
+
 			[global::System.Runtime.InteropServices.UnmanagedCallersOnly]
 			private static void n_OnUseAccessiblePathsChange_mm_wrapper (IntPtr jnienv, IntPtr native__this)
 			{
@@ -309,8 +411,16 @@ namespace Com.Sysanex.Meridian.Maps {
 			[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
 			private static void n_OnUseAccessiblePathsChange (IntPtr jnienv, IntPtr native__this)
 			{
-				var __this = global::Java.Lang.Object.GetObject<MapView.IDirectionsEventListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-				__this.OnUseAccessiblePathsChange ();
+				if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __r))
+					return;
+				try {
+					var __this = global::Java.Lang.Object.GetObject<MapView.IDirectionsEventListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+					__this.OnUseAccessiblePathsChange ();
+				} catch (global::System.Exception __e) {
+					__r.OnUserUnhandledException (ref __envp, __e);
+				} finally {
+					global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
+				}
 			}
 
 			public unsafe void OnUseAccessiblePathsChange ()
@@ -619,15 +729,31 @@ namespace Com.Sysanex.Meridian.Maps {
 			static Delegate? cb_onLocationButtonClick_OnLocationButtonClick_Z;
 #pragma warning restore 0169
 
+			static Delegate GetOnLocationButtonClickHandler ()
+			{
+				if (cb_onLocationButtonClick_OnLocationButtonClick_Z == null)
+					cb_onLocationButtonClick_OnLocationButtonClick_Z = new _JniMarshal_PP_B (n_OnLocationButtonClick);
+				return cb_onLocationButtonClick_OnLocationButtonClick_Z;
+			}
+
 			[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
 			private static sbyte n_OnLocationButtonClick (IntPtr jnienv, IntPtr native__this)
 			{
-				// This resolves the existing managed peer for the Java listener without taking
-				// ownership of the reference.
-				var __this = global::Java.Lang.Object.GetObject<MapView.IMapClickEventListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-				var __ret = __this.OnLocationButtonClick ();
-				// The result becomes the JNI boolean byte, with true as 1 and false as 0.
-				return __ret ? (sbyte) 1 : (sbyte) 0;
+				if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __r))
+					return default;
+				try {
+					// This resolves the existing managed peer for the Java listener without taking
+					// ownership of the reference.
+					var __this = global::Java.Lang.Object.GetObject<MapView.IMapClickEventListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+					var __ret = __this.OnLocationButtonClick ();
+					// The result becomes the JNI boolean byte, with true as 1 and false as 0.
+					return __ret ? (sbyte) 1 : (sbyte) 0;
+				} catch (global::System.Exception __e) {
+					__r.OnUserUnhandledException (ref __envp, __e);
+					return default;
+				} finally {
+					global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
+				}
 			}
 
 			public unsafe bool OnLocationButtonClick ()
@@ -640,12 +766,28 @@ namespace Com.Sysanex.Meridian.Maps {
 			static Delegate? cb_onLongPress_OnLongPress_FF_Z;
 #pragma warning restore 0169
 
+			static Delegate GetOnLongPress_FFHandler ()
+			{
+				if (cb_onLongPress_OnLongPress_FF_Z == null)
+					cb_onLongPress_OnLongPress_FF_Z = new _JniMarshal_PPFF_B (n_OnLongPress_FF);
+				return cb_onLongPress_OnLongPress_FF_Z;
+			}
+
 			[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
 			private static sbyte n_OnLongPress_FF (IntPtr jnienv, IntPtr native__this, float p0, float p1)
 			{
-				var __this = global::Java.Lang.Object.GetObject<MapView.IMapClickEventListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-				var __ret = __this.OnLongPress (p0, p1);
-				return __ret ? (sbyte) 1 : (sbyte) 0;
+				if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __r))
+					return default;
+				try {
+					var __this = global::Java.Lang.Object.GetObject<MapView.IMapClickEventListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+					var __ret = __this.OnLongPress (p0, p1);
+					return __ret ? (sbyte) 1 : (sbyte) 0;
+				} catch (global::System.Exception __e) {
+					__r.OnUserUnhandledException (ref __envp, __e);
+					return default;
+				} finally {
+					global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
+				}
 			}
 
 			public unsafe bool OnLongPress (float p0, float p1)
@@ -664,12 +806,28 @@ namespace Com.Sysanex.Meridian.Maps {
 			static Delegate? cb_onMapClick_OnMapClick_Z;
 #pragma warning restore 0169
 
+			static Delegate GetOnMapClickHandler ()
+			{
+				if (cb_onMapClick_OnMapClick_Z == null)
+					cb_onMapClick_OnMapClick_Z = new _JniMarshal_PP_B (n_OnMapClick);
+				return cb_onMapClick_OnMapClick_Z;
+			}
+
 			[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
 			private static sbyte n_OnMapClick (IntPtr jnienv, IntPtr native__this)
 			{
-				var __this = global::Java.Lang.Object.GetObject<MapView.IMapClickEventListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-				var __ret = __this.OnMapClick ();
-				return __ret ? (sbyte) 1 : (sbyte) 0;
+				if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __r))
+					return default;
+				try {
+					var __this = global::Java.Lang.Object.GetObject<MapView.IMapClickEventListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+					var __ret = __this.OnMapClick ();
+					return __ret ? (sbyte) 1 : (sbyte) 0;
+				} catch (global::System.Exception __e) {
+					__r.OnUserUnhandledException (ref __envp, __e);
+					return default;
+				} finally {
+					global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
+				}
 			}
 
 			public unsafe bool OnMapClick ()
@@ -681,6 +839,13 @@ namespace Com.Sysanex.Meridian.Maps {
 #pragma warning disable 0169
 			static Delegate? cb_onOverviewButtonClick_OnOverviewButtonClick_Z;
 #pragma warning restore 0169
+
+			static Delegate GetOnOverviewButtonClickHandler ()
+			{
+				if (cb_onOverviewButtonClick_OnOverviewButtonClick_Z == null)
+					cb_onOverviewButtonClick_OnOverviewButtonClick_Z = new _JniMarshal_PP_B (n_OnOverviewButtonClick);
+				return cb_onOverviewButtonClick_OnOverviewButtonClick_Z;
+			}
 		}
 	}
 }

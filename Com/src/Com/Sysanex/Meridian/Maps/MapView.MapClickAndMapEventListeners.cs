@@ -552,6 +552,13 @@ namespace Com.Sysanex.Meridian.Maps {
 			static Delegate? cb_onLocationUpdated_OnLocationUpdated_Lcom_sysanex_meridian_location_MeridianLocation__V;
 #pragma warning restore 0169
 
+			static Delegate GetOnLocationUpdated_Lcom_sysanex_meridian_location_MeridianLocation_Handler ()
+			{
+				if (cb_onLocationUpdated_OnLocationUpdated_Lcom_sysanex_meridian_location_MeridianLocation__V == null)
+					cb_onLocationUpdated_OnLocationUpdated_Lcom_sysanex_meridian_location_MeridianLocation__V = new _JniMarshal_PPL_V (n_OnLocationUpdated_Lcom_sysanex_meridian_location_MeridianLocation_);
+				return cb_onLocationUpdated_OnLocationUpdated_Lcom_sysanex_meridian_location_MeridianLocation__V;
+			}
+
 			[UnmanagedCallersOnly]
 			static void n_OnLocationUpdated_Lcom_sysanex_meridian_location_MeridianLocation__mm_wrapper (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 			{
@@ -570,6 +577,13 @@ namespace Com.Sysanex.Meridian.Maps {
 			static Delegate? cb_onMapLoadFail_OnMapLoadFail_Ljava_lang_Throwable__V;
 #pragma warning restore 0169
 
+			static Delegate GetOnMapLoadFail_Ljava_lang_Throwable_Handler ()
+			{
+				if (cb_onMapLoadFail_OnMapLoadFail_Ljava_lang_Throwable__V == null)
+					cb_onMapLoadFail_OnMapLoadFail_Ljava_lang_Throwable__V = new _JniMarshal_PPL_V (n_OnMapLoadFail_Ljava_lang_Throwable_);
+				return cb_onMapLoadFail_OnMapLoadFail_Ljava_lang_Throwable__V;
+			}
+
 			[UnmanagedCallersOnly]
 			static void n_OnMapLoadFail_Ljava_lang_Throwable__mm_wrapper (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 			{
@@ -583,6 +597,13 @@ namespace Com.Sysanex.Meridian.Maps {
 #pragma warning disable 0169
 			static Delegate? cb_onMapLoadFinish_OnMapLoadFinish_V;
 #pragma warning restore 0169
+
+			static Delegate GetOnMapLoadFinishHandler ()
+			{
+				if (cb_onMapLoadFinish_OnMapLoadFinish_V == null)
+					cb_onMapLoadFinish_OnMapLoadFinish_V = new _JniMarshal_PP_V (n_OnMapLoadFinish);
+				return cb_onMapLoadFinish_OnMapLoadFinish_V;
+			}
 
 			[UnmanagedCallersOnly]
 			static void n_OnMapLoadFinish_mm_wrapper (IntPtr jnienv, IntPtr native__this)
@@ -598,6 +619,13 @@ namespace Com.Sysanex.Meridian.Maps {
 			static Delegate? cb_onMapLoadStart_OnMapLoadStart_V;
 #pragma warning restore 0169
 
+			static Delegate GetOnMapLoadStartHandler ()
+			{
+				if (cb_onMapLoadStart_OnMapLoadStart_V == null)
+					cb_onMapLoadStart_OnMapLoadStart_V = new _JniMarshal_PP_V (n_OnMapLoadStart);
+				return cb_onMapLoadStart_OnMapLoadStart_V;
+			}
+
 			[UnmanagedCallersOnly]
 			static void n_OnMapLoadStart_mm_wrapper (IntPtr jnienv, IntPtr native__this)
 			{
@@ -611,6 +639,13 @@ namespace Com.Sysanex.Meridian.Maps {
 #pragma warning disable 0169
 			static Delegate? cb_onMapRenderFinish_OnMapRenderFinish_V;
 #pragma warning restore 0169
+
+			static Delegate GetOnMapRenderFinishHandler ()
+			{
+				if (cb_onMapRenderFinish_OnMapRenderFinish_V == null)
+					cb_onMapRenderFinish_OnMapRenderFinish_V = new _JniMarshal_PP_V (n_OnMapRenderFinish);
+				return cb_onMapRenderFinish_OnMapRenderFinish_V;
+			}
 
 			[UnmanagedCallersOnly]
 			static void n_OnMapRenderFinish_mm_wrapper (IntPtr jnienv, IntPtr native__this)
@@ -626,6 +661,13 @@ namespace Com.Sysanex.Meridian.Maps {
 			static Delegate? cb_onMapTransformChange_OnMapTransformChange_Landroid_graphics_Matrix__V;
 #pragma warning restore 0169
 
+			static Delegate GetOnMapTransformChange_Landroid_graphics_Matrix_Handler ()
+			{
+				if (cb_onMapTransformChange_OnMapTransformChange_Landroid_graphics_Matrix__V == null)
+					cb_onMapTransformChange_OnMapTransformChange_Landroid_graphics_Matrix__V = new _JniMarshal_PPL_V (n_OnMapTransformChange_Landroid_graphics_Matrix_);
+				return cb_onMapTransformChange_OnMapTransformChange_Landroid_graphics_Matrix__V;
+			}
+
 			[UnmanagedCallersOnly]
 			static void n_OnMapTransformChange_Landroid_graphics_Matrix__mm_wrapper (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 			{
@@ -640,6 +682,13 @@ namespace Com.Sysanex.Meridian.Maps {
 			static Delegate? cb_onOrientationUpdated_OnOrientationUpdated_Lcom_sysanex_meridian_location_MeridianOrientation__V;
 #pragma warning restore 0169
 
+			static Delegate GetOnOrientationUpdated_Lcom_sysanex_meridian_location_MeridianOrientation_Handler ()
+			{
+				if (cb_onOrientationUpdated_OnOrientationUpdated_Lcom_sysanex_meridian_location_MeridianOrientation__V == null)
+					cb_onOrientationUpdated_OnOrientationUpdated_Lcom_sysanex_meridian_location_MeridianOrientation__V = new _JniMarshal_PPL_V (n_OnOrientationUpdated_Lcom_sysanex_meridian_location_MeridianOrientation_);
+				return cb_onOrientationUpdated_OnOrientationUpdated_Lcom_sysanex_meridian_location_MeridianOrientation__V;
+			}
+
 			[UnmanagedCallersOnly]
 			static void n_OnOrientationUpdated_Lcom_sysanex_meridian_location_MeridianOrientation__mm_wrapper (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 			{
@@ -653,6 +702,13 @@ namespace Com.Sysanex.Meridian.Maps {
 #pragma warning disable 0169
 			static Delegate? cb_onPlacemarksLoadFinish_OnPlacemarksLoadFinish_V;
 #pragma warning restore 0169
+
+			static Delegate GetOnPlacemarksLoadFinishHandler ()
+			{
+				if (cb_onPlacemarksLoadFinish_OnPlacemarksLoadFinish_V == null)
+					cb_onPlacemarksLoadFinish_OnPlacemarksLoadFinish_V = new _JniMarshal_PP_V (n_OnPlacemarksLoadFinish);
+				return cb_onPlacemarksLoadFinish_OnPlacemarksLoadFinish_V;
+			}
 
 			[UnmanagedCallersOnly]
 			static void n_OnPlacemarksLoadFinish_mm_wrapper (IntPtr jnienv, IntPtr native__this)

@@ -94,6 +94,13 @@ namespace Com.Sysanex.Meridian.Internal.Report
 			static Delegate? cb_onResult_OnResult_Ljava_lang_String__V;
 #pragma warning disable 0169
 
+			static Delegate GetOnProgress_Ljava_lang_String_Handler ()
+			{
+				if (cb_onProgress_OnProgress_Ljava_lang_String__V == null)
+					cb_onProgress_OnProgress_Ljava_lang_String__V = new _JniMarshal_PPL_V (n_OnProgress_Ljava_lang_String_);
+				return cb_onProgress_OnProgress_Ljava_lang_String__V;
+			}
+
 			/// <summary>
 			/// Native entry point. It waits for GC bridge processing so peers are not collected
 			/// mid-call, and it catches everything because no exception may unwind into native
@@ -131,6 +138,13 @@ namespace Com.Sysanex.Meridian.Internal.Report
 #pragma warning restore 0169
 
 #pragma warning disable 0169
+
+			static Delegate GetOnResult_Ljava_lang_String_Handler ()
+			{
+				if (cb_onResult_OnResult_Ljava_lang_String__V == null)
+					cb_onResult_OnResult_Ljava_lang_String__V = new _JniMarshal_PPL_V (n_OnResult_Ljava_lang_String_);
+				return cb_onResult_OnResult_Ljava_lang_String__V;
+			}
 
 			[global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute ()]
 			static void n_OnResult_Ljava_lang_String__mm_wrapper (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)

@@ -44,6 +44,13 @@ namespace Com.Sysanex.Meridian.Internal.Util {
 
 			static Delegate? cb_onSkuChanged_OnSkuChanged_Ljava_lang_Boolean_Ljava_lang_Boolean_Ljava_lang_Boolean__V;
 #pragma warning disable 0169
+			static Delegate GetOnSkuChanged_Ljava_lang_Boolean_Ljava_lang_Boolean_Ljava_lang_Boolean_Handler ()
+			{
+				if (cb_onSkuChanged_OnSkuChanged_Ljava_lang_Boolean_Ljava_lang_Boolean_Ljava_lang_Boolean__V == null)
+					cb_onSkuChanged_OnSkuChanged_Ljava_lang_Boolean_Ljava_lang_Boolean_Ljava_lang_Boolean__V = new _JniMarshal_PPLLL_V (n_OnSkuChanged_Ljava_lang_Boolean_Ljava_lang_Boolean_Ljava_lang_Boolean_);
+				return cb_onSkuChanged_OnSkuChanged_Ljava_lang_Boolean_Ljava_lang_Boolean_Ljava_lang_Boolean__V;
+			}
+
 			/// <summary>
 			/// Direct native entry point for Java; no managed exception may cross back into the
 			/// JVM, so every exception is routed to the runtime's unhandled-exception path instead.
@@ -63,14 +70,23 @@ namespace Com.Sysanex.Meridian.Internal.Util {
 
 			static void n_OnSkuChanged_Ljava_lang_Boolean_Ljava_lang_Boolean_Ljava_lang_Boolean_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, IntPtr native_p2)
 			{
-				// The receiver is always non-null because Java is calling an instance method on
-				// it.
-				global::Com.Sysanex.Meridian.Internal.Util.Sku.ISkuChangedListener? __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Meridian.Internal.Util.Sku.ISkuChangedListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-				// Each boxed Boolean may be a Java null, which arrives as a null managed wrapper.
-				global::Java.Lang.Boolean? p0 = global::Java.Lang.Object.GetObject<global::Java.Lang.Boolean> (native_p0, JniHandleOwnership.DoNotTransfer);
-				global::Java.Lang.Boolean? p1 = global::Java.Lang.Object.GetObject<global::Java.Lang.Boolean> (native_p1, JniHandleOwnership.DoNotTransfer);
-				global::Java.Lang.Boolean? p2 = global::Java.Lang.Object.GetObject<global::Java.Lang.Boolean> (native_p2, JniHandleOwnership.DoNotTransfer);
-				__this.OnSkuChanged (p0, p1, p2);
+				if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __r))
+					return;
+
+				try {
+					// The receiver is always non-null because Java is calling an instance method on
+					// it.
+					global::Com.Sysanex.Meridian.Internal.Util.Sku.ISkuChangedListener? __this = global::Java.Lang.Object.GetObject<global::Com.Sysanex.Meridian.Internal.Util.Sku.ISkuChangedListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+					// Each boxed Boolean may be a Java null, which arrives as a null managed wrapper.
+					global::Java.Lang.Boolean? p0 = global::Java.Lang.Object.GetObject<global::Java.Lang.Boolean> (native_p0, JniHandleOwnership.DoNotTransfer);
+					global::Java.Lang.Boolean? p1 = global::Java.Lang.Object.GetObject<global::Java.Lang.Boolean> (native_p1, JniHandleOwnership.DoNotTransfer);
+					global::Java.Lang.Boolean? p2 = global::Java.Lang.Object.GetObject<global::Java.Lang.Boolean> (native_p2, JniHandleOwnership.DoNotTransfer);
+					__this.OnSkuChanged (p0, p1, p2);
+				} catch (global::System.Exception __e) {
+					__r.OnUserUnhandledException (ref __envp, __e);
+				} finally {
+					global::Java.Interop.JniEnvironment.EndMarshalMethod (ref __envp);
+				}
 			}
 #pragma warning restore 0169
 

@@ -658,6 +658,13 @@ namespace Com.Sysanex.Meridian.Maps.Directions
             }
 
             static Delegate? cb_onDirectionsStepChanged_OnDirectionsStepChanged_I_V;
+            static Delegate GetOnDirectionsStepChanged_IHandler ()
+            {
+                if (cb_onDirectionsStepChanged_OnDirectionsStepChanged_I_V == null)
+                    cb_onDirectionsStepChanged_OnDirectionsStepChanged_I_V = new _JniMarshal_PPI_V (n_OnDirectionsStepChanged_I);
+                return cb_onDirectionsStepChanged_OnDirectionsStepChanged_I_V;
+            }
+
             public unsafe void OnDirectionsStepChanged (int p0)
             {
                 const string __id = "onDirectionsStepChanged.(I)V";
