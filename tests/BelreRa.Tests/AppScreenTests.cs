@@ -165,6 +165,13 @@ public class AppScreenTests
         screen = Do("dialog positive", "deny", "type searchView W210");
         Assert.Contains("searchView SearchView: W210", screen);
         Assert.Contains("searchResultList ListView", screen);
+        // The fragment registers itself as the map's listener; Java binds each callback through the connector its interface names.
+        foreach (var method in typeof(BrinoTor.Droid.Fragments.WayfindingFragment).GetInterfaces().SelectMany(i => i.GetMethods()))
+            if (method.GetCustomAttributesData().FirstOrDefault(a => a.ConstructorArguments.Count == 3)?.ConstructorArguments[2].Value is string connector && connector.Contains(':'))
+            {
+                var invoker = method.DeclaringType!.Assembly.GetType(connector.Split(':', ',')[1].Replace('/', '+'), true)!;
+                Assert.NotNull(invoker.GetMethod(connector.Split(':')[0], System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic)?.Invoke(null, null));
+            }
     }
 
     [Fact]
